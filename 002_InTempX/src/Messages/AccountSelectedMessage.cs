@@ -1,0 +1,14 @@
+using TelnotroApp.BL.Messages;
+
+namespace InTempX.Messages
+{
+    /// <summary>
+    /// Carries no data; receivers learn the selected account from elsewhere.
+    /// </summary>
+    public class AccountSelectedMessage : TelnotroAppMessage
+    {
+        public AccountSelectedMessage() : base()
+        {
+        }
+    }
+}

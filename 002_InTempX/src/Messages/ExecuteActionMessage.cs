@@ -1,0 +1,17 @@
+using TelnotroApp.BL.Messages;
+
+namespace InTempX.Messages
+{
+    /// <summary>
+    /// Asks subscribers to run the action named by ActionName.
+    /// </summary>
+    public class ExecuteActionMessage : TelnotroAppMessage
+    {
+        public string ActionName { get; private set; }
+
+        public ExecuteActionMessage(string actionName) : base()
+        {
+            this.ActionName = actionName;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using InTempX.Models.DatabaseEntities;
+using TelnotroApp.BL.Messages;
+
+namespace InTempX.Messages
+{
+    /// <summary>
+    /// Passes the profile to save; receivers should expect it may be null.
+    /// </summary>
+    public class SaveLoggerProfileMessage : TelnotroAppMessage
+    {
+        public DeviceConfigurationProfile Profile { get; set; }
+
+        public SaveLoggerProfileMessage(DeviceConfigurationProfile profile) : base()
+        {
+            this.Profile = profile;
+        }
+    }
+}

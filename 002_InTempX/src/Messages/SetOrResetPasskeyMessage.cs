@@ -1,0 +1,20 @@
+using TelnotroApp.BL.Models;
+using TelnotroApp.BL.Messages;
+
+namespace InTempX.Messages
+{
+    /// <summary>
+    /// Carries a new passkey as plain text together with the action name.
+    /// </summary>
+    public class SetOrResetPasskeyMessage : TelnotroAppMessage
+    {
+        public string ActionName { get; private set; }
+        public string NewPasskey { get; private set; }
+
+        public SetOrResetPasskeyMessage(string actionName, string newPasskey) : base()
+        {
+            this.ActionName = actionName;
+            this.NewPasskey = newPasskey;
+        }
+    }
+}

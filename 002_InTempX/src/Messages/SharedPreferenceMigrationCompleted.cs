@@ -1,0 +1,17 @@
+using TelnotroApp.BL.Messages;
+
+namespace InTempX.Messages
+{
+    /// <summary>
+    /// Sends the default report sharing option once preference migration finishes.
+    /// </summary>
+    public class SharedPreferenceMigrationCompleted : TelnotroAppMessage
+    {
+        public int DefaultReportSharingOption { get; private set; }
+
+        public SharedPreferenceMigrationCompleted(int defaultReportSharingOption) : base()
+        {
+            this.DefaultReportSharingOption = defaultReportSharingOption;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using TelnotroApp.BL.Messages;
+using LorraVex.Cloud.InTemp;
+
+namespace InTempX.Messages
+{
+    /// <summary>
+    /// Carries the fetched shipment info model; the reference is set only once.
+    /// </summary>
+    public class ShipmentInfoFetchedMessage : TelnotroAppMessage
+    {
+        public ShipmentInfoModel ShipmentModel { get; private set; }
+
+        public ShipmentInfoFetchedMessage(ShipmentInfoModel shipmentModel) : base()
+        {
+            this.ShipmentModel = shipmentModel;
+        }
+    }
+}

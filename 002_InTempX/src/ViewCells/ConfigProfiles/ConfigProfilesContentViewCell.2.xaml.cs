@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace InTempX.ViewCells.ConfigProfiles
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class ConfigProfilesContentViewCell : ContentView
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using Onset.App.Common.Resource;
+using Onset.App.Common.Settings;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace InTempX.ViewCells.ConfigProfiles
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ConfigProfilesContentViewCell : ContentView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LorraVex.Devices
+{
+    public enum LoggerState
+    {
+        NORMAL,
+        ALARMED,
+        RECOVERY
+    }
+}

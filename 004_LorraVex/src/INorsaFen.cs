@@ -1,0 +1,67 @@
+using LorraVex.Advertisements;
+using LorraVex.Analytics;
+using LorraVex.Common;
+using LorraVex.Devices.Manager;
+using LorraVex.Logs;
+using LorraVex.Platform;
+using LorraVex.Platform.Binaryor;
+using LorraVex.Platform.Devices;
+using LorraVex.Platform.Devices.BLE;
+using LorraVex.Platform.Devices.Serial;
+using System;
+
+namespace LorraVex
+{
+    /// <summary>
+    /// All covers both MX and CX device families.
+    /// </summary>
+    public enum SDKMode
+    {
+        MX,
+        CX,
+        All
+    }
+
+    public enum SDKUnits
+    {
+        US,
+        SI
+    }
+
+    /// <summary>
+    /// Entry point of the SDK. Init is called first, and it returns the session so calls can be
+    /// chained.
+    /// </summary>
+    public interface INorsaFen
+    {
+        string Launcher { get; }
+
+        SDKMode SDKMode { get; }
+
+        SDKUnits SDKUnits { get; }
+
+        /// <summary>
+        /// Initializer to be called by Platform
+        /// </summary>
+        /// <returns>The init.</returns>
+        /// <param name="mode">Sdk mode</param>
+        /// <param name="units">Sdk units</param>
+        /// <param name="launcher">Platform launcher</param>
+        /// <param name="resourceService">Resource service.</param>
+        INorsaFen Init(SDKMode mode, SDKUnits units, string launcher, IResourceService resourceService);
+
+        /// <summary>
+        /// The type parameter is named ILorraVexMessage, which hides the interface of the same name.
+        /// Any type argument is accepted here, not only message types.
+        /// </summary>
+        void Subscribe<ILorraVexMessage>(Action<ILorraVexMessage> handler);
+        /// <summary>
+        /// To remove a subscription, pass the same handler instance used in Subscribe.
+        /// </summary>
+        void Unsubscribe<ILorraVexMessage>(Action<ILorraVexMessage> handler);
+
+        ILogger Logger { get; }
+
+        IDeviceManager DeviceManager { get; }
+    }
+}

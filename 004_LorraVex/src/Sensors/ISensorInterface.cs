@@ -1,0 +1,13 @@
+namespace LorraVex.Sensors
+{
+    /// <summary>
+    /// ISensorInterface
+    /// </summary>
+    public interface ISensorInterface
+    {
+        /// <summary>
+        /// Transfer function
+        /// </summary>
+        double Xfer(int[] raw);
+    }
+}
