@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Org.H2.Engine
 {
-    public partial class Database
+    public unsafe partial class Database
     {
         /// <summary>
         /// The Register attribute carries the Java method name, its JNI signature, and the name of

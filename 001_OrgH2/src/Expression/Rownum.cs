@@ -92,7 +92,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_getCost;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 	static int n_GetCost (IntPtr jnienv, IntPtr native__this)
 	{
 		// Called from Java when getCost dispatches into managed code. DoNotTransfer is used
@@ -120,7 +119,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_getDisplaySize;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 	static int n_GetDisplaySize (IntPtr jnienv, IntPtr native__this)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -144,7 +142,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_getPrecision;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 	static long n_GetPrecision (IntPtr jnienv, IntPtr native__this)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -170,7 +167,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_getSQL;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 	static IntPtr n_GetSQL (IntPtr jnienv, IntPtr native__this)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -198,7 +194,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_getScale;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 	static int n_GetScale (IntPtr jnienv, IntPtr native__this)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -222,7 +217,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_getType;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 	static int n_GetType (IntPtr jnienv, IntPtr native__this)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -246,7 +240,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_getValue_Lorg_h2_engine_Session_;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 	static IntPtr n_GetValue_Lorg_h2_engine_Session_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -286,7 +279,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_isEverything_Lorg_h2_expression_ExpressionVisitor_;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_Z))]
 	static bool n_IsEverything_Lorg_h2_expression_ExpressionVisitor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -318,7 +310,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_mapColumns_Lorg_h2_table_ColumnResolver_I;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLI_V))]
 	static void n_MapColumns_Lorg_h2_table_ColumnResolver_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -354,7 +345,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_optimize_Lorg_h2_engine_Session_;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 	static IntPtr n_Optimize_Lorg_h2_engine_Session_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -389,7 +379,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_setEvaluatable_Lorg_h2_table_TableFilter_Z;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLZ_V))]
 	static void n_SetEvaluatable_Lorg_h2_table_TableFilter_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -421,7 +410,6 @@ public class Rownum : global::Org.H2.Expression.Expression {
 		return cb_updateAggregate_Lorg_h2_engine_Session_;
 	}
 
-	[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 	static void n_UpdateAggregate_Lorg_h2_engine_Session_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
 		Rownum __this = global::Java.Lang.Object.GetObject<Rownum> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

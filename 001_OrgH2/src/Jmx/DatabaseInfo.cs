@@ -6,7 +6,7 @@ namespace Org.H2.Jmx {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.h2.jmx']/class[@name='DatabaseInfo']"
 	[global::Android.Runtime.Register ("org/h2/jmx/DatabaseInfo", DoNotGenerateAcw=true)]
-	public class DatabaseInfo : global::Java.Lang.Object, global::Org.H2.Jmx.IDatabaseInfoMBean {
+	public unsafe class DatabaseInfo : global::Java.Lang.Object, global::Org.H2.Jmx.IDatabaseInfoMBean {
 		/// <summary>
 		/// Each read calls the Java getter; nothing is cached on the managed side, so repeated
 		/// reads can return different values.

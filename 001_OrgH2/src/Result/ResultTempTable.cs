@@ -196,7 +196,7 @@ namespace Org.H2.Result {
 		static IntPtr n_CreateShallowCopy (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.H2.Result.ResultTempTable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Java.Lang.Object? __ret = __this.CreateShallowCopy ();
+			global::Java.Lang.Object? __ret = (global::Java.Lang.Object?) __this.CreateShallowCopy ();
 	// Java expects a new local reference from this callback. A null result is returned to Java as
 	// null.
 	return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__ret);

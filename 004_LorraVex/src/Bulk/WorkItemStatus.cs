@@ -20,6 +20,9 @@ namespace LorraVex.Bulk
         WaitingForCancellation = 11,
         ConnectionFailed = 12,
         AuthenticationFailed = 13,
-        UploadingDeployment = 14
+        UploadingDeployment = 14,
+        Connecting = 15,
+        ReadyToDisconnect = 16,
+        SkippedConfigure = 17
     }
 }

@@ -387,6 +387,26 @@ namespace LorraVex.Common
         /// member above them shifts all three values.
         /// </summary>
         STATUS_NETWORK_CONNECTION_DISCONNECTED,
-        STATUS_NETWORK_CONNECTION_CONNECTED
+        STATUS_NETWORK_CONNECTION_CONNECTED,
+
+        /// <summary>
+        /// Message states (formerly a second STATUS_CODES beside ILorraVexMessage). STATUS_OK (0)
+        /// stands for a completed operation, so a new message still defaults to it.
+        /// </summary>
+        OperationStarted = 18,
+        OperationUpdates = 19,
+        OperationAborted = 20,
+        UnknownError = 21,
+        DebugMessege = 22,
+        ButtonStates = 23,
+        CalibrationRunningState = 24,
+        CalibrationReadings = 25,
+
+        /*! \brief  Returned while the device manager scans for the device to connect to */
+        STATUS_SCANNING = 26,
+        /*! \brief  Returned when discovery ended without the device */
+        STATUS_DISCOVERY_COMPLETED = 27,
+        /*! \brief  Returned when the secured session with the device could not be set up */
+        STATUS_SECURITY_ERROR = 28
     }
 }

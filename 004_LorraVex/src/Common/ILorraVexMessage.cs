@@ -2,22 +2,8 @@ using System;
 
 namespace LorraVex.Common
 {
-    /// <summary>
-    /// The values are explicit and so stable. Complete is 0 and is therefore the default for a new
-    /// message.
-    /// </summary>
-    public enum STATUS_CODES
-    {
-        Complete = 0,
-        OperationStarted = 1,
-        OperationUpdates = 2,
-        OperationAborted = 3,
-        UnknownError = 4,
-        DebugMessege = 5,
-        ButtonStates = 6,
-        CalibrationRunningState = 7,
-        CalibrationReadings = 8
-    }
+    // STATUS_CODES is declared once, in Constants.cs; its message states (OperationStarted ...)
+    // follow the device codes there.
     public interface ILorraVexMessage
     {
         String Messege { get; set; }

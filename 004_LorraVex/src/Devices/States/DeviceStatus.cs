@@ -16,6 +16,8 @@ namespace LorraVex.Devices.States
         GATEWAY_NOT_CONFIGURED,
         GATEWAY_RUNNING,
         GATEWAY_STOPPED,
+        SHIPMENT_COMPLETED,
+        SHIPMENT_EXPIRED,
         NONE
     }
 

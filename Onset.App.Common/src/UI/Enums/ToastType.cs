@@ -1,0 +1,10 @@
+namespace OnsetApp.UI.Enums
+{
+    public enum ToastType
+    {
+        Success,
+        Warning,
+        Error,
+        Failure
+    }
+}

@@ -1,0 +1,10 @@
+namespace OnsetApp.UI.Interfaces
+{
+    /// <summary>
+    /// The phone's on-screen keyboard.
+    /// </summary>
+    public interface IKeyboardService
+    {
+        void HideKeyboard();
+    }
+}

@@ -1,0 +1,10 @@
+namespace OnsetApp.UI.Interfaces
+{
+    /// <summary>
+    /// Opens the phone's dialer with a number.
+    /// No member of it is called by the app; the Android head registers its service.
+    /// </summary>
+    public interface IPhoneDialerService
+    {
+    }
+}

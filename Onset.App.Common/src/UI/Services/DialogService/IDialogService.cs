@@ -1,0 +1,44 @@
+using System;
+using System.Threading.Tasks;
+using OnsetApp.UI.Enums;
+using Xamarin.Forms;
+
+namespace OnsetApp.UI.Services.DialogService
+{
+    /// <summary>
+    /// Messages, confirmations, progress dialogs and toasts. A progress dialog has an id; its text
+    /// and progress change through DialogStateChangedMessage with that id, and Hide closes it.
+    /// </summary>
+    public interface IDialogService
+    {
+        Task ShowMessage(string title, string message, string description = "", string buttonText = null,
+            Action onClosed = null, TextAlignment textAlignment = TextAlignment.Center);
+
+        /// <summary>
+        /// Asks the user; the callback gets true for the positive button.
+        /// </summary>
+        Task ShowMessage(string title, string message, string description, string positiveButtonText,
+            string negativeButtonText, Action<bool> onClosed, TextAlignment textAlignment = TextAlignment.Center);
+
+        /// <summary>
+        /// A dialog with a spinner; tapping it calls onTapped when given (to cancel the work).
+        /// </summary>
+        Task<Guid> ShowInderminate(string title, string message, string description = "", Action onTapped = null,
+            TextAlignment textAlignment = TextAlignment.Center);
+
+        /// <summary>
+        /// A dialog with a progress bar, moved by DialogStateChangedMessage.Percentage.
+        /// </summary>
+        Task<Guid> ShowDeterminate(string title, string message, string description = "", Action onTapped = null,
+            TextAlignment textAlignment = TextAlignment.Center);
+
+        /// <summary>
+        /// Closes the progress dialog shown last.
+        /// </summary>
+        Task Hide();
+
+        Task HideAll();
+
+        Task ShowToast(string message, ToastType toastType = ToastType.Success);
+    }
+}

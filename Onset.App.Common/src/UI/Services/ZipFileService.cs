@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Threading.Tasks;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Interfaces;
+
+namespace OnsetApp.UI.Services
+{
+    /// <summary>
+    /// Zips a folder into one file, replacing a zip of that name.
+    /// </summary>
+    public class ZipFileService : IZipFileService
+    {
+        public Task<bool> ZipFileAsync(string folderPath, string zipFilePath)
+        {
+            return Task.Run(() =>
+            {
+                try
+                {
+                    if (File.Exists(zipFilePath))
+                        File.Delete(zipFilePath);
+                    ZipFile.CreateFromDirectory(folderPath, zipFilePath);
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    ApplicationLogger._LogError(this, ex.Message, ex.ToString(), nameof(ZipFileAsync));
+                    return false;
+                }
+            });
+        }
+    }
+}

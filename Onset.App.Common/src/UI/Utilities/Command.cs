@@ -1,0 +1,22 @@
+using System;
+
+namespace OnsetApp.UI.Utilities
+{
+    /// <summary>
+    /// A command that runs an action (given the command parameter), when its test allows.
+    /// </summary>
+    public class Command : Xamarin.Forms.Command
+    {
+        public Command(Action<object> execute) : base(execute)
+        {
+        }
+
+        public Command(Action execute) : base(execute)
+        {
+        }
+
+        public Command(Action<object> execute, Func<object, bool> canExecute) : base(execute, canExecute)
+        {
+        }
+    }
+}

@@ -1,0 +1,62 @@
+// Stand-in for SQLiteNetExtensions (not served here): the same reads and writes on a SQLiteAsyncConnection,
+// each run on a worker thread holding the connection's lock, as sqlite-net's own async calls do.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Threading.Tasks;
+using SQLite;
+using SQLiteNetExtensions.Extensions;
+
+namespace SQLiteNetExtensionsAsync.Extensions
+{
+    public static class ReadOperations
+    {
+        public static Task<T> GetWithChildrenAsync<T>(this SQLiteAsyncConnection conn, object pk, bool recursive = false) where T : new() =>
+            Locked(conn, c => c.GetWithChildren<T>(pk, recursive));
+
+        public static Task<T> FindWithChildrenAsync<T>(this SQLiteAsyncConnection conn, object pk, bool recursive = false) where T : new() =>
+            Locked(conn, c => c.FindWithChildren<T>(pk, recursive));
+
+        public static Task<List<T>> GetAllWithChildrenAsync<T>(this SQLiteAsyncConnection conn, Expression<Func<T, bool>> filter = null, bool recursive = false) where T : new() =>
+            Locked(conn, c => c.GetAllWithChildren(filter, recursive));
+
+        public static Task GetChildrenAsync<T>(this SQLiteAsyncConnection conn, T element, bool recursive = false) =>
+            Locked(conn, c => { c.GetChildren(element, recursive); return true; });
+
+        internal static Task<TResult> Locked<TResult>(SQLiteAsyncConnection conn, Func<SQLiteConnection, TResult> work) =>
+            Task.Run(() =>
+            {
+                var connection = conn.GetConnection();
+                using (connection.Lock())
+                    return work(connection);
+            });
+    }
+
+    public static class WriteOperations
+    {
+        public static Task InsertWithChildrenAsync(this SQLiteAsyncConnection conn, object element, bool recursive = false) =>
+            Run(conn, c => c.InsertWithChildren(element, recursive));
+
+        public static Task InsertOrReplaceWithChildrenAsync(this SQLiteAsyncConnection conn, object element, bool recursive = false) =>
+            Run(conn, c => c.InsertOrReplaceWithChildren(element, recursive));
+
+        public static Task InsertAllWithChildrenAsync(this SQLiteAsyncConnection conn, IEnumerable elements, bool recursive = false) =>
+            Run(conn, c => c.InsertAllWithChildren(elements, recursive));
+
+        public static Task InsertOrReplaceAllWithChildrenAsync(this SQLiteAsyncConnection conn, IEnumerable elements, bool recursive = false) =>
+            Run(conn, c => c.InsertOrReplaceAllWithChildren(elements, recursive));
+
+        public static Task UpdateWithChildrenAsync(this SQLiteAsyncConnection conn, object element) =>
+            Run(conn, c => c.UpdateWithChildren(element));
+
+        public static Task DeleteAsync(this SQLiteAsyncConnection conn, object element, bool recursive) =>
+            Run(conn, c => c.Delete(element, recursive));
+
+        public static Task DeleteAllAsync(this SQLiteAsyncConnection conn, IEnumerable elements, bool recursive = false) =>
+            Run(conn, c => c.DeleteAll(elements, recursive));
+
+        static Task Run(SQLiteAsyncConnection conn, Action<SQLiteConnection> work) =>
+            ReadOperations.Locked(conn, c => { work(c); return true; });
+    }
+}
