@@ -1,5 +1,4 @@
 using LorraVex.Advertisements;
-using LorraVex.Analytics;
 using LorraVex.Common;
 using LorraVex.Devices.Manager;
 using LorraVex.Logs;
@@ -7,7 +6,6 @@ using LorraVex.Platform;
 using LorraVex.Platform.Binaryor;
 using LorraVex.Platform.Devices;
 using LorraVex.Platform.Devices.BLE;
-using LorraVex.Platform.Devices.Serial;
 using System;
 
 namespace LorraVex

@@ -16,14 +16,14 @@ namespace Xamarin.Essentials
         static string storePath;
 
         public static bool ContainsKey(string key) => ContainsKey(key, null);
-        public static bool ContainsKey(string key, string sharedName)
+        internal static bool ContainsKey(string key, string sharedName)
         {
             lock (gate)
                 return Section(sharedName).ContainsKey(key);
         }
 
         public static void Remove(string key) => Remove(key, null);
-        public static void Remove(string key, string sharedName)
+        internal static void Remove(string key, string sharedName)
         {
             lock (gate)
             {
@@ -33,7 +33,7 @@ namespace Xamarin.Essentials
         }
 
         public static void Clear() => Clear(null);
-        public static void Clear(string sharedName)
+        internal static void Clear(string sharedName)
         {
             lock (gate)
             {
@@ -47,39 +47,35 @@ namespace Xamarin.Essentials
         public static int Get(string key, int defaultValue) => Get(key, defaultValue, null);
         public static long Get(string key, long defaultValue) => Get(key, defaultValue, null);
         public static double Get(string key, double defaultValue) => Get(key, defaultValue, null);
-        public static float Get(string key, float defaultValue) => Get(key, defaultValue, null);
         public static DateTime Get(string key, DateTime defaultValue) => Get(key, defaultValue, null);
 
-        public static string Get(string key, string defaultValue, string sharedName) => Read(key, sharedName, out var s) ? s : defaultValue;
-        public static bool Get(string key, bool defaultValue, string sharedName) => Read(key, sharedName, out var s) && bool.TryParse(s, out var v) ? v : defaultValue;
-        public static int Get(string key, int defaultValue, string sharedName) => Read(key, sharedName, out var s) && int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var v) ? v : defaultValue;
-        public static long Get(string key, long defaultValue, string sharedName) => Read(key, sharedName, out var s) && long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var v) ? v : defaultValue;
-        public static double Get(string key, double defaultValue, string sharedName) => Read(key, sharedName, out var s) && double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var v) ? v : defaultValue;
-        public static float Get(string key, float defaultValue, string sharedName) => Read(key, sharedName, out var s) && float.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var v) ? v : defaultValue;
-        public static DateTime Get(string key, DateTime defaultValue, string sharedName) => Read(key, sharedName, out var s) && long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var v) ? DateTime.FromBinary(v) : defaultValue;
+        internal static string Get(string key, string defaultValue, string sharedName) => Read(key, sharedName, out var s) ? s : defaultValue;
+        internal static bool Get(string key, bool defaultValue, string sharedName) => Read(key, sharedName, out var s) && bool.TryParse(s, out var v) ? v : defaultValue;
+        internal static int Get(string key, int defaultValue, string sharedName) => Read(key, sharedName, out var s) && int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var v) ? v : defaultValue;
+        internal static long Get(string key, long defaultValue, string sharedName) => Read(key, sharedName, out var s) && long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var v) ? v : defaultValue;
+        internal static double Get(string key, double defaultValue, string sharedName) => Read(key, sharedName, out var s) && double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var v) ? v : defaultValue;
+        internal static DateTime Get(string key, DateTime defaultValue, string sharedName) => Read(key, sharedName, out var s) && long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var v) ? DateTime.FromBinary(v) : defaultValue;
 
         public static void Set(string key, string value) => Set(key, value, null);
         public static void Set(string key, bool value) => Set(key, value, null);
         public static void Set(string key, int value) => Set(key, value, null);
         public static void Set(string key, long value) => Set(key, value, null);
         public static void Set(string key, double value) => Set(key, value, null);
-        public static void Set(string key, float value) => Set(key, value, null);
         public static void Set(string key, DateTime value) => Set(key, value, null);
 
         // As on the phone, setting a string to null removes the key.
-        public static void Set(string key, string value, string sharedName)
+        internal static void Set(string key, string value, string sharedName)
         {
             if (value == null)
                 Remove(key, sharedName);
             else
                 Write(key, value, sharedName);
         }
-        public static void Set(string key, bool value, string sharedName) => Write(key, value.ToString(), sharedName);
-        public static void Set(string key, int value, string sharedName) => Write(key, value.ToString(CultureInfo.InvariantCulture), sharedName);
-        public static void Set(string key, long value, string sharedName) => Write(key, value.ToString(CultureInfo.InvariantCulture), sharedName);
-        public static void Set(string key, double value, string sharedName) => Write(key, value.ToString("R", CultureInfo.InvariantCulture), sharedName);
-        public static void Set(string key, float value, string sharedName) => Write(key, value.ToString("R", CultureInfo.InvariantCulture), sharedName);
-        public static void Set(string key, DateTime value, string sharedName) => Write(key, value.ToBinary().ToString(CultureInfo.InvariantCulture), sharedName);
+        internal static void Set(string key, bool value, string sharedName) => Write(key, value.ToString(), sharedName);
+        internal static void Set(string key, int value, string sharedName) => Write(key, value.ToString(CultureInfo.InvariantCulture), sharedName);
+        internal static void Set(string key, long value, string sharedName) => Write(key, value.ToString(CultureInfo.InvariantCulture), sharedName);
+        internal static void Set(string key, double value, string sharedName) => Write(key, value.ToString("R", CultureInfo.InvariantCulture), sharedName);
+        internal static void Set(string key, DateTime value, string sharedName) => Write(key, value.ToBinary().ToString(CultureInfo.InvariantCulture), sharedName);
 
         static bool Read(string key, string sharedName, out string value)
         {

@@ -5,7 +5,7 @@ using System.Linq;
 using InTempX.Models;
 using InTempX.Resources;
 using Newtonsoft.Json;
-using NordeTor.UI.Utilities;
+using OnsetApp.UI.Utilities;
 using LorraVex;
 using Xamarin.Essentials;
 using LorraVexCloudDeviceFamily = LorraVex.Cloud.InTemp.DeviceFamily;
@@ -19,7 +19,7 @@ namespace InTempX.Helpers
     /// Static facade over the app settings store. Simple values are read and written on every
     /// access. Lists and dictionaries are parsed from JSON once and then held in static fields.
     /// </summary>
-    public class AppPreferences : Preferences
+    public class AppPreferences : OnsetApp.UI.Utilities.Preferences
     {
         /// <summary>
         /// Static caches for the JSON-backed collections. Null means not loaded yet. Once loaded,

@@ -1,6 +1,6 @@
 using InTempX.Models;
 using InTempX.ViewModels.ConfigProfiles;
-using NordeTor.Interface;
+using OnsetApp.Interface;
 using LorraVex;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices.Properties;
@@ -124,7 +124,7 @@ namespace InTempX.Helpers
                 AppUtilityMethods.AddOrReplace(configProperties, id, alarmConfigurations[id]);
 
             // Daily check settings are written only for the MX100Series family.
-            if (loggerProfile.DeviceFamily == DeviceFamily.MX100Series)
+            if (loggerProfile.DeviceFamily == DeviceFamily.CX400)
             {
                 var propertyList = GetPropertyList(loggerProfile);
                 foreach (var id in propertyList.Keys)
@@ -169,10 +169,10 @@ namespace InTempX.Helpers
             // For these families, hysteresis is read only from the first alarm config, so
             // DeviceAlarmConfigs must contain at least one entry here; First throws on an empty
             // list. A latched trip action gives 0 and any other action gives 1.
-            if ((AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX300 ||
-                   AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX600 ||
-                   AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX320) ||
-                AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX100ProSeries)
+            if ((AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX500 ||
+                   AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX450 ||
+                   AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX600) ||
+                AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX700)
             {
                 var alarmProfile = loggerProfile.DeviceAlarmConfigs.First();
                 AppUtilityMethods.AddOrReplace(retVal, "AlarmHysteresisLow", new PropertyValue(TAG_TYPEID.TAGTYPEID_INT1, alarmProfile.AlarmLowTripAction != AlarmTripAction.LATCHED_ALARM ? 1 : 0));
@@ -227,9 +227,9 @@ namespace InTempX.Helpers
             var displayMetric = new KeyValuePair<string, PropertyValue>
             (
                 "DisplayMetric",
-                new PropertyValue(TAG_TYPEID.TAGTYPEID_BOOL4, NordeTor.UI.Utilities.Preferences.Units == UnitSystem.SIUnits)
+                new PropertyValue(TAG_TYPEID.TAGTYPEID_BOOL4, OnsetApp.UI.Utilities.Preferences.Units == UnitSystem.SIUnits)
             );
-            if (shipment != null && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX100Series)
+            if (shipment != null && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX400)
             { 
                 var config = shipment.CloudLoggerConfigs.FirstOrDefault(x => x.SerialNumber.ToString() == device.SerialNumber);
                 if (config != null)
@@ -269,7 +269,7 @@ namespace InTempX.Helpers
                     AppUtilityMethods.AddOrReplace(startProperties, "StartType.AfterDelay", 
                         new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, (int)loggerProfile.DelayToStartLoggingInSeconds.Value)); 
             }
-            else if ((loggerProfile.DeviceFamily == DeviceFamily.MX300 || loggerProfile.DeviceFamily == DeviceFamily.MX320 || loggerProfile.DeviceFamily == DeviceFamily.MX100ProSeries) && loggerProfile.StartLoggingOption == StartLoggingOption.START_ON_BUTTON_AFTER_DELAY)
+            else if ((loggerProfile.DeviceFamily == DeviceFamily.CX500 || loggerProfile.DeviceFamily == DeviceFamily.CX600 || loggerProfile.DeviceFamily == DeviceFamily.CX700) && loggerProfile.StartLoggingOption == StartLoggingOption.START_ON_BUTTON_AFTER_DELAY)
             {
                 if (loggerProfile.DelayToStartLoggingInSeconds.HasValue)
                     AppUtilityMethods.AddOrReplace(startProperties, "StartType.AfterDelay",
@@ -340,7 +340,7 @@ namespace InTempX.Helpers
 
                 // MX100Series uses one shared RaiseTime for both limits when a shared sample count
                 // exists. All other cases use separate high and low delays.
-                if (alarmConfig.NumSamplesBeforeAlarmTrip.HasValue && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX100Series)
+                if (alarmConfig.NumSamplesBeforeAlarmTrip.HasValue && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX400)
                 {
                     AppUtilityMethods.AddOrReplace(configProperties, deviceSensorInfo.ChannelName + ".Sensor.Alarm.RaiseTime", new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, GetCalcRaiseTimeSeconds(alarmConfig.NumSamplesBeforeAlarmTrip.Value, loggerProfile.LoggingIntervalInSeconds)));
                 }
@@ -355,7 +355,7 @@ namespace InTempX.Helpers
 
                 // The same split applies to the cumulative trip action: one shared key on
                 // MX100Series, and separate high and low keys elsewhere.
-                if (alarmConfig.AlarmTripAction.HasValue && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX100Series)
+                if (alarmConfig.AlarmTripAction.HasValue && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX400)
                 {
                     AppUtilityMethods.AddOrReplace(configProperties, deviceSensorInfo.ChannelName + ".Sensor.Alarm.RaiseTimeCumulative", new PropertyValue(TAG_TYPEID.TAGTYPEID_INT1, (sbyte)alarmConfig.AlarmTripAction.Value));
                 }
@@ -380,7 +380,7 @@ namespace InTempX.Helpers
 
             // On MX600 the per-channel flags require both an RH config and a Temperature config.
             // First throws when either is missing.
-            if (isAudibleAlarmEnabled && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX600)
+            if (isAudibleAlarmEnabled && AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX450)
             {
                 var sensorDetails = DeviceDefProperties.Instance.DeviceSensorDetails(device.ModelNumber.ToString());
 
@@ -425,12 +425,12 @@ namespace InTempX.Helpers
                 var maxAlarmRangeValue = sensorInfo.SensorRanges.Count() > 0 ? sensorInfo.SensorRanges.First().AlarmHigh : default;
 
                 // For MX320 and MX100ProSeries these fixed bounds replace the sensor's own range.
-                if (AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX320)
+                if (AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX600)
                 {
                     maxAlarmRangeValue = 50.0;
                     minAlarmRangeValue = -90.0;
                 }
-                else if (AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.MX100ProSeries)
+                else if (AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX700)
                 {
                     maxAlarmRangeValue = 50.0;
                     minAlarmRangeValue = -200.0;
@@ -451,9 +451,9 @@ namespace InTempX.Helpers
                         // Comparison is done in SI. Only the bound shown in the message is
                         // converted when the user prefers imperial units, so it matches the unit
                         // label.
-                        minAlarmRangeValue = NordeTor.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.ConvertToUSUnits(minAlarmRangeValue) : minAlarmRangeValue;
+                        minAlarmRangeValue = OnsetApp.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.ConvertToUSUnits(minAlarmRangeValue) : minAlarmRangeValue;
                         return (false, string.Format(InTempX.Resources.AppResources.ErrorAlarmValueIsLessThanAllowed, sensorInfo.MeasurementType, minAlarmRangeValue,
-                            NordeTor.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.Unit.USUnit : sensorInfo.DeviceSensor.Unit.SIUnit));
+                            OnsetApp.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.Unit.USUnit : sensorInfo.DeviceSensor.Unit.SIUnit));
                     }
                 }
 
@@ -464,9 +464,9 @@ namespace InTempX.Helpers
 
                     if (highAlarmValue > maxAlarmRangeValue)
                     {
-                        maxAlarmRangeValue = NordeTor.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.ConvertToUSUnits(maxAlarmRangeValue) : maxAlarmRangeValue;
+                        maxAlarmRangeValue = OnsetApp.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.ConvertToUSUnits(maxAlarmRangeValue) : maxAlarmRangeValue;
                         return (false, string.Format(InTempX.Resources.AppResources.ErrorAlarmValueIsGreaterThanAllowed, sensorInfo.MeasurementType, maxAlarmRangeValue,
-                            NordeTor.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.Unit.USUnit : sensorInfo.DeviceSensor.Unit.SIUnit));
+                            OnsetApp.UI.Utilities.Preferences.Units == UnitSystem.ImpUnits ? sensorInfo.DeviceSensor.Unit.USUnit : sensorInfo.DeviceSensor.Unit.SIUnit));
                     }
                 }
             }

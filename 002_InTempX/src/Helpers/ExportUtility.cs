@@ -1,19 +1,19 @@
 using LightInject;
 using Microsoft.AppCenter.Analytics;
-using NordeTor.BL.Interfaces;
-using NordeTor.Common;
-using NordeTor.Helpers;
+using OnsetApp.BL.Interfaces;
+using OnsetApp.Common;
+using OnsetApp.Helpers;
 using System.Threading;
 using InTempX.Models;
 using InTempX.Models.DatabaseEntities;
-using NordeTor.BL.Helpers;
-using NordeTor.BL.Interfaces;
-using NordeTor.BL.Models;
-using NordeTor.UI.Interfaces;
-using NordeTor.UI.Services.EmailService;
-using NordeTor.UI.Services.FileService;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels.HoboFileViewer;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Interfaces;
+using OnsetApp.BL.Models;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Services.EmailService;
+using OnsetApp.UI.Services.FileService;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels.HoboFileViewer;
 using LorraVex;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices;
@@ -27,8 +27,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using static NordeTor.Common.UtilityMethods;
-using static NordeTor.BL.Interfaces.IFileService;
+using static OnsetApp.Common.UtilityMethods;
+using static OnsetApp.BL.Interfaces.IFileService;
 
 namespace InTempX.Helpers
 {
@@ -65,7 +65,7 @@ namespace InTempX.Helpers
             var dic = new Dictionary<string, string>();
             // The column header always uses the zone's StandardName, even for timestamps that fall
             // in daylight time.
-            dic.Add("dateTimeColName", NordeTor.UI.Resources.AppResources.DateTime + " (" + NorsaFen.Current.GetInstance<ITimeZoneService>().GetTimeZoneInfoById(AppPreferences.SelectedTimezoneId).StandardName + ")");
+            dic.Add("dateTimeColName", OnsetApp.UI.Resources.AppResources.DateTime + " (" + NorsaFen.Current.GetInstance<ITimeZoneService>().GetTimeZoneInfoById(AppPreferences.SelectedTimezoneId).StandardName + ")");
             dic.Add("deviceName", parsedFile.Device.GetProperty("Description").GetPropertyValue().AsString);
             dic.Add("serialNumber", parsedFile.Device.SerialNumber);
             dic.Add("userId", _intempCloudService.Account.Username);
@@ -266,7 +266,7 @@ namespace InTempX.Helpers
                     chartSource = await _chartSnapshotService.CaptureChartSnapshot(chartData.ChartDataSource, timezone, tempAlarmData.highAlarmValue, tempAlarmData.lowAlarmValue);
                     chartDataList.Add(chartSource);
 
-                    channelName = UtilityMethods.GetAlarmSensorPropertiesForCX(parsedFile.Device, MeasurementType.Humidity.ToString()).PropertyName;
+                    channelName = UtilityMethods.GetAlarmSensorPropertiesForCX(parsedFile.Device, MeasurementType.RH.ToString()).PropertyName;
                     var rhAlarmData = GetHighAndLowAlarmValues(parsedFile, channelName);
                     chartData = builder.BuildChartData("Chart Data", parsedFile, false, 2, DeviceType.CX900X); // 2 --> RH
                     chartSource = await _chartSnapshotService.CaptureChartSnapshot(chartData.ChartDataSource, timezone, rhAlarmData.highAlarmValue, rhAlarmData.lowAlarmValue);

@@ -13,7 +13,7 @@ using OnsetApp.BL.Interfaces;
 using OnsetApp.UI.Interfaces;
 using OnsetApp.UI.Pages;
 using OnsetApp.UI.Popups;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.Services.SqliteService;
 using OnsetApp.UI.ViewModels;
 using LorraVex;
@@ -55,9 +55,9 @@ namespace InTempX.Helpers
         private static void RegisterServices(IServiceContainer container)
         {
             // This service is registered through NorsaFen rather than this container, so
-            // resolving IOnsetAppService from the container depends on whatever NorsaFen does
+            // resolving ITelnotroAppService from the container depends on whatever NorsaFen does
             // with it.
-            NorsaFen.RegisterService(typeof(IOnsetAppService), typeof(OnsetAppService), new PerContainerLifetime());
+            NorsaFen.RegisterService(typeof(ITelnotroAppService), typeof(OnsetAppService), new PerContainerLifetime());
             container.Register<IDeviceTemplateProvider, DeviceTemplateProvider>(new PerContainerLifetime());
             container.Register<ICloudService, InTempCloudService>(new PerContainerLifetime());
             // This factory takes a runtime IDevice argument and has no lifetime, so each resolve

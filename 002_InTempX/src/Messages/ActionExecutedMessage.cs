@@ -1,4 +1,4 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
@@ -6,7 +6,7 @@ namespace InTempX.Messages
     /// Reports the result of a named action; Parameter may be null and can be replaced after
     /// creation.
     /// </summary>
-    public class ActionExecutedMessage : TelnotroAppMessage
+    public class ActionExecutedMessage : OnsetAppMessage
     {
         public string ActionName { get; private set; }
         public bool IsSuccess { get; private set; }

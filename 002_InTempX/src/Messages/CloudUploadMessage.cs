@@ -1,12 +1,12 @@
-using TelnotroApp.BL.Bulk.WorkItems;
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Bulk.WorkItems;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// All values are set once in the constructor and cannot change after.
     /// </summary>
-    public class CloudUploadMessage : TelnotroAppMessage
+    public class CloudUploadMessage : OnsetAppMessage
     {
         public CloudUploadMessage(long entityId, ITXUploadStatus iTXUploadStatus, UploadType uploadType)
         {

@@ -1,11 +1,11 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Asks subscribers to run the action named by ActionName.
     /// </summary>
-    public class ExecuteActionMessage : TelnotroAppMessage
+    public class ExecuteActionMessage : OnsetAppMessage
     {
         public string ActionName { get; private set; }
 

@@ -1,11 +1,11 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Tells subscribers whether the signed-in user is an InTempConnect user.
     /// </summary>
-    public class LoginSuccessMessage : TelnotroAppMessage
+    public class LoginSuccessMessage : OnsetAppMessage
     {
         public bool IsInTempConnectUser { get; set; }
 

@@ -1,11 +1,11 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Carries no data about which profile changed.
     /// </summary>
-    public class ProfileActionPerformedMessage : TelnotroAppMessage
+    public class ProfileActionPerformedMessage : OnsetAppMessage
     {
         public ProfileActionPerformedMessage() : base()
         {

@@ -1,12 +1,12 @@
 using InTempX.Models.DatabaseEntities;
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Passes the profile to save; receivers should expect it may be null.
     /// </summary>
-    public class SaveLoggerProfileMessage : TelnotroAppMessage
+    public class SaveLoggerProfileMessage : OnsetAppMessage
     {
         public DeviceConfigurationProfile Profile { get; set; }
 

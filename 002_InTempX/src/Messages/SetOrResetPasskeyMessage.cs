@@ -1,12 +1,12 @@
-using TelnotroApp.BL.Models;
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Models;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Carries a new passkey as plain text together with the action name.
     /// </summary>
-    public class SetOrResetPasskeyMessage : TelnotroAppMessage
+    public class SetOrResetPasskeyMessage : OnsetAppMessage
     {
         public string ActionName { get; private set; }
         public string NewPasskey { get; private set; }

@@ -1,11 +1,11 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// The setting name is fixed at creation, while the flag value can still be changed later.
     /// </summary>
-    public class SettingValueChangedMessage : TelnotroAppMessage
+    public class SettingValueChangedMessage : OnsetAppMessage
     {
         public string Name { get; private set; }
         public bool Value { get; set; }

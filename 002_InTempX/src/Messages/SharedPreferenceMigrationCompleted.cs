@@ -1,11 +1,11 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Sends the default report sharing option once preference migration finishes.
     /// </summary>
-    public class SharedPreferenceMigrationCompleted : TelnotroAppMessage
+    public class SharedPreferenceMigrationCompleted : OnsetAppMessage
     {
         public int DefaultReportSharingOption { get; private set; }
 

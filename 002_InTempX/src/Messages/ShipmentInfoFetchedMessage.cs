@@ -1,4 +1,4 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 using LorraVex.Cloud.InTemp;
 
 namespace InTempX.Messages
@@ -6,7 +6,7 @@ namespace InTempX.Messages
     /// <summary>
     /// Carries the fetched shipment info model; the reference is set only once.
     /// </summary>
-    public class ShipmentInfoFetchedMessage : TelnotroAppMessage
+    public class ShipmentInfoFetchedMessage : OnsetAppMessage
     {
         public ShipmentInfoModel ShipmentModel { get; private set; }
 

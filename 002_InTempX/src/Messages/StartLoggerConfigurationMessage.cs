@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using InTempX.Models.DatabaseEntities;
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Starts a logger configuration flow; the flag picks the download-and-restart path.
     /// </summary>
-    public class StartLoggerConfigurationMessage : TelnotroAppMessage
+    public class StartLoggerConfigurationMessage : OnsetAppMessage
     {
         public bool IsDownloadAndRestartFlow { get; }
 

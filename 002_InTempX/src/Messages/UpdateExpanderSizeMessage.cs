@@ -1,11 +1,11 @@
-using TelnotroApp.BL.Messages;
+using OnsetApp.BL.Messages;
 
 namespace InTempX.Messages
 {
     /// <summary>
     /// Carries no data; it only asks subscribers to recompute expander sizes.
     /// </summary>
-    public class UpdateExpanderSizeMessage : TelnotroAppMessage
+    public class UpdateExpanderSizeMessage : OnsetAppMessage
     {
         public UpdateExpanderSizeMessage() : base()
         {

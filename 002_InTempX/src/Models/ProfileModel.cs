@@ -208,16 +208,16 @@ namespace InTempX.Models
                     var title = string.Empty;
                     // Temperature alarms use the user's unit preference, and every other type gets
                     // the percent unit. A Units value of 0 selects Fahrenheit.
-                    var unit = alarmConfig.MeasurementType == MeasurementType.TEMPERATURE.ToString() ? Preferences.Units == 0 ? AppResources.UnitFahrenheit : AppResources.UnitCelsius : AppResources.UnitPercent;
+                    var unit = alarmConfig.MeasurementType == MeasurementType.Temperature.ToString() ? Preferences.Units == 0 ? AppResources.UnitFahrenheit : AppResources.UnitCelsius : AppResources.UnitPercent;
                     // A Temp or RH prefix is added only when the profile has more than one alarm
                     // configuration. With a single alarm the title stays empty, and the formatted
                     // lines are trimmed to remove the space it would leave.
                     if (configProfile.AlarmConfigurations.Any() && configProfile.AlarmConfigurations.Count > 1)
                     {
-                        title = alarmConfig.MeasurementType == MeasurementType.TEMPERATURE.ToString() ? AppResources.TempPrefix : AppResources.RhPrefix;
+                        title = alarmConfig.MeasurementType == MeasurementType.Temperature.ToString() ? AppResources.TempPrefix : AppResources.RhPrefix;
                     }
 
-                    var measurementType = MeasurementType.TEMPERATURE;
+                    var measurementType = MeasurementType.Temperature;
                     // When the type string is null, the alarm is treated as temperature. The parse
                     // ignores case, and it throws if the string names no MeasurementType member.
                     if (alarmConfig.MeasurementType != null)
@@ -246,24 +246,24 @@ namespace InTempX.Models
             // StartLoggingOption values that have no case here add no start line to the summary.
             switch (profile.StartLoggingOption)
             {
-                case StartLoggingOption.ON_BUTTON_PUSH:
+                case StartLoggingOption.START_ON_BUTTON:
                     properties.Add(new ProfilePropertyViewModel("\uE9D2", AppResources.StartOnButtonPush));
                     break;
-                case StartLoggingOption.DELAYED_ON_BUTTON_PUSH:
+                case StartLoggingOption.START_AFTER_DELAY:
                     properties.Add(new ProfilePropertyViewModel("\uE9D2", string.Format(AppResources.StartAfterDelay, ConvertToTime(profile.DelayToStartLoggingInSeconds))));
                     break;
-                case StartLoggingOption.IMMEDIATELY:
+                case StartLoggingOption.START_NOW:
                     properties.Add(new ProfilePropertyViewModel("\uE9D2", AppResources.StarImmediately));
                     break;
-                case StartLoggingOption.NEXT_INTERVAL:
+                case StartLoggingOption.START_ON_INTERVAL:
                     properties.Add(new ProfilePropertyViewModel("\uE9D2", AppResources.StarOnNextInterval));
                     break;
-                case StartLoggingOption.ON_DATE_TIME:
+                case StartLoggingOption.START_AT_DATE:
                     // This is the only line that can be edited. It is flagged as needing input
                     // whenever the caller supplies no selected date.
                     properties.Add(new ProfilePropertyViewModel("\uE9D2", AppResources.StarOnDateTime, true, !selectedDate.HasValue, "OnDateTime", selectedDate));
                     break;
-                case StartLoggingOption.DELAYED_NEXT_INTERVAL:
+                case StartLoggingOption.START_ON_BUTTON_AFTER_DELAY:
                     properties.Add(new ProfilePropertyViewModel("\uE9D2", string.Format(AppResources.StartOnButtonPushAfterDelay, ConvertToTime(profile.DelayToStartLoggingInSeconds))));
                     break;
             }
@@ -283,11 +283,11 @@ namespace InTempX.Models
                     isLimitsNotSet = true;
                 }
                 else if (alarm.LowAlarmLimitSi.HasValue && alarm.HighAlarmLimitSi.HasValue)
-                    properties.Add(new ProfilePropertyViewModel("\uE963", string.Format(AppResources.AlarmsLimitBetween, alarm.Title, alarm.Type == MeasurementType.TEMPERATURE ? ConvertAndFormatSensorValue(alarm.LowAlarmLimitSi) : FormatSensorValue(alarm.LowAlarmLimitSi), alarm.Type == MeasurementType.TEMPERATURE ? ConvertAndFormatSensorValue(alarm.HighAlarmLimitSi) : FormatSensorValue(alarm.HighAlarmLimitSi), alarm.Unit).Trim()));
+                    properties.Add(new ProfilePropertyViewModel("\uE963", string.Format(AppResources.AlarmsLimitBetween, alarm.Title, alarm.Type == MeasurementType.Temperature ? ConvertAndFormatSensorValue(alarm.LowAlarmLimitSi) : FormatSensorValue(alarm.LowAlarmLimitSi), alarm.Type == MeasurementType.Temperature ? ConvertAndFormatSensorValue(alarm.HighAlarmLimitSi) : FormatSensorValue(alarm.HighAlarmLimitSi), alarm.Unit).Trim()));
                 else if (alarm.LowAlarmLimitSi.HasValue)
-                    properties.Add(new ProfilePropertyViewModel("\uE963", string.Format(AppResources.AlarmsLimitBelow, alarm.Title, alarm.Type == MeasurementType.TEMPERATURE ? ConvertAndFormatSensorValue(alarm.LowAlarmLimitSi) : FormatSensorValue(alarm.LowAlarmLimitSi), alarm.Unit).Trim()));
+                    properties.Add(new ProfilePropertyViewModel("\uE963", string.Format(AppResources.AlarmsLimitBelow, alarm.Title, alarm.Type == MeasurementType.Temperature ? ConvertAndFormatSensorValue(alarm.LowAlarmLimitSi) : FormatSensorValue(alarm.LowAlarmLimitSi), alarm.Unit).Trim()));
                 else if (alarm.HighAlarmLimitSi.HasValue)
-                    properties.Add(new ProfilePropertyViewModel("\uE963", string.Format(AppResources.AlarmsLimitAbove, alarm.Title, alarm.Type == MeasurementType.TEMPERATURE ? ConvertAndFormatSensorValue(alarm.HighAlarmLimitSi) : FormatSensorValue(alarm.HighAlarmLimitSi), alarm.Unit).Trim()));
+                    properties.Add(new ProfilePropertyViewModel("\uE963", string.Format(AppResources.AlarmsLimitAbove, alarm.Title, alarm.Type == MeasurementType.Temperature ? ConvertAndFormatSensorValue(alarm.HighAlarmLimitSi) : FormatSensorValue(alarm.HighAlarmLimitSi), alarm.Unit).Trim()));
 
                 if (!isLimitsNotSet)
                 {
@@ -338,8 +338,8 @@ namespace InTempX.Models
                 }
                 // Per-alarm audible settings are listed only for the UX120 and UX100 families, and
                 // only when the alarm has a limit.
-                if ((profile.DeviceFamily == DeviceFamily.UX120 ||
-                     profile.DeviceFamily == DeviceFamily.UX100) && !isLimitsNotSet)
+                if ((profile.DeviceFamily == DeviceFamily.CX400 ||
+                     profile.DeviceFamily == DeviceFamily.CX450) && !isLimitsNotSet)
                 {
                     properties.Add(new ProfilePropertyViewModel("\uE9D4", string.Format(AppResources.AudibleAlarm, alarm.Title, alarm.IsAudibleAlarmEnabled
                                                                                                                                      ? AppResources.LabelEnabled
@@ -348,8 +348,8 @@ namespace InTempX.Models
             }
 
             // The low-battery audible line is added once per profile, after all the alarm lines.
-            if (profile.DeviceFamily == DeviceFamily.UX120 ||
-                profile.DeviceFamily == DeviceFamily.UX100)
+            if (profile.DeviceFamily == DeviceFamily.CX400 ||
+                profile.DeviceFamily == DeviceFamily.CX450)
             {
                 properties.Add(new ProfilePropertyViewModel("\uE9E4", AppResources.LabelIsLowAudibleAlarm + ": " + (profile.IsLowBatteryAudibleAlarmEnabled
                                                                                                                          ? AppResources.LabelEnabled
@@ -358,7 +358,7 @@ namespace InTempX.Models
 
             // Daily checks are shown only for UX120. If the stored count is null, NumDailyChecks
             // keeps its default value.
-            if (profile.DeviceFamily == DeviceFamily.UX120)
+            if (profile.DeviceFamily == DeviceFamily.CX400)
             {
                 if (configProfile.NumberOfDailyChecks != null)
                 {

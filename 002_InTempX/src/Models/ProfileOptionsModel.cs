@@ -1,6 +1,6 @@
 namespace InTempX.Models
 {
-    using TelnotroApp.UI.Models;
+    using OnsetApp.UI.Models;
     using LorraVex.Cloud.InTemp;
 
     /// <summary>

@@ -6,14 +6,14 @@ using InTempX.Models;
 using InTempX.Resources;
 using InTempX.ViewModels;
 using InTempX.ViewCells.AddLoggerProfiles;
-using TelnotroApp.UI.ViewModels;
-using TelnotroApp.UI.Utilities.DynamicUI;
-using TelnotroApp.UI.UIModels;
+using OnsetApp.UI.ViewModels;
+using OnsetApp.UI.Utilities.DynamicUI;
+using OnsetApp.UI.UIModels;
 using LorraVex.Cloud.InTemp;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.CommunityToolkit.UI.Views;
-using TelnotroApp.UI.Controls.Components;
+using OnsetApp.UI.Controls.Components;
 
 namespace InTempX.Pages
 {

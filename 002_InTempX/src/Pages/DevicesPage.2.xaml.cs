@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using InTempX.Helpers;
-using NordeTor.UI.Converters;
+using OnsetApp.UI.Converters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

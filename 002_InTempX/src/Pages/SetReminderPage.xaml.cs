@@ -1,6 +1,6 @@
 using InTempX.Services;
 using InTempX.ViewModels.Devices;
-using NordeTor.UI.Pages;
+using OnsetApp.UI.Pages;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

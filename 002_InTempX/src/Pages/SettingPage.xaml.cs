@@ -1,11 +1,11 @@
 using InTempX.Helpers;
 using InTempX.ViewModels;
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.BL.Messages;
-using TelnotroApp.UI.ApplicationServices;
-using TelnotroApp.UI.Components.Inputs;
-using TelnotroApp.UI.Themes;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Messages;
+using OnsetApp.UI.ApplicationServices;
+using OnsetApp.UI.Components.Inputs;
+using OnsetApp.UI.Themes;
+using OnsetApp.UI.Utilities;
 using System;
 
 using Xamarin.Forms;
@@ -20,7 +20,7 @@ namespace InTempX.Pages
 
             ThemeMode.IsToggled = Preferences.CurrentTheme == Theme.Dark;
             ThemeMode.Toggled += OnThemeChanged;
-            TelnotroApplication.AppMessenger.Subscribe<LoadThemeMessage>(OnLoadTheme);
+            OnsetApplication.AppMessenger.Subscribe<LoadThemeMessage>(OnLoadTheme);
         }
 
         private void OnLoadTheme(LoadThemeMessage obj)
@@ -53,7 +53,7 @@ namespace InTempX.Pages
                 }
             }
 
-            TelnotroApplication.AppMessenger.Publish(new ThemeChangedMessage(e.Value ? Theme.Dark : Theme.Light));
+            OnsetApplication.AppMessenger.Publish(new ThemeChangedMessage(e.Value ? Theme.Dark : Theme.Light));
         }
 
         protected override void OnAppearing()
@@ -82,10 +82,10 @@ namespace InTempX.Pages
             var viewModel = BindingContext as SettingPageViewModel;
             // When the callback sets IsToggled to the result, Toggled fires again. Here the switch
             // matches the view model, so the change is not sent a second time.
-            if (control.IsToggled == viewModel.ShareDiagnosticsWithTelnotro) return;
+            if (control.IsToggled == viewModel.ShareDiagnosticsWithOnset) return;
 
             control.IsEnabled = false;
-            viewModel.ChangeShareDiagnosticsWithTelnotro(e.Value, (result) =>
+            viewModel.ChangeShareDiagnosticsWithOnset(e.Value, (result) =>
             {
                 control.IsEnabled = true;
                 control.IsToggled=result;

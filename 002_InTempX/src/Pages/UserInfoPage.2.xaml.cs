@@ -1,9 +1,9 @@
 using InTempX.Helpers;
 using InTempX.ViewModels;
-using NordeTor.BL.ViewModels;
-using NordeTor.Common.Abstractions.UI;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.ViewModels;
+using OnsetApp.Common.Abstractions.UI;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -12,6 +12,7 @@ namespace InTempX.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class UserInfoPage : ContentPage
     {
+#if false // repeat: UserInfoPage.xaml.cs holds the constructor (it builds the page and binds it to its view model)
         readonly UserInfoViewModel _vm = null;
         public UserInfoPage()
         {
@@ -20,6 +21,7 @@ namespace InTempX.Pages
             // The view model is given the page so it can reach the current view.
             _vm.CurrentView = this;
         }
+#endif
 
         /// <summary>
         /// Rows are built in code: a grid holding the key and value labels, plus a separator, in a

@@ -1,8 +1,10 @@
 using InTempX.Helpers;
 using InTempX.ViewModels;
+using LightInject;
 using OnsetApp.BL.Models;
 using OnsetApp.UI.Controls.Components;
 using OnsetApp.UI.Converters;
+using OnsetApp.UI.Utilities;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -19,7 +21,7 @@ namespace InTempX.Pages
         public UserInfoPage()
         {
             InitializeComponent();
-            UserViewModel vm = new UserViewModel();
+            UserInfoPageViewModel vm = Bootstrapper.Container.GetInstance<UserInfoPageViewModel>();
             BindingContext = vm;
         }
 

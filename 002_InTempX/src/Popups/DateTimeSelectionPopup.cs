@@ -1,6 +1,6 @@
 using System;
 using InTempX.ViewModels;
-using NordeTor.UI.Popups;
+using OnsetApp.UI.Popups;
 using Xamarin.Forms.Xaml;
 
 namespace InTempX.Popups

@@ -1,4 +1,4 @@
-using NordeTor.UI.Popups;
+using OnsetApp.UI.Popups;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

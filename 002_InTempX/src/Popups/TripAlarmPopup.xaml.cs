@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using TelnotroApp.UI.Models.Options;
+using OnsetApp.UI.Models.Options;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

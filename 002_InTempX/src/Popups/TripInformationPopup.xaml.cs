@@ -1,6 +1,6 @@
 using InTempX.ViewCells.TripInformation;
 using InTempX.ViewModels.TripInformation;
-using NordeTor.UI.Popups;
+using OnsetApp.UI.Popups;
 using LorraVex.Cloud.InTemp;
 using Xamarin.Forms.Xaml;
 

@@ -282,13 +282,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "CDC/VFC Clinical Refrigerator",
                         LoggingIntervalSeconds = 900,
-                        StartLoggingOption = (int)StartOption.Button,
+                        StartLoggingOption = (int)StartLoggingOption.START_ON_BUTTON,
                         DelayStartSeconds = 30 * 60,
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx400,
+                        DeviceFamily = (int)DeviceFamily.CX400,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -306,7 +306,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = 2.22222, //36°F
                                 HighAlarmLimit = 7.77778, //46°F
-                                AlarmTripAction = (int)TripAction.AlarmNormalAlert,
+                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
                                 IsAudibleAlarmEnabled=false
                             },
                         }
@@ -319,13 +319,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "Refrigerator",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Button,
+                        StartLoggingOption = (int)StartLoggingOption.START_ON_BUTTON,
                         DelayStartSeconds = 30 * 60,
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx400,
+                        DeviceFamily = (int)DeviceFamily.CX400,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -343,7 +343,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = 2,
                                 HighAlarmLimit = 8,
-                                AlarmTripAction = (int)TripAction.AlarmNormalAlert,
+                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
                                 IsAudibleAlarmEnabled = true,
                             },
                         }
@@ -356,13 +356,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "Freezer",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Button,
+                        StartLoggingOption = (int)StartLoggingOption.START_ON_BUTTON,
                         DelayStartSeconds = 30 * 60, //30 Minutes
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx400,
+                        DeviceFamily = (int)DeviceFamily.CX400,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -380,7 +380,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = -25,
                                 HighAlarmLimit = -15,
-                                AlarmTripAction = (int)TripAction.AlarmNormalAlert,
+                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
                                 IsAudibleAlarmEnabled = true,
                             },
                         }
@@ -393,13 +393,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "Ambient Storage",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Button,
+                        StartLoggingOption = (int)StartLoggingOption.START_ON_BUTTON,
                         DelayStartSeconds = 30 * 60, //30 Minutes
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx400,
+                        DeviceFamily = (int)DeviceFamily.CX400,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -417,7 +417,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = 15, //59°F
                                 HighAlarmLimit = 25, //77°F
-                                AlarmTripAction = (int)TripAction.AlarmNormalAlert,
+                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
                                 IsAudibleAlarmEnabled = true,
                             },
                         }
@@ -447,13 +447,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "CRT",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Immediate,
+                        StartLoggingOption = (int)StartLoggingOption.START_NOW,
                         DelayStartSeconds = null,
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx500,
+                        DeviceFamily = (int)DeviceFamily.CX500,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -467,8 +467,8 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 1,
                                 NumberOfSamplesBeforeLowAlarmTrip =1,
-                                HighAlarmTripAction = (int)TripAction.MandatoryAuditTrail,
-                                LowAlarmTripAction = (int)TripAction.MandatoryAuditTrail,
+                                HighAlarmTripAction = (int)AlarmTripAction.LATCHED_ALARM,
+                                LowAlarmTripAction = (int)AlarmTripAction.LATCHED_ALARM,
                                 LowAlarmLimit = 15, //15°C
                                 HighAlarmLimit = 25, //25°C
                                 AlarmTripAction = null,
@@ -484,13 +484,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "Cold Chain",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Immediate,
+                        StartLoggingOption = (int)StartLoggingOption.START_NOW,
                         DelayStartSeconds = null,
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx500,
+                        DeviceFamily = (int)DeviceFamily.CX500,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -504,8 +504,8 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 1,
                                 NumberOfSamplesBeforeLowAlarmTrip = 1,
-                                HighAlarmTripAction =(int)TripAction.MandatoryAuditTrail,
-                                LowAlarmTripAction =(int)TripAction.MandatoryAuditTrail,
+                                HighAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
+                                LowAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
                                 LowAlarmLimit = 2, //2°C
                                 HighAlarmLimit = 8, //8°C
                                 AlarmTripAction = null,
@@ -521,13 +521,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "Frozen",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Immediate,
+                        StartLoggingOption = (int)StartLoggingOption.START_NOW,
                         DelayStartSeconds = null,
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx500,
+                        DeviceFamily = (int)DeviceFamily.CX500,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -541,8 +541,8 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 1,
                                 NumberOfSamplesBeforeLowAlarmTrip = 1,
-                                HighAlarmTripAction =(int)TripAction.MandatoryAuditTrail,
-                                LowAlarmTripAction =(int)TripAction.MandatoryAuditTrail,
+                                HighAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
+                                LowAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
                                 LowAlarmLimit = -25, //-25°C
                                 HighAlarmLimit = -15, //-15°C
                                 AlarmTripAction = null,
@@ -572,13 +572,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "Dry Ice – Transit",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Immediate,
+                        StartLoggingOption = (int)StartLoggingOption.START_NOW,
                         DelayStartSeconds = 15 * 60,//15 Minutes
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx600,
+                        DeviceFamily = (int)DeviceFamily.CX600,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -592,7 +592,7 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 4,
                                 NumberOfSamplesBeforeLowAlarmTrip =null,
-                                HighAlarmTripAction =(int)TripAction.AlarmNormalAlert,
+                                HighAlarmTripAction =(int)AlarmTripAction.InstantEvent,
                                 LowAlarmTripAction =null,
                                 LowAlarmLimit = null,
                                 HighAlarmLimit = -60, //-60°C
@@ -623,13 +623,13 @@ namespace InTempX.Services
                     {
                         ConfigurationName = "Liquid Nitrogen (-198C)",
                         LoggingIntervalSeconds = 300,
-                        StartLoggingOption = (int)StartOption.Immediate,
+                        StartLoggingOption = (int)StartLoggingOption.START_NOW,
                         DelayStartSeconds = 15 * 60,//15 Minutes
                         IsActive = true,
                         IsUserDefinedConfig = false,
                         SortIndex = null,
                         IsWebConfig = false,
-                        DeviceFamily = (int)DeviceFamily.Cx700,
+                        DeviceFamily = (int)DeviceFamily.CX700,
                         IncludeLocationInEvents = true,
                         IsStopWithButtonPush = false,
                         NumberOfDailyChecks = null,
@@ -643,7 +643,7 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 4,
                                 NumberOfSamplesBeforeLowAlarmTrip =null,
-                                HighAlarmTripAction =(int)TripAction.AlarmNormalAlert,
+                                HighAlarmTripAction =(int)AlarmTripAction.InstantEvent,
                                 LowAlarmTripAction =null,
                                 LowAlarmLimit = null,
                                 HighAlarmLimit = -100, //-100°C
@@ -690,7 +690,7 @@ namespace InTempX.Services
                 // deleted. After this, the connection provider's connection is closed.
                 await connection.CloseAsync();
 
-                var onsetService = NorsaFen.Current.GetInstance<IOnsetAppService>();
+                var onsetService = NorsaFen.Current.GetInstance<ITelnotroAppService>();
                 
                 // The path is built again from the platform storage folder and the configured
                 // database name, rather than taken from DatabasePath.

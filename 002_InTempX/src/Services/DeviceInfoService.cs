@@ -1,10 +1,10 @@
 using InTempX.Helpers;
 using InTempX.Models.DatabaseEntities;
 using InTempX.Services.Interfaces;
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.UI.Interfaces;
-using TelnotroApp.UI.Services.SqliteService;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Services.SqliteService;
+using OnsetApp.UI.Utilities;
 using LorraVex;
 using LorraVex.Cloud.InTemp;
 using System;

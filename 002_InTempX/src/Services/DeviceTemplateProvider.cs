@@ -1,4 +1,4 @@
-using TelnotroApp.UI.Interfaces;
+using OnsetApp.UI.Interfaces;
 using Xamarin.Forms;
 
 namespace InTempX.Services

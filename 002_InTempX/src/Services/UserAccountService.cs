@@ -6,9 +6,9 @@ using InTempX.Helpers;
 using InTempX.Models.DatabaseEntities;
 using InTempX.Services.Interfaces;
 using LightInject;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Services.SqliteService;
-using NordeTor.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Services.SqliteService;
+using OnsetApp.UI.Utilities;
 using LorraVex.Cloud.InTemp;
 using Account = InTempX.Models.DatabaseEntities.Account;
 using Privilege = InTempX.Models.DatabaseEntities.Privilege;
@@ -145,7 +145,7 @@ namespace InTempX.Services
                     foreach (var deviceFamily in tripFieldDeviceFamilies)
                     {
                         var deviceFamilyEnum = (DeviceFamily)Enum.Parse(typeof(DeviceFamily), deviceFamily);
-                        if (deviceFamilyEnum == DeviceFamily.Graphing || deviceFamilyEnum == DeviceFamily.HOBO) continue;
+                        if (deviceFamilyEnum == DeviceFamily.TidbitV2 || deviceFamilyEnum == DeviceFamily.CX605) continue;
                         var deviceFamilyIntValue = (int)deviceFamilyEnum;                        
                         var tripDefinitionDeviceFamilyEntity = tripDefinitionEntity?.DeviceFamilyInfo != null && tripDefinitionEntity.DeviceFamilyInfo.Any() ? tripDefinitionEntity.DeviceFamilyInfo.FirstOrDefault(c => c.DeviceFamily == deviceFamilyIntValue) : null;
                         if (tripDefinitionDeviceFamilyEntity == null)

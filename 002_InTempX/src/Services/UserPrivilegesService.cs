@@ -1,4 +1,4 @@
-using NordeTor.UI.Interfaces;
+using OnsetApp.UI.Interfaces;
 using LorraVex.Cloud.InTemp;
 using InTempX.Helpers;
 using InTempX.Models.DatabaseEntities;

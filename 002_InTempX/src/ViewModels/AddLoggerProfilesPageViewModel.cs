@@ -5,9 +5,9 @@ using InTempX.Models.DatabaseEntities;
 using InTempX.Resources;
 using InTempX.ViewModels.AddLoggerProfilesViewModels;
 using Microsoft.AppCenter.Crashes;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Services.SqliteService;
-using NordeTor.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Services.SqliteService;
+using OnsetApp.UI.Utilities;
 using LorraVex.Cloud.InTemp;
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static NordeTor.UI.ViewModels.BaseViewModel;
+using static OnsetApp.UI.ViewModels.BaseViewModel;
 
 namespace InTempX.ViewModels
 {
@@ -224,14 +224,14 @@ namespace InTempX.ViewModels
             if (highAlarm.Item1 && !string.IsNullOrEmpty(highAlarm.Item2) && !double.TryParse(highAlarm.Item2, out var result))
             {
                 IsSaving = false;
-                await DialogService.ShowMessage(AppResources.ValidationErrorTitle, AppResources.HighAlarmInvalidNumber, string.Empty, NordeTor.UI.Resources.AppResources.ButtonNameOk);
+                await DialogService.ShowMessage(AppResources.ValidationErrorTitle, AppResources.HighAlarmInvalidNumber, string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk);
                 return;
             }
 
             if (lowAlarm.Item1 && !string.IsNullOrEmpty(lowAlarm.Item2) && !double.TryParse(lowAlarm.Item2, out result))
             {
                 IsSaving = false;
-                await DialogService.ShowMessage(AppResources.ValidationErrorTitle, AppResources.LowAlarmInvalidNumber, string.Empty, NordeTor.UI.Resources.AppResources.ButtonNameOk);
+                await DialogService.ShowMessage(AppResources.ValidationErrorTitle, AppResources.LowAlarmInvalidNumber, string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk);
                 return;
             }
 
@@ -240,7 +240,7 @@ namespace InTempX.ViewModels
             if (!validationResult.Item1)
             {
                 IsSaving = false;
-                await DialogService.ShowMessage(AppResources.ValidationErrorTitle, validationResult.Item2, string.Empty, NordeTor.UI.Resources.AppResources.ButtonNameOk);
+                await DialogService.ShowMessage(AppResources.ValidationErrorTitle, validationResult.Item2, string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk);
                 return;
             }
 
@@ -278,7 +278,7 @@ namespace InTempX.ViewModels
                 // the same rows and does not add new ones. A missing RH row leaves
                 // rhDeviceAlarmConfig null, which the later null checks allow for.
                 tempDeviceAlarmConfig = deviceConfigurationProfile.AlarmConfigurations.FirstOrDefault(c => c.MeasurementType == MeasurementType.Temperature.ToString());
-                if (DeviceFamily == DeviceFamily.Temp_RH)
+                if (DeviceFamily == DeviceFamily.CX450)
                     rhDeviceAlarmConfig = deviceConfigurationProfile.AlarmConfigurations.FirstOrDefault(c => c.MeasurementType == MeasurementType.RH.ToString());
             }
             else
@@ -290,7 +290,7 @@ namespace InTempX.ViewModels
                 tempDeviceAlarmConfig.NumberOfSamplesBeforeAlarmTrip = null;
                 tempDeviceAlarmConfig.NumberOfSamplesBeforeHighAlarmTrip = null;
                 tempDeviceAlarmConfig.NumberOfSamplesBeforeLowAlarmTrip = null;
-                if (DeviceFamily == DeviceFamily.Temp_RH)
+                if (DeviceFamily == DeviceFamily.CX450)
                 {
                     rhDeviceAlarmConfig.HighAlarmTripAction = null;
                     rhDeviceAlarmConfig.LowAlarmTripAction = null;
@@ -312,7 +312,7 @@ namespace InTempX.ViewModels
             // branch needs was not registered, GetValueByFieldName casts null and throws.
             switch (DeviceFamily)
             {
-                case DeviceFamily.Temp:
+                case DeviceFamily.CX400:
                     {
                         deviceConfigurationProfile.IsStopWithButtonPush = false;
                         deviceConfigurationProfile.IsLowBatteryAudibleAlarmEnabled = GetBatteryAlarmValue();
@@ -333,7 +333,7 @@ namespace InTempX.ViewModels
                             deviceConfigurationProfile.AlarmConfigurations.Add(tempDeviceAlarmConfig);
                         break;
                     }
-                case DeviceFamily.Temp_RH:
+                case DeviceFamily.CX450:
                     {
                         deviceConfigurationProfile.IsLowBatteryAudibleAlarmEnabled = GetBatteryAlarmValue();
                         var tempHighAlarmTripInformation = GetTripAlarmInfo("HighTripInfo");
@@ -362,9 +362,9 @@ namespace InTempX.ViewModels
                         }
                         break;
                     }
-                case DeviceFamily.Temp_External:
-                case DeviceFamily.Temp_Pulse:
-                case DeviceFamily.PLI_W_Temp:
+                case DeviceFamily.CX500:
+                case DeviceFamily.CX600:
+                case DeviceFamily.CX700:
                     {
                         deviceConfigurationProfile.IsStopWithButtonPush = GetStopOnButtonPushValue();
                         var highAlarmTripInformation = GetTripAlarmInfo("HighTripInfo");
@@ -409,7 +409,7 @@ namespace InTempX.ViewModels
             if (editMode)
             {
                 await _alarmConfigRepository.UpdateRecord(tempDeviceAlarmConfig);
-                if (DeviceFamily == DeviceFamily.Temp_RH && rhDeviceAlarmConfig != null)
+                if (DeviceFamily == DeviceFamily.CX450 && rhDeviceAlarmConfig != null)
                 {
                     await _alarmConfigRepository.UpdateRecord(rhDeviceAlarmConfig);
                 }
@@ -418,7 +418,7 @@ namespace InTempX.ViewModels
             {
                 tempDeviceAlarmConfig.DeviceConfigProfileId = deviceConfigurationProfile.Id;
                 await _alarmConfigRepository.AddRecord(tempDeviceAlarmConfig);
-                if (DeviceFamily == DeviceFamily.Temp_RH && rhDeviceAlarmConfig != null)
+                if (DeviceFamily == DeviceFamily.CX450 && rhDeviceAlarmConfig != null)
                 {
                     rhDeviceAlarmConfig.DeviceConfigProfileId = deviceConfigurationProfile.Id;
                     await _alarmConfigRepository.AddRecord(rhDeviceAlarmConfig);
@@ -464,7 +464,7 @@ namespace InTempX.ViewModels
                 RecordEvent("Custom_Configuration_Created", null);
             }
             // Publish Messages
-            NordeTorlication.AppMessenger.Publish(new SaveLoggerProfileMessage(deviceConfigurationProfile));
+            OnsetApplication.AppMessenger.Publish(new SaveLoggerProfileMessage(deviceConfigurationProfile));
             // The registered cells are cleared before leaving, so the next time the page is used
             // it starts with an empty dictionary.
             ContextList.Clear();
@@ -554,7 +554,7 @@ namespace InTempX.ViewModels
                 }
             }
 
-            if (DeviceFamily == DeviceFamily.Temp_RH)
+            if (DeviceFamily == DeviceFamily.CX450)
             {
                 var rhHighAlarm = GetAlarmInfo(true, true);
                 var rhLowAlarm = GetAlarmInfo(false, true);

@@ -1,9 +1,9 @@
 using InTempX.Resources;
 using LightInject;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Interfaces;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 
 namespace InTempX.ViewModels
 {

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Input;
-using NordeTor.BL.Constants;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.Constants;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 
 namespace InTempX.ViewModels
 {

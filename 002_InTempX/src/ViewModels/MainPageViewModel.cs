@@ -1,17 +1,17 @@
 using System;
-using NordeTor.BL.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.Utilities;
+using OnsetApp.UI.ViewModels;
 using System.Threading.Tasks;
-using NordeTor.UI.Interfaces;
-using NordeTor.BL.Interfaces;
-using NordeTor.BL.Helpers;
-using NordeTor.BL.Messages;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.BL.Interfaces;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Messages;
 using LorraVex.Cloud;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.Services;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.Services;
 using InTempX.ViewModels.Login;
 using InTempX.Helpers;
-using NordeTor.UI.Helpers;
+using OnsetApp.UI.Helpers;
 using LightInject;
 
 namespace InTempX.ViewModels
@@ -40,7 +40,7 @@ namespace InTempX.ViewModels
             _deviceService = deviceService;
             // Theme changes rebuild the page, so this flag lets InitializeAsync tell a theme
             // reload from a real start.
-            NordeTorlication.AppMessenger.Subscribe<ThemeChangedMessage>(this.OnApplicationThemeChanged);
+            OnsetApplication.AppMessenger.Subscribe<ThemeChangedMessage>(this.OnApplicationThemeChanged);
         }
         private void OnApplicationThemeChanged(ThemeChangedMessage obj)
         {
@@ -63,7 +63,7 @@ namespace InTempX.ViewModels
                 // Clears the selected account and stops device discovery before asking for
                 // sign-in.
                 AppPreferences.SelectedAccountId = 0; _deviceService.StopDiscovery();
-                await NavigationService.NavigateToAsync<LoginPageViewModel>(NavigationService.DisplayType.POPUP);
+                await NavigationService.NavigateToAsync<LoginPageViewModel>(NavigationService.DisplayType.Popup);
             }
         }
         /// <summary>

@@ -4,10 +4,10 @@ using System.Windows.Input;
 using InTempX.Helpers;
 using InTempX.ViewModels.Login;
 using LightInject;
-using NordeTor.UI.Interfaces;
-using NordeTor.UI.Services;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Services;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 
 namespace InTempX.ViewModels
 {
@@ -48,7 +48,7 @@ namespace InTempX.ViewModels
         {
             await NavigationService.HideDialog();
             // The tuple is the register page's navigation argument, and the page opens as a popup.
-            await NavigationService.NavigateToAsync<InTempX.ViewModels.Login.RegisterPageViewModel>((false, string.Empty, NavigationService.DisplayType.POPUP), NavigationService.DisplayType.POPUP);
+            await NavigationService.NavigateToAsync<InTempX.ViewModels.Login.RegisterPageViewModel>(new { IsEditMode = false, EmailAddress = string.Empty, DisplayType = NavigationService.DisplayType.Popup }, NavigationService.DisplayType.Popup);
         }
         #endregion
     }

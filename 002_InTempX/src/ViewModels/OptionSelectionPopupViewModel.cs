@@ -3,10 +3,10 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Models.Options;
-using NordeTor.UI.ViewModels;
-using NordeTor.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Models.Options;
+using OnsetApp.UI.ViewModels;
+using OnsetApp.UI.Utilities;
 
 namespace InTempX.ViewModels
 {

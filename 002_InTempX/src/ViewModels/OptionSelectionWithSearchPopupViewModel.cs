@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Input;
-using NordeTor.UI.Models.Options;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.UI.Models.Options;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;

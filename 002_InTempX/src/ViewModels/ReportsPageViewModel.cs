@@ -11,7 +11,7 @@ using OnsetApp.BL.Helpers;
 using OnsetApp.BL.Messages;
 using OnsetApp.BL.Models;
 using OnsetApp.UI.Services.EmailService;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.Services.SqliteService;
 using OnsetApp.UI.Utilities;
 using OnsetApp.UI.ViewModels;

@@ -4,11 +4,11 @@ namespace InTempX.ViewModels
     using System.Windows.Input;
     using InTempX.Messages;
     using InTempX.Resources;
-    using TelnotroApp.BL.Helpers;
-    using TelnotroApp.UI.Utilities;
-    using TelnotroApp.UI.Validation;
-    using TelnotroApp.UI.Validation.Rules;
-    using TelnotroApp.UI.ViewModels;
+    using OnsetApp.BL.Helpers;
+    using OnsetApp.UI.Utilities;
+    using OnsetApp.UI.Validation;
+    using OnsetApp.UI.Validation.Rules;
+    using OnsetApp.UI.ViewModels;
 
     /// <summary>
     /// set passkey popup view model
@@ -50,7 +50,7 @@ namespace InTempX.ViewModels
         {
             // Reset sends an empty passkey without validating, so the not-empty rule applies only
             // to setting a passkey.
-            TelnotroApplication.AppMessenger.Publish(new SetOrResetPasskeyMessage("ResetPasskey", string.Empty));
+            OnsetApplication.AppMessenger.Publish(new SetOrResetPasskeyMessage("ResetPasskey", string.Empty));
         }
 
         private void HandleSetPasskeyCommand(object obj)
@@ -62,7 +62,7 @@ namespace InTempX.ViewModels
             {
                 // Publishes only when valid; an empty entry keeps the popup open with the error
                 // shown.
-                TelnotroApplication.AppMessenger.Publish(new SetOrResetPasskeyMessage("SetPasskey", this.Passkey.Value));
+                OnsetApplication.AppMessenger.Publish(new SetOrResetPasskeyMessage("SetPasskey", this.Passkey.Value));
             }
         }
 

@@ -5,9 +5,9 @@ namespace InTempX.ViewModels
     using System.Windows.Input;
     using InTempX.Helpers;
     using InTempX.Resources;
-    using TelnotroApp.UI.Interfaces;
-    using TelnotroApp.UI.Utilities;
-    using TelnotroApp.UI.ViewModels;
+    using OnsetApp.UI.Interfaces;
+    using OnsetApp.UI.Utilities;
+    using OnsetApp.UI.ViewModels;
 
     /// <summary>
     /// Set Reminder Page View model that handles the morning and afternoon reminders.

@@ -19,7 +19,7 @@ using OnsetApp.UI.Services.AnalyticsService;
 using OnsetApp.UI.Services.DialogService;
 using OnsetApp.UI.Services.EmailService;
 using OnsetApp.UI.Services.FileService;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.Services.PermissionService;
 using OnsetApp.UI.Utilities;
 using OnsetApp.UI.Validation;
@@ -92,7 +92,7 @@ namespace InTempX.ViewModels
 
         private bool _isDeveloperSettingVisible = false;
 
-        private bool _isAllMode = AppPreferences.CurrentSdkMode == SDKMode.AllMode;
+        private bool _isAllMode = AppPreferences.CurrentSdkMode == SDKMode.All;
 
         private bool _isMxMode = AppPreferences.CurrentSdkMode == SDKMode.MX;
 
@@ -338,7 +338,7 @@ namespace InTempX.ViewModels
 
         private async Task ShareITXDB(CustomDeveloperTool arg)
         {
-            var onsetAppService = NorsaFen.Current.GetInstance<IOnsetAppService>();
+            var onsetAppService = NorsaFen.Current.GetInstance<ITelnotroAppService>();
             var databasePath = Path.Combine(_platformService.GetPathForStoringDatabase(), onsetAppService.LocalDatabaseName);
             await _exportUtility.ShareViaAny(databasePath);
         }
@@ -608,41 +608,41 @@ namespace InTempX.ViewModels
             ProfileList.Clear();
             ProfileList.Add(new ProfileOptionsModel
             {
-                Icon = GetLoggerIconForConfiguration(DeviceFamily.MX),
-                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.MX),
-                DeviceFamily = DeviceFamily.MX,
+                Icon = GetLoggerIconForConfiguration(DeviceFamily.CX400),
+                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.CX400),
+                DeviceFamily = DeviceFamily.CX400,
                 IsGatewayProfile = false
             });
 
             ProfileList.Add(new ProfileOptionsModel
             {
-                Icon = GetLoggerIconForConfiguration(DeviceFamily.MX_HEC),
-                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.MX_HEC),
-                DeviceFamily = DeviceFamily.MX_HEC,
+                Icon = GetLoggerIconForConfiguration(DeviceFamily.CX450),
+                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.CX450),
+                DeviceFamily = DeviceFamily.CX450,
                 IsGatewayProfile = false
             });
 
             ProfileList.Add(new ProfileOptionsModel
             {
-                Icon = GetLoggerIconForConfiguration(DeviceFamily.CX),
-                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.CX),
-                DeviceFamily = DeviceFamily.CX,
+                Icon = GetLoggerIconForConfiguration(DeviceFamily.CX500),
+                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.CX500),
+                DeviceFamily = DeviceFamily.CX500,
                 IsGatewayProfile = false
             });
 
             ProfileList.Add(new ProfileOptionsModel
             {
-                Icon = GetLoggerIconForConfiguration(DeviceFamily.RX),
-                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.RX),
-                DeviceFamily = DeviceFamily.RX,
+                Icon = GetLoggerIconForConfiguration(DeviceFamily.CX600),
+                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.CX600),
+                DeviceFamily = DeviceFamily.CX600,
                 IsGatewayProfile = false
             });
 
             ProfileList.Add(new ProfileOptionsModel
             {
-                Icon = GetLoggerIconForConfiguration(DeviceFamily.MDB),
-                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.MDB),
-                DeviceFamily = DeviceFamily.MDB,
+                Icon = GetLoggerIconForConfiguration(DeviceFamily.CX700),
+                DisplayValue = string.Format(AppResources.LabelLoggerFamily, DeviceFamily.CX700),
+                DeviceFamily = DeviceFamily.CX700,
                 IsGatewayProfile = false
             });
 
@@ -691,15 +691,15 @@ namespace InTempX.ViewModels
         {
             switch (deviceFamily)
             {
-                case LorraVex.Cloud.InTemp.DeviceFamily.MX:
-                case LorraVex.Cloud.InTemp.DeviceFamily.MX_HEC:
+                case LorraVex.Cloud.InTemp.DeviceFamily.CX400:
+                case LorraVex.Cloud.InTemp.DeviceFamily.CX450:
                     return "\ue99d";
 
-                case LorraVex.Cloud.InTemp.DeviceFamily.CX:
+                case LorraVex.Cloud.InTemp.DeviceFamily.CX500:
                     return "\ue99e";
 
-                case LorraVex.Cloud.InTemp.DeviceFamily.RX:
-                case LorraVex.Cloud.InTemp.DeviceFamily.MDB:
+                case LorraVex.Cloud.InTemp.DeviceFamily.CX600:
+                case LorraVex.Cloud.InTemp.DeviceFamily.CX700:
                     return "\ue99f";
 
                 default:
@@ -1278,7 +1278,7 @@ namespace InTempX.ViewModels
                 // Only a mode switched on calls UpdateSdkMode. The other two mode flags being
                 // cleared have no effect, which keeps the three flags radio-style.
                 if (_isAllMode)
-                    UpdateSdkMode(SDKMode.AllMode);
+                    UpdateSdkMode(SDKMode.All);
             }
         }
 

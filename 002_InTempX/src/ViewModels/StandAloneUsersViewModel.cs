@@ -8,9 +8,9 @@ using InTempX.Models.DatabaseEntities;
 using InTempX.Resources;
 using InTempX.Services.Interfaces;
 using InTempX.ViewModels.Login;
-using NordeTor.UI.Services;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.UI.Services;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using Xamarin.Forms;
 
 namespace InTempX.ViewModels

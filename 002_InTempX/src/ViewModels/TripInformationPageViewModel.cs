@@ -1,4 +1,4 @@
-using NordeTor.UI.ViewModels;
+using OnsetApp.UI.ViewModels;
 
 namespace InTempX.ViewModels
 {

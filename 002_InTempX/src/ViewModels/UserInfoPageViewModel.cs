@@ -11,11 +11,11 @@ using InTempX.Resources;
 using InTempX.ViewModels.BulkConfigure;
 using InTempX.ViewModels.Login;
 using LightInject;
-using NordeTor.BL.Helpers;
-using NordeTor.BL.Messages;
-using NordeTor.UI.Interfaces;
-using NordeTor.UI.Services;
-using NordeTor.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Messages;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Services;
+using OnsetApp.UI.Utilities;
 using LorraVex.Cloud.InTemp;
 using Xamarin.Forms;
 
@@ -103,8 +103,8 @@ namespace InTempX.ViewModels
             LocalUserTapCommand = new AsyncCommand<string>(HandleLocalUserTap);
             // Subscriptions are made once here, so the lists are rebuilt on every login and
             // account switch while this instance lives.
-            NordeTorlication.AppMessenger.Subscribe<LoginSuccessMessage>(OnLoginSuccessful);
-            NordeTorlication.AppMessenger.Subscribe<AccountSelectedMessage>(HandleSwitchAccount);
+            OnsetApplication.AppMessenger.Subscribe<LoginSuccessMessage>(OnLoginSuccessful);
+            OnsetApplication.AppMessenger.Subscribe<AccountSelectedMessage>(HandleSwitchAccount);
         }
         #endregion
 
@@ -158,7 +158,7 @@ namespace InTempX.ViewModels
             ResetUserInformation();
             // Published last, so subscribers see the account already cleared and the lists already
             // emptied.
-            NordeTorlication.AppMessenger.Publish(new UserLoggedOutMessage());
+            OnsetApplication.AppMessenger.Publish(new UserLoggedOutMessage());
         }
 
         private void HandleSwitchAccount(AccountSelectedMessage obj)

@@ -1,9 +1,9 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Converters;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Converters;
 using InTempX.ViewModels.Devices;
-using NordeTor.BL.Messages;
+using OnsetApp.BL.Messages;
 using LorraVex.Devices;
 
 namespace InTempX.Views
@@ -32,7 +32,7 @@ namespace InTempX.Views
 		InitializeComponent ();
 		// Recolours on every theme load, since converter colours are computed in code and are not
 		// refreshed by DynamicResource.
-		NordeTorlication.AppMessenger.Subscribe<LoadThemeMessage> (OnLoadTheme);
+		OnsetApplication.AppMessenger.Subscribe<LoadThemeMessage> (OnLoadTheme);
 	}
 
         void OnLoadTheme(LoadThemeMessage obj)

@@ -5,9 +5,9 @@ using InTempX.Models;
 using InTempX.ViewModels.ConfigProfiles;
 using InTempX.ViewModels.Devices;
 using LightInject;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Controls.Components;
-using NordeTor.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Controls.Components;
+using OnsetApp.UI.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -60,13 +60,13 @@ namespace InTempX.Views
 
             // Every tile closes its options whenever any profile action is reported, not only the
             // tile that raised it.
-            NordeTorlication.AppMessenger.Subscribe<ProfileActionPerformedMessage>(HandleActionPerformed);
+            OnsetApplication.AppMessenger.Subscribe<ProfileActionPerformedMessage>(HandleActionPerformed);
 
             // Tap-to-edit is only wired on Android; the whole profile item is passed as the
             // command parameter.
             if (Device.RuntimePlatform == "Android")
             {
-                ICommand cmd = new NordeTor.UI.Utilities.Command((v) =>
+                ICommand cmd = new OnsetApp.UI.Utilities.Command((v) =>
                 {
                     LoggerProfilesPageViewModel lm = Bootstrapper.Container.GetInstance<LoggerProfilesPageViewModel>();
                     lm.EditLoggerProfileCommand.Execute(this.BindingContext);

@@ -1,10 +1,10 @@
 using System;
 using InTempX.ViewModels;
 using LightInject;
-using NordeTor.UI.Controls.Components;
-using NordeTor.UI.TypedViewModels;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.Extensions;
+using OnsetApp.UI.Controls.Components;
+using OnsetApp.UI.TypedViewModels;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -34,7 +34,7 @@ namespace InTempX.Views
 
 			if(Device.RuntimePlatform == Device.Android)
 			{
-				var command = new NordeTor.UI.Utilities.Command((v) =>
+				var command = new OnsetApp.UI.Utilities.Command((v) =>
 				{
 					// On Android the info view is input-transparent, so the tile itself forwards
 					// taps to the page's file-selected command.

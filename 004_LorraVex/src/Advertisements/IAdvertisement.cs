@@ -1,6 +1,5 @@
 using LorraVex.Advertisements.Models;
 using LorraVex.Commands.Sensors;
-using LorraVex.Commands.Utils;
 using LorraVex.Platform.Binaryor;
 using LorraVex.Logs;
 using LorraVex.Devices.States;

@@ -1,4 +1,4 @@
-namespace LorraVex
+namespace LorraVex.HOBO
 {
     /// <summary>
     /// Events the app records in a logger's data (and in its own event table). The values are

@@ -61,6 +61,7 @@ namespace LorraVex.Devices
                 return false;
             var logger = NorsaFen.Current.Logger;
             await KeepAliveOperation.StopTask();
+            BeginOperation();
             try
             {
                 Progress(PROGRESS_STATE.STARTED, CONFIGURE_STATUS.STARTED, 0);
@@ -132,6 +133,7 @@ namespace LorraVex.Devices
             }
             finally
             {
+                EndOperation();
                 if (IsConnected)
                     KeepAliveOperation.Start();
             }
@@ -241,6 +243,7 @@ namespace LorraVex.Devices
         {
             var logger = NorsaFen.Current.Logger;
             await KeepAliveOperation.StopTask();
+            BeginOperation();
             try
             {
                 Offload(READOUT_STATUS.PREPARING, 0, STATUS_CODES.OperationStarted, STATUS_CODES.OperationStarted, $"Reading out {SerialNumber}");
@@ -303,6 +306,7 @@ namespace LorraVex.Devices
             }
             finally
             {
+                EndOperation();
                 if (IsConnected)
                     KeepAliveOperation.Start();
             }

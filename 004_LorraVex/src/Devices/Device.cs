@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using LorraVex.HOBO;
 using LorraVex.Advertisements;
 using LorraVex.Commands;
 using LorraVex.Commands.DeviceCommands;
@@ -106,19 +107,19 @@ namespace LorraVex.Devices
 
         public ushort RadioFirmwareVersion
         {
-            get => Status(PropertyNames.RadioFirmwareVersion)?.AsUnsignedInteger16 ?? 0;
+            get => StatusValue(PropertyNames.RadioFirmwareVersion)?.AsUnsignedInteger16 ?? 0;
             set => _status[PropertyNames.RadioFirmwareVersion] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT2, value);
         }
 
         public ushort PICFirmwareVersion
         {
-            get => Status(PropertyNames.PICFirmwareVersion)?.AsUnsignedInteger16 ?? 0;
+            get => StatusValue(PropertyNames.PICFirmwareVersion)?.AsUnsignedInteger16 ?? 0;
             set => _status[PropertyNames.PICFirmwareVersion] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT2, value);
         }
 
         public uint PrivateKey { get; set; }
 
-        public double BatteryPercentage => Status(PropertyNames.BatteryPercentage)?.AsDouble ?? Advertisement?.BatteryMeasurement() ?? 0;
+        public double BatteryPercentage => StatusValue(PropertyNames.BatteryPercentage)?.AsDouble ?? Advertisement?.BatteryMeasurement() ?? 0;
 
         public bool IsLowBattery => BatteryPercentage < 20;
 
@@ -162,12 +163,12 @@ namespace LorraVex.Devices
         public bool IsInRecoveryMode { get => Flag(PropertyNames.RecoveryMode, a => a.IsInRecoveryMode); set => SetStatus(PropertyNames.RecoveryMode, value); }
         public bool IsJustPowered => Advertisement?.IsJustPowered() ?? false;
         public bool IsConfigured { get => HeaderState == HEADER_STATE.HDR_VALID; set { } }
-        public bool IsCalibrated { get => (Status(PropertyNames.CalibrationValidity)?.AsInteger32 ?? 0) == 0; set { } }
+        public bool IsCalibrated { get => (StatusValue(PropertyNames.CalibrationValidity)?.AsInteger32 ?? 0) == 0; set { } }
         public bool HasMultipleLoggingIntervals => false;
         public bool AllowsClearAlarm => !IsGateway;
 
         /// <summary>Whether any samples have been logged since the last launch.</summary>
-        public bool IsDataLogged => (Status(PropertyNames.SampleCount)?.AsInteger64 ?? 0) > 0;
+        public bool IsDataLogged => (StatusValue(PropertyNames.SampleCount)?.AsInteger64 ?? 0) > 0;
 
         public LoggerState LoggerState => IsInRecoveryMode ? LoggerState.RECOVERY : IsAlarmed ? LoggerState.ALARMED : LoggerState.NORMAL;
 
@@ -199,7 +200,7 @@ namespace LorraVex.Devices
         public GATEWAY_NETWORK_TYPE NetworkType => _status.TryGetValue(PropertyNames.NetworkType, out var v)
             ? (GATEWAY_NETWORK_TYPE)v.AsInteger32 : GATEWAY_NETWORK_TYPE.Unknown;
 
-        public int LoggersInRange => Status(PropertyNames.LoggersInRange)?.AsInteger32 ?? 0;
+        public int LoggersInRange => StatusValue(PropertyNames.LoggersInRange)?.AsInteger32 ?? 0;
 
         public int GatewayConfigId
         {
@@ -214,7 +215,7 @@ namespace LorraVex.Devices
         {
             get
             {
-                var time = Status(PropertyNames.DeviceTime)?.AsDateTime ?? DateTime.UtcNow;
+                var time = StatusValue(PropertyNames.DeviceTime)?.AsDateTime ?? DateTime.UtcNow;
                 return _channels.Select(c => c.GetUpdatedSensorProperties())
                     .Select(p => new SensorReading(p.PropSensorOrdinal.AsInteger32, p.DeviceSensor, p.CurrentReading, time))
                     .ToList();
@@ -222,13 +223,22 @@ namespace LorraVex.Devices
         }
 
         /// <summary>Ready once connected, with header and status read and no operation running.</summary>
-        public bool IsLoggerReadyForConfigurationAndReadout() => IsConnected && _status.Count > 0 && _commandLock.CurrentCount > 0;
+        public bool IsLoggerReadyForConfigurationAndReadout() => IsConnected && _status.Count > 0 && !IsBusy;
+
+        /// <summary>True while a configuration, readout or firmware update runs.</summary>
+        public bool IsBusy => _operations > 0;
+
+        int _operations;
+
+        internal void BeginOperation() => Interlocked.Increment(ref _operations);
+
+        internal void EndOperation() => Interlocked.Decrement(ref _operations);
 
         #endregion
 
         #region Properties
 
-        PropertyValue Status(string name) => _status.TryGetValue(name, out var v) ? v : null;
+        PropertyValue StatusValue(string name) => _status.TryGetValue(name, out var v) ? v : null;
 
         void SetStatus(string name, bool value) => _status[name] = new PropertyValue(value);
 
@@ -272,7 +282,7 @@ namespace LorraVex.Devices
 
         SensorProperties UpdateSensorProperties(SensorProperties sensor)
         {
-            var reading = Status($"{sensor.ChannelName}.{PropertyNames.CurrentReading}");
+            var reading = StatusValue($"{sensor.ChannelName}.{PropertyNames.CurrentReading}");
             sensor.CurrentReading = reading?.AsDouble ?? double.NaN;
             return sensor;
         }
@@ -288,7 +298,7 @@ namespace LorraVex.Devices
 
         internal IReadOnlyDictionary<string, PropertyValue> Header => _header;
 
-        internal void ClearPending() => _pending.Clear();
+        public void ClearPending() => _pending.Clear();
 
         #endregion
 
@@ -319,7 +329,6 @@ namespace LorraVex.Devices
                 throw new InvalidOperationException("A device rebuilt from a readout cannot be connected.");
             try
             {
-                await Report(STATUS_CODES.OperationStarted, STATUS_CODES.OperationStarted, $"Connecting to {SerialNumber}");
                 _stream = await _manager.Connect(this, DeviceConnectionMode.Telnotro, cancellationToken);
                 if (_stream == null)
                 {

@@ -20,13 +20,28 @@ namespace LorraVex.Devices.Connection
     /// <summary>
     /// A connection attempt's progress or a connection's end. Status is the outcome
     /// (STATUS_OK, STATUS_AUTHENTICATION_FAILED, STATUS_DEVICE_CONNECTION_FAILED,
-    /// STATUS_COMMAND_TIMED_OUT, STATUS_CANCELLED, STATUS_SCANNING, STATUS_DEVICE_CONNECTION_CLOSED);
-    /// SubStatus says more (STATUS_DEVICE_CONNECTION_CONNNECTED, STATUS_DEVICE_DISCONNECTED,
-    /// STATUS_DEVICE_CONNECTION_LOST, STATUS_DISCOVERY_COMPLETED).
+    /// STATUS_COMMAND_TIMED_OUT, STATUS_CANCELLED, STATUS_DEVICE_CONNECTION_CLOSED; and, while a work
+    /// item looks for a device by serial number, STATUS_SCANNING and STATUS_DISCOVERY_COMPLETED
+    /// with no Device); SubStatus says more (STATUS_DEVICE_CONNECTION_CONNNECTED,
+    /// STATUS_DEVICE_DISCONNECTED, STATUS_DEVICE_CONNECTION_LOST).
     /// </summary>
     public class DeviceConnectionStateChangedMessege : LorraVexMessege
     {
-        public IDevice Device { get; set; }
+        IDevice _device;
+        string _serialNumber;
+
+        public IDevice Device
+        {
+            get => _device;
+            set => _device = value;
+        }
+
+        /// <summary>The device's serial number (set alone while the device has not been found).</summary>
+        public string SerialNumber
+        {
+            get => _serialNumber ?? _device?.SerialNumber;
+            set => _serialNumber = value;
+        }
     }
 }
 

@@ -12,6 +12,8 @@ using LorraVex.Platform.Binaryor;
 
 namespace LorraVex.Firmware
 {
+    using Device = LorraVex.Devices.Device;
+
     /// <summary>
     /// Where firmware images come from. The platform (or, with mock BLE, the mock fleet)
     /// registers one in NorsaFen's container; without one no update is offered.
@@ -117,6 +119,23 @@ namespace LorraVex.Firmware
         async Task Flash(IDevice device, short model, byte[] pic, byte[] radio, bool recovering, CancellationToken token)
         {
             var target = device as Device;
+            await target.KeepAliveOperation.StopTask();
+            target.BeginOperation();
+            try
+            {
+                await Flash(target, pic, radio, recovering, token);
+            }
+            finally
+            {
+                target.EndOperation();
+                if (target.IsConnected)
+                    target.KeepAliveOperation.Start();
+            }
+        }
+
+        async Task Flash(Device target, byte[] pic, byte[] radio, bool recovering, CancellationToken token)
+        {
+            IDevice device = target;
             FirmwareImage.TryRead(pic, out _, out _, out var picVersion);
             FirmwareImage.TryRead(radio, out _, out _, out var radioVersion);
             if (!recovering && (pic == null || picVersion <= device.PICFirmwareVersion) && (radio == null || radioVersion <= device.RadioFirmwareVersion))

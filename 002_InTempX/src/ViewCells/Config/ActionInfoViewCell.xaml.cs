@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using TelnotroApp.UI.ViewCells;
+using OnsetApp.UI.ViewCells;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using LorraVex.Devices.Conditions;
 using System.Reflection;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.UI.Utilities;
 using LorraVex.Devices.Properties;
 
 namespace InTempX.ViewCells.Config
@@ -35,10 +35,10 @@ namespace InTempX.ViewCells.Config
             // leaves the first id in place.
             if (config.ContainsKey("ActionName") && string.IsNullOrEmpty(ContentWithDescription.AutomationId))
                 ContentWithDescription.AutomationId = string.Format("ConfigName{0}", config["ActionName"]);
-            // "Icon" must name a public static field of TelnotroFont; its value becomes the glyph
+            // "Icon" must name a public static field of OnsetFont; its value becomes the glyph
             // text. A missing field makes GetField return null and throws.
             if (config.ContainsKey("Icon"))
-                IconLabel.Text = typeof(TelnotroFont).GetField(config["Icon"].ToString()).GetValue((object)null).ToString();
+                IconLabel.Text = typeof(OnsetFont).GetField(config["Icon"].ToString()).GetValue((object)null).ToString();
         }
     }
 }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using TelnotroApp.UI.ViewModels;
-using TelnotroApp.UI.ViewCells.Config;
+using OnsetApp.UI.ViewModels;
+using OnsetApp.UI.ViewCells.Config;
 using LorraVex.Devices.Properties;
 using Xamarin.Forms;
 using InTempX.ViewModels.ConfigViewModels;

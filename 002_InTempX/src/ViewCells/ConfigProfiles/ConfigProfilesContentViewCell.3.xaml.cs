@@ -1,7 +1,7 @@
 using System;
 using InTempX.Helpers;
 using InTempX.Services;
-using TelnotroApp.UI.Controls.Components;
+using OnsetApp.UI.Controls.Components;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -106,13 +106,13 @@ namespace InTempX.ViewCells.ConfigProfiles
                 Grid.SetColumn(loggerIcon, 0);
                 loggerNameGrid.Children.Add(loggerIcon);
 
-                var loggerNameEntry = new TelnotroEntry { AutomationId = "LoggerName" };
+                var loggerNameEntry = new OnsetEntry { AutomationId = "LoggerName" };
                 Grid.SetColumn(loggerNameEntry, 1);
                 loggerNameEntry.SetValue(Xamarin.Forms.PlatformConfiguration.iOSSpecific.VisualElement.IsLegacyColorModeEnabledProperty, false);
                 // The entry sets its own context too, so LoggerName, LoggerNameMaxLength and
                 // IsLoggerInShipment bind to the page model.
                 loggerNameEntry.SetBinding(BindableObject.BindingContextProperty, new Binding("BindingContext", source: self));
-                loggerNameEntry.SetValue(TelnotroEntry.CornerRadiusProperty, 5d);
+                loggerNameEntry.SetValue(OnsetEntry.CornerRadiusProperty, 5d);
                 // A logger in a shipment keeps its name, so the entry is disabled in that case.
                 loggerNameEntry.SetBinding(VisualElement.IsEnabledProperty, new Binding("IsLoggerInShipment", converter: inversionConverter));
                 loggerNameEntry.SetBinding(InputView.MaxLengthProperty, "LoggerNameMaxLength");

@@ -4,13 +4,17 @@ using Xamarin.Forms.Xaml;
 
 namespace InTempX.ViewCells.ConfigProfiles
 {
+#if false // repeat: ConfigProfilesContentViewCell.xaml.cs carries this attribute
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class ConfigProfilesContentViewCell : ContentView
     {
+#if false // repeat: ConfigProfilesContentViewCell.xaml.cs holds this constructor
         public ConfigProfilesContentViewCell()
         {
             InitializeComponent();
         }
+#endif
 
         private View CreateDateSelectionItemView()
         {

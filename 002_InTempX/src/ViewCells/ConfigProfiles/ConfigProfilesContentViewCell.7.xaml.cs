@@ -43,7 +43,7 @@ namespace InTempX.ViewCells.ConfigProfiles
                 };
                 Grid.SetColumn(nameIcon, 0);
 
-                var nameEntry = new NordeTor.UI.Controls.Components.OnsetEntry()
+                var nameEntry = new OnsetApp.UI.Controls.Components.OnsetEntry()
                 {
                     AutomationId = "GatewayName",
                 };
@@ -107,7 +107,7 @@ namespace InTempX.ViewCells.ConfigProfiles
                         {
                             Children =
                             {
-                                new NordeTor.UI.Controls.Components.OnsetScrollView()
+                                new OnsetApp.UI.Controls.Components.OnsetScrollView()
                                 {
                                     // The bar stays visible even when the content fits, showing
                                     // that the panel scrolls.

@@ -1,6 +1,6 @@
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.UI.Ioc;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Ioc;
+using OnsetApp.UI.Utilities;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices.Properties;
 using System;
@@ -92,7 +92,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
 
                 // Only a real change publishes the message; audible alarm rows listen for it to
                 // show or hide themselves.
-                TelnotroApplication.AppMessenger.Publish(new SettingValueChangedMessage(Config["FieldName"].ToString(), value));
+                OnsetApplication.AppMessenger.Publish(new SettingValueChangedMessage(Config["FieldName"].ToString(), value));
             }
         }
 

@@ -1,4 +1,4 @@
-using TelnotroApp.BL.Helpers;
+using OnsetApp.BL.Helpers;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices.Properties;
 using System.Collections.Generic;
@@ -51,7 +51,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             }
 
             //Toggle visibility on Alarm Setting Toggle Value change
-            TelnotroApplication.AppMessenger.Subscribe<SettingValueChangedMessage>(HandleSettingValueChanged);
+            OnsetApplication.AppMessenger.Subscribe<SettingValueChangedMessage>(HandleSettingValueChanged);
         }
 
         #endregion
@@ -81,12 +81,12 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             {
                 // Temperature-only devices show the row whenever either temperature limit is on,
                 // whichever field this row has.
-                case DeviceFamily.InTempTemperature:
+                case DeviceFamily.CX400:
                     var isTemperatureHighAlarmEnabled = IsTempHighAlarmEnabled();
                     var isTemperatureLowAlarmEnabled = IsTempLowAlarmEnabled();
                     IsAlarmSettingVisible = isTemperatureHighAlarmEnabled || isTemperatureLowAlarmEnabled;
                     break;
-                case DeviceFamily.InTempTemperatureAndRH:
+                case DeviceFamily.CX450:
                     var fieldName = Config["FieldName"].ToString();
                     if (fieldName == "TempAudibleAlarm")
                     {
@@ -112,7 +112,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             base.Takedown();
             // Unsubscribing keeps the messenger from holding this row and calling it after the
             // form is torn down.
-            TelnotroApplication.AppMessenger.Unsubscribe<SettingValueChangedMessage>(HandleSettingValueChanged);
+            OnsetApplication.AppMessenger.Unsubscribe<SettingValueChangedMessage>(HandleSettingValueChanged);
         }
 
         #endregion

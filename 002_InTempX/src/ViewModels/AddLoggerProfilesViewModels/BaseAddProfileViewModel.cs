@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using LightInject;
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Utilities;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices.Properties;
 using System;

@@ -1,5 +1,5 @@
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Utilities;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices.Properties;
 using System;

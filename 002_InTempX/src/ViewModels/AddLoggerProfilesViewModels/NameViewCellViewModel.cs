@@ -1,4 +1,4 @@
-using TelnotroApp.BL.Helpers;
+using OnsetApp.BL.Helpers;
 using LorraVex.Devices.Properties;
 using System.Collections.Generic;
 

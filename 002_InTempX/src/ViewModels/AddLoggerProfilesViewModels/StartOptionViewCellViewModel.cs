@@ -1,6 +1,6 @@
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.UI.Models.Options;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Models.Options;
+using OnsetApp.UI.Utilities;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices.Properties;
 using System;
@@ -114,7 +114,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             foreach (var option in startOptions)
             {
                 //Description: To hide start button key on board option which is not applicable for InTemp firmware version 1.1.0, only for Hawk.
-                if ((deviceFamily == DeviceFamily.InTempTemperature || deviceFamily == DeviceFamily.InTempTemperatureAndRH) && option == StartLoggingOption.StartOnButtonPush)
+                if ((deviceFamily == DeviceFamily.CX400 || deviceFamily == DeviceFamily.CX450) && option == StartLoggingOption.START_ON_BUTTON)
                 {
                     // Button-push start is left out of the list for both InTemp families.
                     continue;
@@ -141,7 +141,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
                 {
                     // For a new profile NextFullHour gets the check mark, but _selectedStartOption
                     // stays null, so Value keeps its default.
-                    if (_selectedStartOption == null && option == StartLoggingOption.NextFullHour)
+                    if (_selectedStartOption == null && option == StartLoggingOption.START_ON_INTERVAL)
                     {
                         optionItem.IsCheckVisible = true;
                         PlaceholderText = optionKey;
@@ -152,7 +152,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
                 if (_selectedStartOption != null && !ValueList.Any(a => a.IsCheckVisible))
                 {
                     optionItem.IsCheckVisible = optionItem.Value == _selectedStartOption.Value;
-                    if (option == StartLoggingOption.FixedDelay && profileModel != null)
+                    if (option == StartLoggingOption.START_AFTER_DELAY && profileModel != null)
                     {
                         // For a fixed delay the label shows the option text plus the stored delay;
                         // DelayToStartLoggingInSeconds must have a value here.

@@ -1,8 +1,8 @@
-using TelnotroApp.BL.Helpers;
+using OnsetApp.BL.Helpers;
 using LorraVex.Devices.Properties;
 using System.Collections.Generic;
-using TelnotroApp.UI.Ioc;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.UI.Ioc;
+using OnsetApp.UI.Utilities;
 
 namespace InTempX.ViewModels.AddLoggerProfilesViewModels
 {

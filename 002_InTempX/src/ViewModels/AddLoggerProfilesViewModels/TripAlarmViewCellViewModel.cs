@@ -177,15 +177,15 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             var deviceFamily = GetDeviceFamily();
             switch (deviceFamily)
             {
-                case DeviceFamily.BluetoothTemperature:
+                case DeviceFamily.CX400:
                     // This family has a single trip setting, shown when either the high or the low
                     // alarm is enabled.
                     IsAlarmSettingVisible = IsTempHighAlarmEnabled() || IsTempLowAlarmEnabled();
                     break;
-                case DeviceFamily.BluetoothTemperatureHumidity:
-                case DeviceFamily.WiFiTemperature:
-                case DeviceFamily.BluetoothTemperatureExternalProbe:
-                case DeviceFamily.WiFiTemperatureExternalProbe:
+                case DeviceFamily.CX450:
+                case DeviceFamily.CX500:
+                case DeviceFamily.CX600:
+                case DeviceFamily.CX700:
                     // Multi-field families have separate high and low cells, picked by the
                     // "FieldName" config entry; a missing key throws.
                     var fieldName = Config["FieldName"].ToString();
@@ -240,12 +240,12 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             string fieldName;
             switch (deviceFamily)
             {
-                case DeviceFamily.BluetoothTemperature:
+                case DeviceFamily.CX400:
                     return deviceAlarmConfig.AlarmTripAction ?? AlarmTripAction.InstantEvent;
-                case DeviceFamily.BluetoothTemperatureHumidity:
-                case DeviceFamily.WiFiTemperature:
-                case DeviceFamily.BluetoothTemperatureExternalProbe:
-                case DeviceFamily.WiFiTemperatureExternalProbe:
+                case DeviceFamily.CX450:
+                case DeviceFamily.CX500:
+                case DeviceFamily.CX600:
+                case DeviceFamily.CX700:
                     fieldName = Config["FieldName"].ToString();
                     if (fieldName == "HighTripInfo" && deviceAlarmConfig.AlarmHighTripAction.HasValue)
                     {
@@ -269,12 +269,12 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             string fieldName;
             switch (deviceFamily)
             {
-                case DeviceFamily.BluetoothTemperature:
+                case DeviceFamily.CX400:
                     return alarmTripAction.NumSamplesBeforeAlarmTrip ?? 0;
-                case DeviceFamily.BluetoothTemperatureHumidity:
-                case DeviceFamily.WiFiTemperature:
-                case DeviceFamily.BluetoothTemperatureExternalProbe:
-                case DeviceFamily.WiFiTemperatureExternalProbe:
+                case DeviceFamily.CX450:
+                case DeviceFamily.CX500:
+                case DeviceFamily.CX600:
+                case DeviceFamily.CX700:
                     fieldName = Config["FieldName"].ToString();
                     if (fieldName == "HighTripInfo" && alarmTripAction.NumSamplesBeforeHighAlarmTrip.HasValue)
                     {

@@ -1,11 +1,11 @@
 using LightInject;
-using NordeTor.BL.Helpers;
-using NordeTor.BL.Interfaces;
-using NordeTor.BL.Models;
-using NordeTor.UI.Interfaces;
-using NordeTor.UI.Models.Options;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Interfaces;
+using OnsetApp.BL.Models;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Models.Options;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using LorraVex;
 using LorraVex.Bulk;
 using LorraVex.Cloud;
@@ -127,8 +127,8 @@ namespace InTempX.ViewModels.BulkConfigure
             _reportDataService = reportDataService;
 
             // When user taps on Cancel Button
-            CancelCommand = new NordeTor.UI.Utilities.Command(HandleCancelCommand);
-            RetryCommand = new NordeTor.UI.Utilities.Command(HandleRetryCommand);
+            CancelCommand = new OnsetApp.UI.Utilities.Command(HandleCancelCommand);
+            RetryCommand = new OnsetApp.UI.Utilities.Command(HandleRetryCommand);
 
             // These events are never unsubscribed here, so the service keeps this instance alive
             // and keeps invoking it.
@@ -329,9 +329,9 @@ namespace InTempX.ViewModels.BulkConfigure
             if (!_isBulkConfigureAborted)
             {
                 if (FailedConfigurations != null && FailedConfigurations.Count > 0)
-                    DialogService.ShowMessage(Resources.AppResources.BulkConfigSuccessTitle, string.Format(Resources.AppResources.BulkConfigFailedMessage, FailedConfigurations.Count), string.Empty, NordeTor.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center);
+                    DialogService.ShowMessage(Resources.AppResources.BulkConfigSuccessTitle, string.Format(Resources.AppResources.BulkConfigFailedMessage, FailedConfigurations.Count), string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center);
                 else
-                    DialogService.ShowMessage(Resources.AppResources.BulkConfigSuccessTitle, Resources.AppResources.BulkConfigSuccessMessage, string.Empty, NordeTor.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center);
+                    DialogService.ShowMessage(Resources.AppResources.BulkConfigSuccessTitle, Resources.AppResources.BulkConfigSuccessMessage, string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center);
             }
             // Set after the dialog call, so the summary title is never overwritten by
             // UpdateValues, which only formats the title while the run is incomplete.
@@ -376,7 +376,7 @@ namespace InTempX.ViewModels.BulkConfigure
             _loggerName = loggerName;
 
             _isBulkConfigureAborted = false;
-            var cloudService = NordeTor.UI.Utilities.Bootstrapper.Container.GetInstance<ICloudService>();
+            var cloudService = OnsetApp.UI.Utilities.Bootstrapper.Container.GetInstance<ICloudService>();
             var _intempAccount = (InTempAccount)cloudService.Account;
             if (_intempAccount == null)
                 return (false, "");
@@ -506,7 +506,7 @@ namespace InTempX.ViewModels.BulkConfigure
                 try
                 {
                     LorraVex.Devices.Device connectedDevice = obj.Device as LorraVex.Devices.Device;
-                    var fileService = NordeTor.UI.Utilities.Bootstrapper.Container.GetInstance<IFileService>();
+                    var fileService = OnsetApp.UI.Utilities.Bootstrapper.Container.GetInstance<IFileService>();
                     var data = connectedDevice.DeviceMemory.GetHeaderAndDeviceData();
                     if (data != null)
                     {
@@ -516,7 +516,7 @@ namespace InTempX.ViewModels.BulkConfigure
                         {
                             // Corrupt readouts are saved under a CORRUPT_ prefix and named without
                             // time zone information.
-                            var suggestedName = $"CORRUPT_{NordeTor.UI.Utilities.FileUtility.GetHoboFileName(connectedDevice, DateTime.Now, null, null)}.hobo";
+                            var suggestedName = $"CORRUPT_{OnsetApp.UI.Utilities.FileUtility.GetHoboFileName(connectedDevice, DateTime.Now, null, null)}.hobo";
                             await fileService.PickSaveFile(data, suggestedName, string.Empty);
                         }
                         else
@@ -525,13 +525,13 @@ namespace InTempX.ViewModels.BulkConfigure
                             // zone is used for the file name.
                             var dataTimeZoneId = connectedDevice.GetProperty("StartTZString")?.GetPropertyValue()?.AsString ?? TimeZoneInfo.Local.Id;
                             var dataTimeZoneInfo = NorsaFen.Current.GetInstance<ITimeZoneService>().GetTimeZoneInfoById(dataTimeZoneId);
-                            string suggestedName = $"{NordeTor.UI.Utilities.FileUtility.GetHoboFileName(connectedDevice, DateTime.Now, TimeZoneInfo.Local, dataTimeZoneInfo)}.hobo";
+                            string suggestedName = $"{OnsetApp.UI.Utilities.FileUtility.GetHoboFileName(connectedDevice, DateTime.Now, TimeZoneInfo.Local, dataTimeZoneInfo)}.hobo";
                             var fileData = await fileService.PickSaveFile(data, suggestedName, "");
                             // On UWP the saved file is renamed so its name uses the file's
                             // creation time in UTC instead of the time it was requested.
                             if (Xamarin.Forms.Device.RuntimePlatform == "UWP")
                             {
-                                string newName = $"{NordeTor.UI.Utilities.FileUtility.GetHoboFileName(connectedDevice, fileData.CreationTimeUTC, TimeZoneInfo.Local, dataTimeZoneInfo)}.hobo";
+                                string newName = $"{OnsetApp.UI.Utilities.FileUtility.GetHoboFileName(connectedDevice, fileData.CreationTimeUTC, TimeZoneInfo.Local, dataTimeZoneInfo)}.hobo";
                                 fileService.RenameFile(fileData.FilePath, newName);
                             }
                         }

@@ -7,10 +7,10 @@ namespace InTempX.ViewModels.ConfigProfiles
     using InTempX.Resources;
     using InTempX.Services.Interfaces;
     using Newtonsoft.Json.Linq;
-    using NordeTor.BL.Helpers;
-    using NordeTor.UI.Interfaces;
-    using NordeTor.UI.Utilities;
-    using NordeTor.UI.ViewModels;
+    using OnsetApp.BL.Helpers;
+    using OnsetApp.UI.Interfaces;
+    using OnsetApp.UI.Utilities;
+    using OnsetApp.UI.ViewModels;
     using LorraVex.Cloud;
     using LorraVex.Cloud.InTemp;
     using LorraVex.Devices;
@@ -82,7 +82,7 @@ namespace InTempX.ViewModels.ConfigProfiles
             if (shipment != null)
             {
                 profileList = new ObservableCollection<ProfileModel>();
-                var device = NordeTorlication.Session.ConnectedDevice.Device as LorraVex.Devices.Device;
+                var device = OnsetApplication.Session.ConnectedDevice.Device as LorraVex.Devices.Device;
                 // Only configs still InProgress or Pending count. A completed or failed config
                 // leaves the list empty.
                 var loggerConfig = shipment.CloudLoggerConfigs

@@ -3,11 +3,11 @@ using InTempX.Messages;
 using InTempX.Models;
 using InTempX.Models.DatabaseEntities;
 using InTempX.Resources;
-using NordeTor.BL.Enumerations;
-using NordeTor.BL.Helpers;
-using NordeTor.BL.Interfaces;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.Enumerations;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Interfaces;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Configuration.PropertyList.LoggerPropertyList;
 using LorraVex.Devices.Properties;
@@ -23,7 +23,7 @@ using System.Timers;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using LightInject;
-using NordeTor.UI.ViewModels.ConfigProfiles;
+using OnsetApp.UI.ViewModels.ConfigProfiles;
 using InTempX.ViewModels.TripInformation;
 
 namespace InTempX.ViewModels.ConfigProfiles
@@ -281,7 +281,7 @@ namespace InTempX.ViewModels.ConfigProfiles
                 if (_intempAccount.IsInTempConnectUser && !IsGateway && tripInformation != null && tripInformation.Count > 0 && ShipmentModel == null)
                     await NavigationService.NavigateToAsync<TripInformationPageViewModel>((CurrentItem.DeviceFamily, false));
                 else
-                    NordeTorlication.AppMessenger.Publish(new StartLoggerConfigurationMessage(false));
+                    OnsetApplication.AppMessenger.Publish(new StartLoggerConfigurationMessage(false));
             }
         }
 
@@ -293,12 +293,12 @@ namespace InTempX.ViewModels.ConfigProfiles
         {
             if (!IsGateway)
             {
-                var device = NordeTorlication.Session.ConnectedDevice.Device as LorraVex.Devices.Device;
+                var device = OnsetApplication.Session.ConnectedDevice.Device as LorraVex.Devices.Device;
                 var (isValid, errorMessage) = ConfigurationUtility.IsAlaramRangesValid(device, CurrentItem.DeviceAlarmConfigs);
 
                 if (!isValid)
                 {
-                    DialogService.ShowMessage(AppResources.ValidationErrorTitle, errorMessage, string.Empty, NordeTor.UI.Resources.AppResources.ButtonNameOk);
+                    DialogService.ShowMessage(AppResources.ValidationErrorTitle, errorMessage, string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk);
                     return false;
                 }
 
@@ -309,7 +309,7 @@ namespace InTempX.ViewModels.ConfigProfiles
                 {
                     if (!startDateTime.SelectedDate.HasValue)
                     {
-                        DialogService.ShowMessage(AppResources.LoggerStartDateTimeRequiredTitle, AppResources.LoggerStartDateTimeRequiredMessage, string.Empty, NordeTor.UI.Resources.AppResources.ButtonNameOk);
+                        DialogService.ShowMessage(AppResources.LoggerStartDateTimeRequiredTitle, AppResources.LoggerStartDateTimeRequiredMessage, string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk);
                         return false;
                     }
                 }

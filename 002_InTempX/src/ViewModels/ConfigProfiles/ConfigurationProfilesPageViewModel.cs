@@ -10,11 +10,11 @@ using InTempX.ViewModels.DeviceDetails;
 using InTempX.ViewModels.Devices;
 using InTempX.ViewModels.TripInformation;
 using LightInject;
-using NordeTor.BL.Enumerations;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Interfaces;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.Enumerations;
+using OnsetApp.BL.Helpers;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using LorraVex;
 using LorraVex.Bulk;
 using LorraVex.Cloud.InTemp;
@@ -46,8 +46,8 @@ namespace InTempX.ViewModels.ConfigProfiles
             _cloudService = cloudService;
             // Unsubscribing before subscribing keeps repeated construction from adding the same
             // handler twice.
-            NordeTorlication.AppMessenger.Unsubscribe<StartLoggerConfigurationMessage>(ConfigurationStarted_Handler);
-            NordeTorlication.AppMessenger.Subscribe<StartLoggerConfigurationMessage>(ConfigurationStarted_Handler);
+            OnsetApplication.AppMessenger.Unsubscribe<StartLoggerConfigurationMessage>(ConfigurationStarted_Handler);
+            OnsetApplication.AppMessenger.Subscribe<StartLoggerConfigurationMessage>(ConfigurationStarted_Handler);
         }
 
         public override void OnAppearing()
@@ -70,7 +70,7 @@ namespace InTempX.ViewModels.ConfigProfiles
                 {
                     // Assumes the session's connected device is an ITXDevicesInfoViewModel; any
                     // other type makes this cast null and throws.
-                    CommandUtility.SafeFireAndForget(HandleConfigurationStartCommand(message.TripInfoList, (NordeTorlication.Session.ConnectedDevice as ITXDevicesInfoViewModel).Shipment));
+                    CommandUtility.SafeFireAndForget(HandleConfigurationStartCommand(message.TripInfoList, (OnsetApplication.Session.ConnectedDevice as ITXDevicesInfoViewModel).Shipment));
                 }
             }
         }
@@ -147,14 +147,14 @@ namespace InTempX.ViewModels.ConfigProfiles
             // any other failure only shows an error.
             if (device == null || !device.IsConnected)
             {
-                await DialogService.ShowMessage(NordeTor.UI.Resources.AppResources.TitleConnectionError, NordeTor.UI.Resources.AppResources.MessageConnectionClosed, "", NordeTor.UI.Resources.AppResources.ButtonOK, async () =>
+                await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleConnectionError, OnsetApp.UI.Resources.AppResources.MessageConnectionClosed, "", OnsetApp.UI.Resources.AppResources.ButtonOK, async () =>
                 {
                     await NavigationService.PopToRoot();
                 });
             }
             else
             {
-                await DialogService.ShowMessage(NordeTor.UI.Resources.AppResources.TitleError, NordeTor.UI.Resources.AppResources.ErrorErrorConfigureDevice, "", NordeTor.UI.Resources.AppResources.ButtonOK);
+                await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleError, OnsetApp.UI.Resources.AppResources.ErrorErrorConfigureDevice, "", OnsetApp.UI.Resources.AppResources.ButtonOK);
             }
 
         }

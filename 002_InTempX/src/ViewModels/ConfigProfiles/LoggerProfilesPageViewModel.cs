@@ -8,12 +8,12 @@ using InTempX.Resources;
 using InTempX.Services.Interfaces;
 using InTempX.Utilities;
 using InTempX.ViewModels.Popups;
-using NordeTor.BL.Constants;
-using NordeTor.BL.Helpers;
-using NordeTor.UI.Services.NavigationService;
-using NordeTor.UI.Services.SqliteService;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.BL.Constants;
+using OnsetApp.BL.Helpers;
+using static OnsetApp.UI.Services.NavigationService;
+using OnsetApp.UI.Services.SqliteService;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using LorraVex.Cloud.InTemp;
 using System;
 using System.Collections.Generic;
@@ -86,7 +86,7 @@ namespace InTempX.ViewModels.ConfigProfiles
             CopyProfileSelectedCommand = new Command(HandleCopyProfileSelectedCommand);
             // Any saved logger profile triggers a reload of the list, so edits made on the add or
             // edit page show up when this page comes back.
-            NordeTorlication.AppMessenger.Subscribe<SaveLoggerProfileMessage>(HandleSaveLoggerProfile);
+            OnsetApplication.AppMessenger.Subscribe<SaveLoggerProfileMessage>(HandleSaveLoggerProfile);
             _deviceConfigurationProfileRepository = deviceConfigurationProfileRepository;
             _profileSortOrderRepository = profileSortOrderRepository;
             _deviceInfoService = deviceInfoService;
@@ -94,13 +94,13 @@ namespace InTempX.ViewModels.ConfigProfiles
         private async Task HandleEnableProfileCommand(ProfileModel profile)
         {
             await SetIsActiveAsync(profile, true);
-            NordeTorlication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
+            OnsetApplication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
         }
 
         private async Task HandleDisableProfileCommand(ProfileModel profile)
         {
             await SetIsActiveAsync(profile, false);
-            NordeTorlication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
+            OnsetApplication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace InTempX.ViewModels.ConfigProfiles
             oldProfile = profile;
             oldProfileTitle = oldProfile.Title;
             await NavigationService.NavigateToAsync<CopyProfilePopupViewModel>((profile, CopyProfileSelectedCommand));
-            NordeTorlication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
+            OnsetApplication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
         }
 
         ProfileModel oldProfile = new ProfileModel();
@@ -167,7 +167,7 @@ namespace InTempX.ViewModels.ConfigProfiles
                         selectedAccount.LoggerConfigurationProfiles.Remove(profileToBeDeleted);
 
                     await UpdateProfiles(_selectedProfile, _currentAccount, false);
-                    NordeTorlication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
+                    OnsetApplication.AppMessenger.Publish<ProfileActionPerformedMessage>(null);
                 }
             }
         }

@@ -1,9 +1,9 @@
 using InTempX.Helpers;
 using InTempX.Resources;
 using InTempX.ViewModels.Popups;
-using NordeTor.UI.Services.NavigationService;
-using NordeTor.UI.Utilities;
-using NordeTor.UI.ViewModels;
+using static OnsetApp.UI.Services.NavigationService;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;

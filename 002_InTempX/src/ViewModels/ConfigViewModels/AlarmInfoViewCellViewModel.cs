@@ -181,7 +181,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 {
                     // MARS shows only the threshold here, because its trip rule is shared and
                     // shown once below in RaiseAlarmAfterValue.
-                    if (deviceFamily == DeviceFamily.MARS)
+                    if (deviceFamily == DeviceFamily.CX400)
                     {
                         HighAlarmValue = $"{highThresholdString} {unit}";
                     }
@@ -199,7 +199,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 
                 if (isLowAlarmEnabled)
                 {
-                    if (deviceFamily == DeviceFamily.MARS)
+                    if (deviceFamily == DeviceFamily.CX400)
                     {
                         LowAlarmValue = $"{lowThresholdString} {unit}";
                     }
@@ -217,14 +217,14 @@ namespace InTempX.ViewModels.ConfigViewModels
                 // values.
                 switch (deviceFamily)
                 {
-                    case DeviceFamily.MARS:
+                    case DeviceFamily.CX400:
                         IsRaiseAlarmAfterVisibile = true;
                         IsAudibleAlarmVisibile = false;
                         // Seconds are truncated to whole seconds before formatting, so 90.7 s
                         // formats as 90 s.
                         RaiseAlarmAfterValue = String.Format(AppResources.SamplesAlarmTrips, AppUtilityMethods.GetFormatedLoggingInterval((long)alarmRaiseTimeValue), alarmRaiseTimeCumulative ? AppResources.LabelCumulative : AppResources.LabelConsecutive);
                         break;
-                    case DeviceFamily.MARX:
+                    case DeviceFamily.CX450:
                         IsRaiseAlarmAfterVisibile = false;
                         IsAudibleAlarmVisibile = true;
                         AudibleAlarmValue = isAudibleAlarm ? AppResources.LabelYes : AppResources.LabelNo;

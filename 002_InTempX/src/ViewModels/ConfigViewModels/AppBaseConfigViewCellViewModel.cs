@@ -4,7 +4,7 @@ using System.Text;
 using OnsetApp.BL.Helpers;
 using OnsetApp.BL.Messages;
 using OnsetApp.UI.Interfaces;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.ViewModels;
 using LorraVex.Cloud.InTemp;
 using LorraVex.Devices.Properties;

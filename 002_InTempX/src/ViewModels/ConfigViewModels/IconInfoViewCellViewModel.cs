@@ -7,11 +7,11 @@ using InTempX.Resources;
 using InTempX.ViewModels.Base;
 using LightInject;
 using Telnotro.Api.Abstractions.Devices;
-using Telnotro.App.BL.Helpers;
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.BL.Messages;
-using TelnotroApp.UI.Services.DialogService;
-using TelnotroApp.UI.Utilities;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Messages;
+using OnsetApp.UI.Services.DialogService;
+using OnsetApp.UI.Utilities;
 using LorraVex;
 using LorraVex.Devices;
 using LorraVex.Devices.Connection;
@@ -66,7 +66,7 @@ namespace InTempX.ViewModels.ConfigViewModels
             // Both subscriptions are made for every instance and are only undone in Takedown. A
             // cell that is never taken down keeps receiving messages.
             NorsaFen.Current.Subscribe<RealtimeDataMessage>(HandleRealtimeData);
-            TelnotroApplication.AppMessenger.Subscribe<ActionExecutedMessage>(HandleActionExecuted);
+            OnsetApplication.AppMessenger.Subscribe<ActionExecutedMessage>(HandleActionExecuted);
             // Only the "AboutInfo" cell gets a dialog service and a tap command. For other cells
             // InfoIconTapped stays null.
             if (Config.ContainsKey("Icon") && Config["Icon"].ToString() == "AboutInfo")
@@ -81,7 +81,7 @@ namespace InTempX.ViewModels.ConfigViewModels
         {
             // The null-conditional skips the dialog when no service was resolved.
             await _dialogService?.ShowMessage(AppResources.InvalidLoggerHeaderTitle, AppResources.InvalidLoggerHeaderText,
-                string.Empty, TelnotroApp.UI.Resources.AppResources.ButtonNameOk);
+                string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk);
         }
 
 
@@ -131,7 +131,7 @@ namespace InTempX.ViewModels.ConfigViewModels
         {
             try
             {
-                ConfigurationValue = TelnotroApplication.Session.ConnectedDevice.Device.BatteryPercentage.ToString();
+                ConfigurationValue = OnsetApplication.Session.ConnectedDevice.Device.BatteryPercentage.ToString();
             }
             catch (Exception ex)
             {
@@ -146,7 +146,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 // The flag is set before the read, so a throwing read still enables realtime
                 // retries.
                 _realTimeUpdateRequred = true;
-                ConfigurationValue = TelnotroApplication.Session.ConnectedDevice.Device.Rssi.ToString();
+                ConfigurationValue = OnsetApplication.Session.ConnectedDevice.Device.Rssi.ToString();
             }
             catch (Exception ex)
             {
@@ -159,14 +159,14 @@ namespace InTempX.ViewModels.ConfigViewModels
             // There is no try/catch here, unlike the other formatters. A missing connected device
             // or a device that is not a Device throws to the caller.
             _realTimeUpdateRequred = true;
-            var device = TelnotroApplication.Session.ConnectedDevice.Device as Device;
+            var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
             ConfigurationValue = device.IsAlarmed.ToString();
         }
 
         public void FormatInformationIconMethod()
         {
             _realTimeUpdateRequred = true;
-            var device = TelnotroApplication.Session.ConnectedDevice.Device as Device;
+            var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
             // Any of the three invalid header states shows the error icon. Every other state hides
             // it.
             IsErrorInfoRequired = (device.HeaderState == HEADER_STATE.INVALID_LOGGER || device.HeaderState == HEADER_STATE.INVALID_TIME) || (device.HeaderState == HEADER_STATE.INVALID_SENSOR);
@@ -177,7 +177,7 @@ namespace InTempX.ViewModels.ConfigViewModels
             try
             {
                 _realTimeUpdateRequred = true;
-                var device = TelnotroApplication.Session.ConnectedDevice.Device as Device;
+                var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
                 NetworkStatus = device.NetworkStatus;
             }
             catch (Exception ex)
@@ -193,7 +193,7 @@ namespace InTempX.ViewModels.ConfigViewModels
             // reformat a cell being torn down.
             _realTimeUpdateRequred = false;
             NorsaFen.Current.Unsubscribe<RealtimeDataMessage>(HandleRealtimeData);
-            TelnotroApplication.AppMessenger.Unsubscribe<ActionExecutedMessage>(HandleActionExecuted);
+            OnsetApplication.AppMessenger.Unsubscribe<ActionExecutedMessage>(HandleActionExecuted);
         }
         #endregion
     }

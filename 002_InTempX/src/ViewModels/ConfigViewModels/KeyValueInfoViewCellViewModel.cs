@@ -1,5 +1,5 @@
 using InTempX.ViewModels.Base;
-using TelnotroApp.BL.Helpers;
+using OnsetApp.BL.Helpers;
 using LorraVex;
 using LorraVex.Devices;
 using LorraVex.Devices.Connection;
@@ -13,7 +13,7 @@ using InTempX.Messages;
 using InTempX.Resources;
 using System.Diagnostics.CodeAnalysis;
 using InTempX.ViewModels.Devices;
-using TelnotroApp.BL.DataModel.TelnotroCloud;
+using OnsetApp.BL.DataModel.TelnotroCloud;
 using LorraVex.Devices.States;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -46,13 +46,13 @@ namespace InTempX.ViewModels.ConfigViewModels
         {
             if(Config.ContainsKey("Icon") && Config["Icon"].ToString() == "FirmwareVersion")
             {
-                TelnotroApplication.AppMessenger.Subscribe<ActionExecutedMessage>(OnActionExecuted);
+                OnsetApplication.AppMessenger.Subscribe<ActionExecutedMessage>(OnActionExecuted);
             }
             // IsShipmentCell reads "AutomationName" without checking for it, so that key must be
             // checked first.
             if (Config.ContainsKey("AutomationName") && IsShipmentCell())
             {
-                TelnotroApplication.AppMessenger.Subscribe<ShipmentInfoFetchedMessage>(OnShipmentFetchedMessage);
+                OnsetApplication.AppMessenger.Subscribe<ShipmentInfoFetchedMessage>(OnShipmentFetchedMessage);
             }
             // This set of cells must match the check in Takedown exactly, or realtime
             // subscriptions will leak or be removed when they were never added.
@@ -75,7 +75,7 @@ namespace InTempX.ViewModels.ConfigViewModels
         {
             // The status is captured here, on the calling thread, and not inside the main-thread
             // callback.
-            var device = TelnotroApplication.Session.ConnectedDevice.Device as Device;
+            var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
             var deviceStatus = device.Status;
             Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
             {
@@ -86,7 +86,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 {
                     IsConfigVisible = false;
                 }
-                else if ((TelnotroApplication.Session.ConnectedDevice.Device as Device).GetProperty("CloudConfigID").GetPropertyValue().AsInteger64 == -1)
+                else if ((OnsetApplication.Session.ConnectedDevice.Device as Device).GetProperty("CloudConfigID").GetPropertyValue().AsInteger64 == -1)
                 {
                     IsConfigVisible = false;
                 }
@@ -109,7 +109,7 @@ namespace InTempX.ViewModels.ConfigViewModels
 
                 // Raised on every path, hidden rows included, so the enclosing expander can resize
                 // after the visibility change.
-                TelnotroApplication.AppMessenger.Publish(new UpdateExpanderSizeMessage());
+                OnsetApplication.AppMessenger.Publish(new UpdateExpanderSizeMessage());
 
             });
 
@@ -123,7 +123,7 @@ namespace InTempX.ViewModels.ConfigViewModels
             // The connected device must be an ITXDevicesInfoViewModel, or the dereference throws.
             if (IsShipmentCell())
             {
-                var deviceData = TelnotroApplication.Session.ConnectedDevice as ITXDevicesInfoViewModel;
+                var deviceData = OnsetApplication.Session.ConnectedDevice as ITXDevicesInfoViewModel;
                 OnShipmentFetchedMessage(new ShipmentInfoFetchedMessage(deviceData.Shipment));
             }
         }
@@ -186,7 +186,7 @@ namespace InTempX.ViewModels.ConfigViewModels
         {
             try
             {
-                var device = TelnotroApplication.Session.ConnectedDevice.Device as Device;
+                var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
                 ConfigurationValue = AppUtilityMethods.FormatFirmwareVersionInfo(device.ModelNumber, device.RadioFirmwareVersion,device.PICFirmwareVersion);
             }
             catch(Exception ex)
@@ -232,7 +232,7 @@ namespace InTempX.ViewModels.ConfigViewModels
             try
             {
                 _realTimeUpdateRequred = true;
-                var device = TelnotroApplication.Session.ConnectedDevice.Device as Device;
+                var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
                 // The zone suffix comes from the start time zone the logger stored, not the
                 // phone's zone. The daylight check, however, is made against the phone-local time.
                 var startTime = device.GetProperty("StartTime").GetPropertyValue().AsDateTime.ToLocalTime();
@@ -267,7 +267,7 @@ namespace InTempX.ViewModels.ConfigViewModels
             // subscription was made.
             if (Config.ContainsKey("Icon") && Config["Icon"].ToString() == "FirmwareVersion")
             {
-                TelnotroApplication.AppMessenger.Unsubscribe<ActionExecutedMessage>(OnActionExecuted);
+                OnsetApplication.AppMessenger.Unsubscribe<ActionExecutedMessage>(OnActionExecuted);
             }
             if (Config.ContainsKey("AutomationName") && (Config["AutomationName"].ToString() == "ConnectedToLoggerAt" || Config["AutomationName"].ToString() == "ConnectedToInTempConnectAt" || IsShipmentCell() || Config["AutomationName"].ToString() == "ConfigurationTime"))
             {

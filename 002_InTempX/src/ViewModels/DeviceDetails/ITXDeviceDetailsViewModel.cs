@@ -15,7 +15,7 @@ using OnsetApp.BL.Models;
 using OnsetApp.UI.Interfaces;
 using OnsetApp.UI.Models.Options;
 using OnsetApp.UI.Services.DialogService;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.Services.PermissionService;
 using OnsetApp.UI.Resources;
 using OnsetApp.UI.Utilities;
@@ -1612,7 +1612,7 @@ namespace InTempX.ViewModels.DeviceDetails
             var connectedDevice = Device as Device;
             AppPermissionStatus storagePermissionStatus = await _permissionService.CurrentPermissionStatus(AppPermission.Storage);
 
-            if (storagePermissionStatus == AppPermissionStatus.GRANTED)
+            if (storagePermissionStatus == AppPermissionStatus.Granted)
             {
                 if (AppUtilityMethods.IsDataCorrupt(connectedDevice))
                 {
@@ -1714,8 +1714,8 @@ namespace InTempX.ViewModels.DeviceDetails
                 var connectedDevice = Device as Device;
                 // A logger still waiting for a push-button or delayed start has no data, so
                 // readout is refused. Missing properties count as false.
-                var emptyLogger = (connectedDevice.GetProperty(nameof(Constants.AwaitingPushButtonStart))?.GetPropertyValue()?.AsBoolean ?? false) ||
-                                   (connectedDevice.GetProperty(nameof(Constants.AwaitingDelayedStart))?.GetPropertyValue()?.AsBoolean ?? false);
+                var emptyLogger = (connectedDevice.GetProperty(nameof(LorraVex.Common.Definitions.Constants.AwaitingPushButtonStart))?.GetPropertyValue()?.AsBoolean ?? false) ||
+                                   (connectedDevice.GetProperty(nameof(LorraVex.Common.Definitions.Constants.AwaitingDelayedStart))?.GetPropertyValue()?.AsBoolean ?? false);
 
                 if (emptyLogger)
                 {
@@ -2024,7 +2024,7 @@ namespace InTempX.ViewModels.DeviceDetails
                     bool isloggerStoppedNow = false;
                     if (DeviceInfo.Device.IsLogging)
                     {
-                        await (DeviceInfo.Device as Device).SendUserEvent(CXUserEventType.STOPPED);
+                        await (DeviceInfo.Device as Device).SendUserEvent(CXUserEventType.LoggingStopped);
                         await (DeviceInfo.Device as Device).StopLogging();
                         isloggerStoppedNow = true;
                     }
@@ -2056,7 +2056,7 @@ namespace InTempX.ViewModels.DeviceDetails
             var dataFileEntity = await _reportDataService.AddDataFileRecord(device.SerialNumber, data, fileData.FilePath);
 
             if(saveDownloadedEventInDB)
-                await SaveUserEventToDB(CXUserEventType.STOPPED, dataFileEntity.ReadoutDateTime);
+                await SaveUserEventToDB(CXUserEventType.LoggingStopped, dataFileEntity.ReadoutDateTime);
 
             var workItemUtility = Bootstrapper.Container.GetInstance<WorkItemUtility>();
             await workItemUtility.UploadReadout(data, Path.GetFileName(fileData.FilePath), dataFileEntity.Id, DateTimeOffset.UtcNow.ToUnixTimeSeconds());
@@ -2370,7 +2370,7 @@ namespace InTempX.ViewModels.DeviceDetails
                     await NavigationService.HideDialog();
                     // The cast assumes IsGatewayLogger exists. A missing property throws, and the
                     // catch shows the download error.
-                    bool isUploadViaGateway = (bool)connectedDevice.GetProperty(nameof(Constants.IsGatewayLogger)).GetPropertyValue().AsBoolean;
+                    bool isUploadViaGateway = (bool)connectedDevice.GetProperty(nameof(LorraVex.Common.Definitions.Constants.IsGatewayLogger)).GetPropertyValue().AsBoolean;
                     IsDownloading = false;
                     if (_selectedDownloadOption == DownloadOptions.DownloadAndRestart)
                         _configurationDialogId = await DialogService.ShowInderminate(string.Empty, AppResources.MessageConfiguring, string.Empty, null);

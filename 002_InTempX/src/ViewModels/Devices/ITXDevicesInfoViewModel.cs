@@ -33,7 +33,7 @@ namespace InTempX.ViewModels.Devices
     {
         private readonly ICloudService _cloudService;
 
-        private DateTime _timeTouched = DateTime.Now;
+        private DateTime _timeTouched = System.DateTime.Now;
 
         private TimeSpan _allowedTime = new TimeSpan(0, 0, 0, 0, 500);
 
@@ -151,7 +151,7 @@ namespace InTempX.ViewModels.Devices
             //This is to log the time stamps at the time of finding the device
             ApplicationLogger._LogInfo(this, $"Trying to Connect Device => {Device?.SerialNumber} / Locked:{Device?.IsPasswordLocked}", "ItemTapped");
 
-            var currentTime = DateTime.Now;
+            var currentTime = System.DateTime.Now;
             if ((currentTime.Subtract(_timeTouched)) < _allowedTime)
             {
                 return;

@@ -14,18 +14,18 @@ using InTempX.Services.Interfaces;
 using InTempX.ViewModels.BulkConfigure;
 using InTempX.ViewModels.DeviceDetails;
 using LightInject;
-using TelnotroApp.BL.Helpers;
-using TelnotroApp.BL.Interfaces;
-using TelnotroApp.BL.Messages;
-using TelnotroApp.BL.Models;
-using TelnotroApp.UI.Interfaces;
-using TelnotroApp.UI.Models;
-using TelnotroApp.UI.Services.DialogService;
-using TelnotroApp.UI.Services.PermissionService;
-using TelnotroApp.UI.Services.SqliteService;
-using TelnotroApp.UI.Utilities;
-using TelnotroApp.UI.ViewModels;
-using TelnotroApp.UI.ViewModels.Devices;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Interfaces;
+using OnsetApp.BL.Messages;
+using OnsetApp.BL.Models;
+using OnsetApp.UI.Interfaces;
+using OnsetApp.UI.Models;
+using OnsetApp.UI.Services.DialogService;
+using OnsetApp.UI.Services.PermissionService;
+using OnsetApp.UI.Services.SqliteService;
+using OnsetApp.UI.Utilities;
+using OnsetApp.UI.ViewModels;
+using OnsetApp.UI.ViewModels.Devices;
 using LorraVex;
 using LorraVex.Cloud;
 using LorraVex.Cloud.InTemp;
@@ -36,6 +36,7 @@ using LorraVex.Devices.Manager;
 using LorraVex.Utilities;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using DeviceInfo = InTempX.Models.DatabaseEntities.DeviceInfo;
 
 namespace InTempX.ViewModels.Devices
 {
@@ -203,18 +204,18 @@ namespace InTempX.ViewModels.Devices
 
             #region Commands Initialization
 
-            BulkConfigureCommand = new TelnotroApp.UI.Utilities.Command(HandleBulkConfigureCommand);
+            BulkConfigureCommand = new OnsetApp.UI.Utilities.Command(HandleBulkConfigureCommand);
             ProcessBulkConfigureCommand = new AsyncCommand(HandleProcessBulkConfigureCommand);
             DeviceBulkConfigurationCheckboxTapped = new AsyncCommand<object>(DeviceBulkConfigurationCheckBoxHandler, CanExecuteBulkSelection, null, true, false);
             RefreshCommand = new AsyncCommand(GetLoggerLables);
-            ResetBulkConfigureFlowCommand = new TelnotroApp.UI.Utilities.Command(HandleResetBulkConfigureFlow);
+            ResetBulkConfigureFlowCommand = new OnsetApp.UI.Utilities.Command(HandleResetBulkConfigureFlow);
             #endregion
 
-            TelnotroApplication.AppMessenger.Subscribe<ClosingDeviceConnectionMessage>(HandleDeviceConnectionClosed);
+            OnsetApplication.AppMessenger.Subscribe<ClosingDeviceConnectionMessage>(HandleDeviceConnectionClosed);
 
-            TelnotroApplication.AppMessenger.Subscribe<LoginSuccessMessage>(OnLoginSuccess);
+            OnsetApplication.AppMessenger.Subscribe<LoginSuccessMessage>(OnLoginSuccess);
 
-            TelnotroApplication.AppMessenger.Subscribe<AccountSelectedMessage>(OnAccountSelected);
+            OnsetApplication.AppMessenger.Subscribe<AccountSelectedMessage>(OnAccountSelected);
 
             _bulkConfigFilter = new List<SelectableData<Filter>>();
         }
@@ -233,7 +234,7 @@ namespace InTempX.ViewModels.Devices
             SetFilterAsperUserPreference(true);
 
             // sends message to reset the bulk config fragment
-            TelnotroApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
+            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
             IsBulkConfigureInProcess = false;
             AppPreferences.IsBulkConfigureInProcess = false;
         }
@@ -245,7 +246,7 @@ namespace InTempX.ViewModels.Devices
             SetFilterAsperUserPreference(true);
 
             // sends message to reset the bulk config fragment
-            TelnotroApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
+            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
 
             // Back to discovery from bulk config flow, so start discovery again
             StartDiscovery();
@@ -281,7 +282,7 @@ namespace InTempX.ViewModels.Devices
             MessageConfigureLoggers = string.Format(AppResources.MessageConfigureLoggers, 0);
             IsDevicesSelectedForBulkConfigure = false;
 
-            TelnotroApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
+            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
 
             if (IsBulkConfigureInProcess)
             {
@@ -290,12 +291,12 @@ namespace InTempX.ViewModels.Devices
                 // Display only loggers for bulk configuration
                 Filters.ForEach(c =>
                 {
-                    c.IsSelected = c.Data.DisplayName == TelnotroApp.UI.Resources.AppResources.LabelLoggers;
+                    c.IsSelected = c.Data.DisplayName == OnsetApp.UI.Resources.AppResources.LabelLoggers;
 
                     // The Loggers predicate is swapped to also exclude single-use loggers.
                     // SetFilterAsperUserPreference later puts back the plain non-gateway
                     // predicate.
-                    if (c.Data.DisplayName == TelnotroApp.UI.Resources.AppResources.LabelLoggers)
+                    if (c.Data.DisplayName == OnsetApp.UI.Resources.AppResources.LabelLoggers)
                         c.Data.Predicate = (x) => !x.Device.IsGateway && ShouldAllowConfiguration(x.Device as LorraVex.Devices.Device);
                 });
             }
@@ -313,13 +314,13 @@ namespace InTempX.ViewModels.Devices
         {
             ApplicationLogger._LogInfo(this, "Permission State Changed Message");
             if (obj.PermissionResult.ContainsKey(AppPermission.Files) &&
-                obj.PermissionResult[AppPermission.Files] == AppPermissionStatus.Authorized && Preferences.EnableLogging)
+                obj.PermissionResult[AppPermission.Files] == AppPermissionStatus.Granted && Preferences.EnableLogging)
             {
                 var loggingService = Bootstrapper.Container.GetInstance<ILogService>();
                 loggingService.StartLogging();
             }
             // If Location Permission is Granted then Start LocationService to get Location Updates
-            if (obj.PermissionResult.ContainsKey(AppPermission.Location) && obj.PermissionResult[AppPermission.Location] == AppPermissionStatus.Authorized)
+            if (obj.PermissionResult.ContainsKey(AppPermission.Location) && obj.PermissionResult[AppPermission.Location] == AppPermissionStatus.Granted)
             {
                 var locationService = Bootstrapper.Container.GetInstance<LorraVex.Utilities.ILocationService>();
                 locationService.StartLocationUpdates();
@@ -370,11 +371,11 @@ namespace InTempX.ViewModels.Devices
                 if (obj.IsGateway)
                     CommandUtility.SafeFireAndForget(DialogService.ShowMessage(AppResources.TitleGatewayDisconnect,
                         AppResources.MessageGatewayDisconnectDueToInActivity,
-                        string.Empty, TelnotroApp.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center));
+                        string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center));
                 else
                     CommandUtility.SafeFireAndForget(DialogService.ShowMessage(AppResources.TitleLoggerDisconnect,
                     AppResources.MessageLoggerDisconnect,
-                    string.Empty, TelnotroApp.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center));
+                    string.Empty, OnsetApp.UI.Resources.AppResources.ButtonNameOk, null, TextAlignment.Center));
             }
         }
 
@@ -517,7 +518,7 @@ namespace InTempX.ViewModels.Devices
                 {
                     Data = new OrderByMenuItem()
                     {
-                        DisplayString = TelnotroApp.UI.Resources.AppResources.Option_SerialNumber,
+                        DisplayString = OnsetApp.UI.Resources.AppResources.Option_SerialNumber,
                         PropertyName = "Device.SerialNumber"
                     },
                     IsExclusive = true,
@@ -527,7 +528,7 @@ namespace InTempX.ViewModels.Devices
                 {
                     Data = new OrderByMenuItem()
                     {
-                        DisplayString = TelnotroApp.UI.Resources.AppResources.Option_Model,
+                        DisplayString = OnsetApp.UI.Resources.AppResources.Option_Model,
                         PropertyName = "Device.DeviceName"
                     },
                     IsExclusive = true,
@@ -537,7 +538,7 @@ namespace InTempX.ViewModels.Devices
                 {
                     Data = new OrderByMenuItem()
                     {
-                        DisplayString = TelnotroApp.UI.Resources.AppResources.Option_DiscoveryTime,
+                        DisplayString = OnsetApp.UI.Resources.AppResources.Option_DiscoveryTime,
                         PropertyName = "StateChangedTime"
                     },
                     IsExclusive = true,
@@ -555,7 +556,7 @@ namespace InTempX.ViewModels.Devices
                      Data = new Filter()
                      {
                          Id = 1,
-                         DisplayName = TelnotroApp.UI.Resources.AppResources.LabelAll,
+                         DisplayName = OnsetApp.UI.Resources.AppResources.LabelAll,
                          Predicate = (x) => { return true; }
                      },
                      IsSelected = true,
@@ -566,7 +567,7 @@ namespace InTempX.ViewModels.Devices
                      Data = new Filter()
                      {
                          Id = 2,
-                         DisplayName = TelnotroApp.UI.Resources.AppResources.LabelGateways,
+                         DisplayName = OnsetApp.UI.Resources.AppResources.LabelGateways,
                          Predicate = (x) => x.Device.IsGateway
                      },
                      IsSelected = false,
@@ -577,7 +578,7 @@ namespace InTempX.ViewModels.Devices
                      Data = new Filter()
                      {
                          Id = 3,
-                         DisplayName = TelnotroApp.UI.Resources.AppResources.LabelLoggers,
+                         DisplayName = OnsetApp.UI.Resources.AppResources.LabelLoggers,
                          Predicate = (x) => !x.Device.IsGateway
                      },
                      IsSelected = false,
@@ -597,8 +598,8 @@ namespace InTempX.ViewModels.Devices
             FilterUpdated(GetSelectedFiltersText());
 
             ApplicationLogger._LogInfo(this, $"Registering Handlers for => {nameof(DeviceConnectionStateChangedMessege)}");
-            TelnotroApplication.AppMessenger.Subscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
-            TelnotroApplication.AppMessenger.Subscribe<DeviceDataChangeMessage>(DeviceServiceDevicesUpdated);
+            OnsetApplication.AppMessenger.Subscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
+            OnsetApplication.AppMessenger.Subscribe<DeviceDataChangeMessage>(DeviceServiceDevicesUpdated);
 
             // We need to be able to close the OnDemand device connection that we have opened from Gateway Config UI
             // We cannot close this in OnDisAppearing because in the events that cause OnAppearing and OnDisAppearing
@@ -621,12 +622,12 @@ namespace InTempX.ViewModels.Devices
             {
                 // The session's connected device is updated for every status, even during bulk
                 // configure. Any status other than an established connection clears it.
-                TelnotroApplication.Session.ConnectedDevice =
+                OnsetApplication.Session.ConnectedDevice =
                     FilteredDevices.FirstOrDefault(x => x.SerialNumber == obj.Device.SerialNumber);
             }
             else
             {
-                TelnotroApplication.Session.ConnectedDevice = null;
+                OnsetApplication.Session.ConnectedDevice = null;
             }
 
             // During bulk configure, connection events do not navigate to details or show dialogs.
@@ -641,7 +642,7 @@ namespace InTempX.ViewModels.Devices
                     // The handler unsubscribes before navigating, so a repeat "established"
                     // message cannot open details twice. It subscribes again only on the
                     // failed-navigation path or on the next OnAppearing.
-                    TelnotroApplication.AppMessenger.Unsubscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
+                    OnsetApplication.AppMessenger.Unsubscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
                     var deviceInfo = FindDeviceInfo(obj.Device.DeviceAddress);
 
                     if (deviceInfo != null)
@@ -685,19 +686,19 @@ namespace InTempX.ViewModels.Devices
                                 });
 
                         var success = await NavigationService
-                            .NavigateToAsync<ITXDeviceDetailsViewModel>(deviceInfo, TelnotroApp.UI.Services.NavigationService.DisplayType.Modal);
+                            .NavigateToAsync<ITXDeviceDetailsViewModel>(deviceInfo, OnsetApp.UI.Services.NavigationService.DisplayType.Modal);
 
                         if (!success)
                         {
 #pragma warning disable CS0618 // Type or member is obsolete
-                            await DialogService.ShowMessage(TelnotroApp.UI.Resources.AppResources.TitleConnectionError,
-                                TelnotroApp.UI.Resources.AppResources.MessageErrorNavigatingNextPage, "",
-                                 TelnotroApp.UI.Resources.AppResources.ButtonNameOk,
+                            await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleConnectionError,
+                                OnsetApp.UI.Resources.AppResources.MessageErrorNavigatingNextPage, "",
+                                 OnsetApp.UI.Resources.AppResources.ButtonNameOk,
                                 async () =>
                                 {
                                     var deviceService = Bootstrapper.Container.GetInstance<IDeviceService>();
                                     await deviceService.Disconnect(deviceInfo.Device);
-                                    TelnotroApplication.AppMessenger.Subscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
+                                    OnsetApplication.AppMessenger.Subscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
                                     await NavigationService.HideDialog();
                                 }, TextAlignment.Center);
 #pragma warning restore CS0618 // Type or member is obsolete
@@ -715,8 +716,8 @@ namespace InTempX.ViewModels.Devices
                 {
                     IsConnectingToDevice = false;
                     await NavigationService.HideDialog();
-                    await DialogService.ShowMessage(TelnotroApp.UI.Resources.AppResources.TitleConnectionError, TelnotroApp.UI.Resources.AppResources.ErrorConnectionTimeout, "",
-                     TelnotroApp.UI.Resources.AppResources.ButtonTryAgain, TelnotroApp.UI.Resources.AppResources.ButtonClose, (result) =>
+                    await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleConnectionError, OnsetApp.UI.Resources.AppResources.ErrorConnectionTimeout, "",
+                     OnsetApp.UI.Resources.AppResources.ButtonTryAgain, OnsetApp.UI.Resources.AppResources.ButtonClose, (result) =>
                      {
 
                          if (result)
@@ -756,7 +757,7 @@ namespace InTempX.ViewModels.Devices
                         IsConnectingToDevice = false;
 
                         await NavigationService.HideDialog();
-                        await DialogService.ShowMessage(TelnotroApp.UI.Resources.AppResources.TitleConnectionError, TelnotroApp.UI.Resources.AppResources.MessageConnectionClosed, "", TelnotroApp.UI.Resources.AppResources.ButtonClose, null, TextAlignment.Center);
+                        await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleConnectionError, OnsetApp.UI.Resources.AppResources.MessageConnectionClosed, "", OnsetApp.UI.Resources.AppResources.ButtonClose, null, TextAlignment.Center);
                     }
                 }
                 else if (obj.Status == STATUS_CODES.SECURITY_ERROR)
@@ -772,8 +773,8 @@ namespace InTempX.ViewModels.Devices
         public override void OnDisAppearing()
         {
             ApplicationLogger._LogInfo(this, $"UnRegistering Handlers for => {nameof(DeviceConnectionStateChangedMessege)}, {nameof(DeviceDataChangeMessage)}");
-            TelnotroApplication.AppMessenger.Unsubscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
-            TelnotroApplication.AppMessenger.Unsubscribe<DeviceDataChangeMessage>(DeviceServiceDevicesUpdated);
+            OnsetApplication.AppMessenger.Unsubscribe<DeviceConnectionStateChangedMessege>(OnDeviceConnectionStateChangedHandler);
+            OnsetApplication.AppMessenger.Unsubscribe<DeviceDataChangeMessage>(DeviceServiceDevicesUpdated);
             StopDiscovery();
             IsGatewayInformationVisible = false;
             IsFooterVisible = false;
@@ -846,11 +847,11 @@ namespace InTempX.ViewModels.Devices
         {
             // Gateway information is hidden only when the Loggers filter is the single selection.
             // Any other filter, including a combination, shows it.
-            if (selectedFilter == TelnotroApp.UI.Resources.AppResources.LabelGateways)
+            if (selectedFilter == OnsetApp.UI.Resources.AppResources.LabelGateways)
             {
                 IsGatewayInformationVisible = true;
             }
-            else if (selectedFilter == TelnotroApp.UI.Resources.AppResources.LabelLoggers)
+            else if (selectedFilter == OnsetApp.UI.Resources.AppResources.LabelLoggers)
             {
                 IsGatewayInformationVisible = false;
             }
@@ -866,11 +867,11 @@ namespace InTempX.ViewModels.Devices
         {
             var filterApplied = GetSelectedFiltersText();
 
-            if (filterApplied == TelnotroApp.UI.Resources.AppResources.LabelGateways)
+            if (filterApplied == OnsetApp.UI.Resources.AppResources.LabelGateways)
             {
                 FooterDeviceCount = string.Format(AppResources.MessageNumberOfGatewayFound, FilteredDevices.Count);
             }
-            else if (filterApplied == TelnotroApp.UI.Resources.AppResources.LabelLoggers)
+            else if (filterApplied == OnsetApp.UI.Resources.AppResources.LabelLoggers)
             {
                 FooterDeviceCount = string.Format(AppResources.MessageNumberOfLoggersFound, FilteredDevices.Count);
             }
@@ -1055,7 +1056,7 @@ namespace InTempX.ViewModels.Devices
             {
                 // This restores the plain Loggers predicate that bulk configure replaced, so
                 // single-use loggers are shown again.
-                if (filter.Data.DisplayName == TelnotroApp.UI.Resources.AppResources.LabelLoggers)
+                if (filter.Data.DisplayName == OnsetApp.UI.Resources.AppResources.LabelLoggers)
                     filter.Data.Predicate = (x) => !x.Device.IsGateway;
 
                 if (AppPreferences.IsInTempConnectUser && _hasGatewayAdministratorPrivilege)
@@ -1073,7 +1074,7 @@ namespace InTempX.ViewModels.Devices
                 }
                 else
                 {
-                    if (filter.Data.DisplayName == TelnotroApp.UI.Resources.AppResources.LabelLoggers)
+                    if (filter.Data.DisplayName == OnsetApp.UI.Resources.AppResources.LabelLoggers)
                         filter.IsSelected = true;
                 }
             }

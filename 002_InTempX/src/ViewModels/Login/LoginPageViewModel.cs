@@ -20,7 +20,7 @@ using OnsetApp.UI.Interfaces;
 using OnsetApp.UI.Models;
 using OnsetApp.UI.Models.Options;
 using OnsetApp.UI.Services.DialogService;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.Services.PermissionService;
 using OnsetApp.UI.Utilities;
 using OnsetApp.UI.Validation;
@@ -384,8 +384,8 @@ namespace InTempX.ViewModels.Login
 			{
 				await NavigationService.NavigateToAsync<RegisterPageViewModel>(new
 				{
-					IsEditClick = false,
-					Username = string.Empty,
+					IsEditMode = false,
+					EmailAddress = string.Empty,
 					DisplayType = default(DisplayType)
 				});
 			}

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using InTempX.Models;
 using LightInject;
 using OnsetApp.UI.Models.Options;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.Utilities;
 using Xamarin.Forms;
 using OnsetApp.UI.ViewModels;

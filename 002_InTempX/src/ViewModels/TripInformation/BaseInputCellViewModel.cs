@@ -1,5 +1,5 @@
 using InTempX.Models.DatabaseEntities;
-using NordeTor.UI.ViewModels;
+using OnsetApp.UI.ViewModels;
 
 namespace InTempX.ViewModels.TripInformation
 {

@@ -4,9 +4,9 @@ using System.Windows.Input;
 using InTempX.Helpers;
 using InTempX.Models.DatabaseEntities;
 using InTempX.Resources;
-using NordeTor.UI.Models;
-using NordeTor.UI.Services;
-using NordeTor.UI.Utilities;
+using OnsetApp.UI.Models;
+using OnsetApp.UI.Services;
+using OnsetApp.UI.Utilities;
 using Xamarin.Essentials;
 
 namespace InTempX.ViewModels.TripInformation

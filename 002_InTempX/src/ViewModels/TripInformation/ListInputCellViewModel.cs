@@ -5,10 +5,10 @@ using System.Windows.Input;
 using InTempX.Models;
 using InTempX.Models.DatabaseEntities;
 using InTempX.Resources;
-using NordeTor.UI.Models;
-using NordeTor.UI.Models.Options;
-using NordeTor.UI.Services;
-using NordeTor.UI.Utilities;
+using OnsetApp.UI.Models;
+using OnsetApp.UI.Models.Options;
+using OnsetApp.UI.Services;
+using OnsetApp.UI.Utilities;
 
 namespace InTempX.ViewModels.TripInformation
 {

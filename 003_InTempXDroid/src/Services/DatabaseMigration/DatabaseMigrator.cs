@@ -1339,8 +1339,8 @@ namespace InTempX.Droid.Services.DatabaseMigration
         }
 
         /// <summary>
-        /// After a stage, a record count of zero or less reports NODATA instead of MIGRATED. Keys
-        /// outside the known constants map to NONE.
+        /// After a stage, a record count of zero or less reports NO_RECORDS_FOUND instead of MIGRATED. Keys
+        /// outside the known constants map to UNKNOWN.
         /// </summary>
         private DATABASE_MIGRATION_STATUS GetDatabaseMigrationStatus(string key, int numberOfRecords,
             bool isCollectingData)
@@ -1350,95 +1350,95 @@ namespace InTempX.Droid.Services.DatabaseMigration
                 case STAND_ALONE_USER_INFORMATION:
                     if (isCollectingData)
                     {
-                        return DATABASE_MIGRATION_STATUS.COLLECTING_STAND_ALONE_USER_DATA;
+                        return DATABASE_MIGRATION_STATUS.COLLECTING_STANDALONE_USER_INFORMATION;
                     }
 
                     if (numberOfRecords <= 0)
                     {
-                        return DATABASE_MIGRATION_STATUS.NODATA_STAND_ALONE_USER_DATA;
+                        return DATABASE_MIGRATION_STATUS.NO_RECORDS_FOUND_FOR_STAND_ALONE_USERS;
                     }
 
-                    return DATABASE_MIGRATION_STATUS.MIGRATED_STAND_ALONE_USER_DATA;
+                    return DATABASE_MIGRATION_STATUS.MIGRATED_STANDALONE_USER_INFORMATION;
                 case STAND_ALONE_USER_LOGGER_PROFILE:
                     if (isCollectingData)
                     {
-                        return DATABASE_MIGRATION_STATUS.COLLECTING_STAND_ALONE_USER_LOGGER_PROFILE;
+                        return DATABASE_MIGRATION_STATUS.COLLECTING_STANDALONE_USER_LOGGER_PROFILE_INFORMATION;
                     }
 
                     if (numberOfRecords <= 0)
                     {
-                        return DATABASE_MIGRATION_STATUS.NODATA_STAND_ALONE_USER_LOGGER_PROFILE;
+                        return DATABASE_MIGRATION_STATUS.NO_RECORDS_FOUND_FOR_STANDALONE_USER_LOGGER_PROFILE_INFORMATION;
                     }
 
-                    return DATABASE_MIGRATION_STATUS.MIGRATED_STAND_ALONE_USER_LOGGER_PROFILE;
+                    return DATABASE_MIGRATION_STATUS.MIGRATED_STANDALONE_USER_LOGGER_PROFILE_INFORMATION;
                 case ITC_USER_INFORMATION:
                     if (isCollectingData)
                     {
-                        return DATABASE_MIGRATION_STATUS.COLLECTING_ITC_USER_DATA;
+                        return DATABASE_MIGRATION_STATUS.COLLECTING_ITC_USER_INFORMATION;
                     }
 
                     if (numberOfRecords <= 0)
                     {
-                        return DATABASE_MIGRATION_STATUS.NODATA_ITC_USER_DATA;
+                        return DATABASE_MIGRATION_STATUS.NO_RECORDS_FOUND_FOR_ITC_USER_INFORMATION;
                     }
 
-                    return DATABASE_MIGRATION_STATUS.MIGRATED_ITC_USER_DATA;
+                    return DATABASE_MIGRATION_STATUS.MIGRATED_ITC_USER_INFORMATION;
                 case DEVICE_NAMES:
                     if (isCollectingData)
                     {
-                        return DATABASE_MIGRATION_STATUS.COLLECTING_DEVICE_NAMES;
+                        return DATABASE_MIGRATION_STATUS.COLLECTING_DEVICE_NAMES_INFORMATION;
                     }
 
                     if (numberOfRecords <= 0)
                     {
-                        return DATABASE_MIGRATION_STATUS.NODATA_DEVICE_NAMES;
+                        return DATABASE_MIGRATION_STATUS.NO_RECORDS_FOUND_FOR_DEVICE_NAMES_INFORMATION;
                     }
 
-                    return DATABASE_MIGRATION_STATUS.MIGRATED_DEVICE_NAMES;
+                    return DATABASE_MIGRATION_STATUS.MIGRATED_DEVICE_NAMES_INFORMATION;
                 case DEVICE_INFORMATION:
                     if (isCollectingData)
                     {
-                        return DATABASE_MIGRATION_STATUS.COLLECTING_DEVICE_INFORMATION;
+                        return DATABASE_MIGRATION_STATUS.COLLECTING_DEVICES_INFORMATION;
                     }
 
                     if (numberOfRecords <= 0)
                     {
-                        return DATABASE_MIGRATION_STATUS.NODATA_DEVICE_INFORMATION;
+                        return DATABASE_MIGRATION_STATUS.NO_RECORDS_FOUND_FOR_DEVICE_INFORMATION;
                     }
 
                     return DATABASE_MIGRATION_STATUS.MIGRATED_DEVICE_INFORMATION;
                 case DOWNLOAD_INFORMATION:
                     if (isCollectingData)
                     {
-                        return DATABASE_MIGRATION_STATUS.COLLECTING_DOWNLOAD_INFORMATION;
+                        return DATABASE_MIGRATION_STATUS.COLLECTING_DOWNLOADS_INFORMATION;
                     }
 
                     if (numberOfRecords <= 0)
                     {
-                        return DATABASE_MIGRATION_STATUS.NODATA_DOWNLOAD_INFORMATION;
+                        return DATABASE_MIGRATION_STATUS.NO_RECORDS_FOUND_FOR_DOWNLOADS_INFORMATION;
                     }
 
-                    return DATABASE_MIGRATION_STATUS.MIGRATED_DOWNLOAD_INFORMATION;
+                    return DATABASE_MIGRATION_STATUS.MIGRATED_DOWNLOADS_INFORMATION;
                 case USER_EVENT_INFORMATION:
                     if (isCollectingData)
                     {
-                        return DATABASE_MIGRATION_STATUS.COLLECTING_USEREVENT_DATA;
+                        return DATABASE_MIGRATION_STATUS.COLLECTING_USEREVENTS_INFORMATION;
                     }
 
                     if (numberOfRecords <= 0)
                     {
-                        return DATABASE_MIGRATION_STATUS.NODATA_USEREVENT_DATA;
+                        return DATABASE_MIGRATION_STATUS.NO_RECORDS_FOUND_FOR_USEREVENTS_INFORMATION;
                     }
 
-                    return DATABASE_MIGRATION_STATUS.MIGRATED_USEREVENT_DATA;
+                    return DATABASE_MIGRATION_STATUS.MIGRATED_USEREVENTS_INFORMATION;
                 case SUCCESS:
-                    return DATABASE_MIGRATION_STATUS.MIGRATION_SUCCESS;
+                    return DATABASE_MIGRATION_STATUS.MIGRATION_COMPLETED;
                 case FAILED:
                     return DATABASE_MIGRATION_STATUS.MIGRATION_FAILED;
                 case CLOSING:
-                    return DATABASE_MIGRATION_STATUS.CLOSING_DATABASE;
+                    return DATABASE_MIGRATION_STATUS.CLOSING_DATABASE_CONNECTION;
                 default:
-                    return DATABASE_MIGRATION_STATUS.NONE;
+                    return DATABASE_MIGRATION_STATUS.UNKNOWN;
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using LorraVex.HOBO;
 using LorraVex.Devices;
 using LorraVex.Devices.Properties;
 using LorraVex.Devices.States;

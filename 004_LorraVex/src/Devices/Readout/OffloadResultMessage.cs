@@ -1,17 +1,13 @@
 using LorraVex.Common;
 using LorraVex.Devices.States;
-using LorraVex.Commands.Channels;
 using LorraVex.Devices.Logging;
 using LorraVex.Platform.Binaryor;
 using LorraVex.Commands;
-using LorraVex.HOBO.Parser.UFX;
 using LorraVex.Commands.Sensors;
 using LorraVex.Platform.Devices.BLE;
 using LorraVex.Platform;
 using LorraVex.Commands.Read;
 using LorraVex.HOBO;
-using LorraVex.Platform.Cloud;
-using LorraVex.HOBO.Parser;
 using LorraVex.Commands.Stop;
 
 namespace LorraVex.Devices.Readout

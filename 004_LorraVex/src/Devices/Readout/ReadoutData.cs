@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using LorraVex.HOBO;
 using LorraVex.Common;
 using LorraVex.Devices.Factories.MARS;
 using LorraVex.Devices.Logging;
@@ -107,10 +108,10 @@ namespace LorraVex.Devices.Readout
             }
             if (!headerOk && image == null)
                 throw new ReadoutFormatException("Not a logger readout: " + (dataError ?? "no header"));
-            return Build(header, data, headerOk ? properties : null, image);
+            return Build(header, data, headerOk ? properties : null, image, headerOnly: data.Length == 0);
         }
 
-        internal static ReadoutData Build(byte[] header, byte[] data, Dictionary<string, PropertyValue> properties, LoggerDataImage image)
+        internal static ReadoutData Build(byte[] header, byte[] data, Dictionary<string, PropertyValue> properties, LoggerDataImage image, bool headerOnly = false)
         {
             var r = new ReadoutData
             {
@@ -123,7 +124,7 @@ namespace LorraVex.Devices.Readout
                 : properties.ContainsKey(PropertyNames.LoggingInterval) ? HEADER_STATE.HDR_VALID : HEADER_STATE.HDR_MFG;
             if (properties != null && r.DataBytes.Length > 0 && image == null)
                 r.HeaderState = HEADER_STATE.DATA_ERROR;
-            if (properties != null && image == null && r.HeaderState == HEADER_STATE.HDR_VALID && r.Get(PropertyNames.StartTime) != null)
+            if (!headerOnly && properties != null && image == null && r.HeaderState == HEADER_STATE.HDR_VALID && r.Get(PropertyNames.StartTime) != null)
                 r.HeaderState = HEADER_STATE.LAUNCHED_NO_DATA;
 
             r.SerialNumber = r.Get(PropertyNames.SerialNumber)?.AsString ?? string.Empty;

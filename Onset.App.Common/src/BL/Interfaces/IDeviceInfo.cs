@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using LorraVex.Devices;
 
 namespace OnsetApp.BL.Interfaces
@@ -10,5 +11,12 @@ namespace OnsetApp.BL.Interfaces
         IDevice Device { get; }
 
         string SerialNumber { get; }
+
+        bool IsGateway { get; }
+
+        /// <summary>
+        /// Asks the user for the device's password (when it is locked) before it is opened.
+        /// </summary>
+        Task ShowDevicePasswordPopup();
     }
 }

@@ -90,7 +90,11 @@ namespace OnsetApp.UI.Services
                 var viewModel = entry.ViewModel != null ? Resolve(entry.ViewModel) : null;
                 var page = CreatePage(entry.Page, viewModel, null);
                 page.Title = entry.Title;
-                if (viewModel != null) AttachLifecycle(page, viewModel);
+                if (viewModel != null)
+                {
+                    page.BindingContext = viewModel;
+                    AttachLifecycle(page, viewModel);
+                }
                 if (viewModel is BaseViewModel baseViewModel) tabViewModels.Add(baseViewModel);
                 _mainPage.Children.Add(new NavigationPage(page) { Title = entry.Title, IconImageSource = entry.Icon });
             }
@@ -107,10 +111,10 @@ namespace OnsetApp.UI.Services
                 _mainPageInitialized = true;
                 try
                 {
-                    foreach (var viewModel in tabViewModels)
-                        await viewModel.InitializeAsync(null);
                     if (mainViewModel is BaseViewModel main)
                         await main.InitializeAsync(null);
+                    foreach (var viewModel in tabViewModels)
+                        await viewModel.InitializeAsync(null);
                 }
                 catch (Exception ex)
                 {

@@ -18,5 +18,14 @@ namespace OnsetApp.UI.Utilities
         public Command(Action<object> execute, Func<object, bool> canExecute) : base(execute, canExecute)
         {
         }
+
+        /// <summary>
+        /// With executeOnMainThread the action is posted to the main thread instead of run at once.
+        /// </summary>
+        public Command(Action<object> execute, bool executeOnMainThread, Func<object, bool> canExecute)
+            : base(executeOnMainThread ? (p => Xamarin.Forms.Device.BeginInvokeOnMainThread(() => execute(p))) : execute,
+                   canExecute ?? (_ => true))
+        {
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
+using OnsetApp.BL.Interfaces;
 using OnsetApp.BL.Messages;
 using OnsetApp.BL.Models;
 
@@ -11,9 +12,14 @@ namespace OnsetApp.UI.Utilities
     /// </summary>
     public class Preferences
     {
+        /// <summary>
+        /// The store the settings are kept in.
+        /// </summary>
+        protected static IAppSettings AppSettings { get; } = new AppSettings();
+
         public static Units Units
         {
-            get => (Units)AppSettings.GetValueOrDefault(nameof(Units), (int)Units.SI);
+            get => AppSettings.GetValueOrDefault(nameof(Units), (int)Units.SI);
             set => AppSettings.AddOrUpdateValue(nameof(Units), (int)value);
         }
 

@@ -76,14 +76,6 @@ namespace Android.App
         {
         }
 
-        public void RunOnUiThread(Action action)
-        {
-            if (Looper.MainLooper.IsCurrentThread)
-                action();
-            else
-                new Handler(Looper.MainLooper).Post(action);
-        }
-
         public virtual void Finish()
         {
             IsFinishing = true;

@@ -10,8 +10,6 @@ namespace Android.App
 
         public static Context Context => s_context;
 
-        public override Context ApplicationContext => this;
-
         public override string PackageName => "intempx.droid";
     }
 }

@@ -8,11 +8,9 @@ namespace Android.Content
     {
         public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
 
-        public virtual Context ApplicationContext => Android.App.Application.Context;
-
         public virtual string PackageName => Android.App.Application.Context.PackageName;
 
-        /// <summary>The intents this context started (a share sheet, an e-mail, a dialer...), oldest first.</summary>
+        /// <summary>The intents started through any context (a settings screen, a link...), oldest first.</summary>
         public static List<Intent> StartedActivities { get; } = new List<Intent>();
 
         public virtual void StartActivity(Intent intent)

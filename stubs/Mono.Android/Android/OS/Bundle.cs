@@ -27,20 +27,8 @@ namespace Android.OS
 
         public bool ContainsKey(string key) => _values.ContainsKey(key);
 
-        public object Get(string key) => _values.TryGetValue(key, out var value) ? value : null;
-
-        public void Remove(string key) => _values.Remove(key);
-
         public void PutString(string key, string value) => _values[key] = value;
 
-        public string GetString(string key) => Get(key) as string;
-
-        public void PutInt(string key, int value) => _values[key] = value;
-
-        public int GetInt(string key, int defaultValue = 0) => Get(key) is int value ? value : defaultValue;
-
-        public void PutBoolean(string key, bool value) => _values[key] = value;
-
-        public bool GetBoolean(string key, bool defaultValue = false) => Get(key) is bool value ? value : defaultValue;
+        public string GetString(string key) => _values.TryGetValue(key, out var value) ? value as string : null;
     }
 }

@@ -25,8 +25,6 @@ namespace Android.OS
 
         public static Looper MainLooper => s_main.Value;
 
-        public static Looper MyLooper() => s_main.IsValueCreated && s_main.Value.IsCurrentThread ? s_main.Value : null;
-
         public Thread Thread { get; }
 
         public MessageQueue Queue { get; }

@@ -20,6 +20,9 @@ namespace OnsetApp.UI.Converters.PIDConverters
             { 20480, "CX5000" }, { 20482, "CX5001" }
         };
 
+        /// <summary>The product ids the app knows, with their model names.</summary>
+        internal static IReadOnlyDictionary<int, string> KnownModels => ModelNames;
+
         public static string Convert(int productId)
         {
             return ModelNames.TryGetValue(productId, out var modelName) ? modelName : productId.ToString(CultureInfo.InvariantCulture);

@@ -14,125 +14,112 @@ using Xamarin.Forms;
 namespace OnsetApp.UI.Services.DialogService
 {
     /// <summary>
-    /// Messages and confirmations are the page's alerts (shown on the main thread; the call returns
-    /// once shown and the callback runs when the user closes it). Progress dialogs are popups kept
-    /// by id; toasts go to the platform's toast service.
+    /// Messages, questions and progress dialogs are popups kept by id (shown on the main thread;
+    /// the call returns once the dialog is shown, and a message's callback runs when the user
+    /// answers). Toasts go to the platform's toast service.
     /// </summary>
     public class DialogService : IDialogService
     {
-        private readonly List<(Guid id, ProgressDialog dialog)> _progressDialogs = new List<(Guid, ProgressDialog)>();
+        private readonly List<(Guid id, DialogPopup dialog, bool isProgress)> _dialogs = new List<(Guid, DialogPopup, bool)>();
 
         public DialogService()
         {
             OnsetApplication.AppMessenger.Subscribe<DialogStateChangedMessage>(OnDialogStateChanged);
         }
 
-        public Task ShowMessage(string title, string message, string description = "", string buttonText = null,
+        public Task<Guid> ShowMessage(string title, string message, string description = "", string buttonText = null,
             Action onClosed = null, TextAlignment textAlignment = TextAlignment.Center)
         {
-            return ShowAlert(title, message, description, buttonText ?? Resources.AppResources.ButtonOK, null,
-                _ => onClosed?.Invoke());
+            return ShowMessage(title, message, description, buttonText ?? Resources.AppResources.ButtonOK, null,
+                _ => onClosed?.Invoke(), textAlignment);
         }
 
-        public Task ShowMessage(string title, string message, string description, string positiveButtonText,
+        public Task<Guid> ShowMessage(string title, string message, string description, string positiveButtonText,
             string negativeButtonText, Action<bool> onClosed, TextAlignment textAlignment = TextAlignment.Center)
         {
-            return ShowAlert(title, message, description, positiveButtonText, negativeButtonText, onClosed);
+            ApplicationLogger._LogInfo(this, $"Message: {title} {message}", nameof(ShowMessage));
+            var dialog = DialogPopup.CreateMessage(title, message, description, positiveButtonText, negativeButtonText,
+                async (shown, answer) =>
+                {
+                    await CloseAsync(shown);
+                    onClosed?.Invoke(answer);
+                }, textAlignment);
+            return PushAsync(dialog, false);
         }
 
         public Task<Guid> ShowInderminate(string title, string message, string description = "", Action onTapped = null,
             TextAlignment textAlignment = TextAlignment.Center)
         {
-            return ShowProgress(title, message, description, onTapped, true, textAlignment);
+            return PushAsync(DialogPopup.CreateProgress(title, message, description, onTapped, true, textAlignment), true);
         }
 
         public Task<Guid> ShowDeterminate(string title, string message, string description = "", Action onTapped = null,
             TextAlignment textAlignment = TextAlignment.Center)
         {
-            return ShowProgress(title, message, description, onTapped, false, textAlignment);
+            return PushAsync(DialogPopup.CreateProgress(title, message, description, onTapped, false, textAlignment), true);
         }
 
-        public async Task Hide()
+        /// <summary>
+        /// Closes the progress dialog shown last.
+        /// </summary>
+        public Task Hide()
         {
-            ProgressDialog dialog;
-            lock (_progressDialogs)
-            {
-                if (_progressDialogs.Count == 0) return;
-                dialog = _progressDialogs[_progressDialogs.Count - 1].dialog;
-                _progressDialogs.RemoveAt(_progressDialogs.Count - 1);
-            }
-            await RemoveAsync(dialog);
+            DialogPopup dialog;
+            lock (_dialogs)
+                dialog = _dialogs.LastOrDefault(d => d.isProgress).dialog;
+            return dialog == null ? Task.CompletedTask : CloseAsync(dialog);
         }
 
+        /// <summary>
+        /// Closes every dialog of the service.
+        /// </summary>
         public async Task HideAll()
         {
-            List<ProgressDialog> dialogs;
-            lock (_progressDialogs)
-            {
-                dialogs = _progressDialogs.Select(d => d.dialog).ToList();
-                _progressDialogs.Clear();
-            }
+            List<DialogPopup> dialogs;
+            lock (_dialogs)
+                dialogs = _dialogs.Select(d => d.dialog).ToList();
             foreach (var dialog in dialogs)
-                await RemoveAsync(dialog);
+                await CloseAsync(dialog);
         }
 
-        public Task ShowToast(string message, ToastType toastType = ToastType.Success)
+        public Task ShowToast(string message, ToastType toastType = ToastType.Success, ToastDuration duration = ToastDuration.Short,
+            string title = "", IconType iconType = IconType.Default, ToastPosition position = ToastPosition.Bottom)
         {
-            ApplicationLogger._LogInfo(this, $"Toast ({toastType}): {message}", nameof(ShowToast));
+            ApplicationLogger._LogInfo(this, $"Toast ({toastType}, {duration}): {title} {message}", nameof(ShowToast));
             var toastService = Bootstrapper.Container.TryGetInstance<IToastMessageService>();
             if (toastService != null)
                 return Device.InvokeOnMainThreadAsync(() => toastService.ShowToast(message, toastType));
             return Task.CompletedTask;
         }
 
-        private static Task ShowAlert(string title, string message, string description, string accept, string cancel, Action<bool> onClosed)
-        {
-            var text = string.IsNullOrEmpty(description) ? message : $"{message}\n\n{description}";
-            return Device.InvokeOnMainThreadAsync(() =>
-            {
-                var page = Application.Current?.MainPage ?? throw new InvalidOperationException("No page to show the message on");
-                Task<bool> answer = cancel == null
-                    ? page.DisplayAlert(title, text, accept).ContinueWith(t => true)
-                    : page.DisplayAlert(title, text, accept, cancel);
-                answer.ContinueWith(t =>
-                {
-                    if (t.Status == TaskStatus.RanToCompletion)
-                        Device.BeginInvokeOnMainThread(() => onClosed?.Invoke(t.Result));
-                });
-            });
-        }
-
-        private async Task<Guid> ShowProgress(string title, string message, string description, Action onTapped,
-            bool isIndeterminate, TextAlignment textAlignment)
+        private async Task<Guid> PushAsync(DialogPopup dialog, bool isProgress)
         {
             var id = Guid.NewGuid();
-            await Device.InvokeOnMainThreadAsync(async () =>
-            {
-                var dialog = new ProgressDialog(title, message, description, onTapped, isIndeterminate, textAlignment);
-                lock (_progressDialogs)
-                    _progressDialogs.Add((id, dialog));
-                await PopupNavigation.Instance.PushAsync(dialog);
-            });
+            lock (_dialogs)
+                _dialogs.Add((id, dialog, isProgress));
+            await Device.InvokeOnMainThreadAsync(() => PopupNavigation.Instance.PushAsync(dialog));
             return id;
         }
 
-        private void OnDialogStateChanged(DialogStateChangedMessage message)
+        private Task CloseAsync(DialogPopup dialog)
         {
-            if (message == null) return;
-            ProgressDialog dialog;
-            lock (_progressDialogs)
-                dialog = _progressDialogs.FirstOrDefault(d => d.id == message.ID).dialog;
-            if (dialog != null)
-                Device.BeginInvokeOnMainThread(() => dialog.Update(message));
-        }
-
-        private static Task RemoveAsync(ProgressDialog dialog)
-        {
+            lock (_dialogs)
+                _dialogs.RemoveAll(d => d.dialog == dialog);
             return Device.InvokeOnMainThreadAsync(async () =>
             {
                 if (PopupNavigation.Instance.PopupStack.Contains(dialog))
                     await PopupNavigation.Instance.RemovePageAsync(dialog);
             });
+        }
+
+        private void OnDialogStateChanged(DialogStateChangedMessage message)
+        {
+            if (message == null) return;
+            DialogPopup dialog;
+            lock (_dialogs)
+                dialog = _dialogs.FirstOrDefault(d => d.id == message.ID).dialog;
+            if (dialog != null)
+                Device.BeginInvokeOnMainThread(() => dialog.Update(message));
         }
     }
 }

@@ -6,18 +6,19 @@ using Xamarin.Forms;
 namespace OnsetApp.UI.Services.DialogService
 {
     /// <summary>
-    /// Messages, confirmations, progress dialogs and toasts. A progress dialog has an id; its text
-    /// and progress change through DialogStateChangedMessage with that id, and Hide closes it.
+    /// Messages, questions, progress dialogs and toasts. Each dialog has an id; its text and
+    /// progress change through DialogStateChangedMessage with that id. Hide closes the last progress
+    /// dialog, HideAll every dialog.
     /// </summary>
     public interface IDialogService
     {
-        Task ShowMessage(string title, string message, string description = "", string buttonText = null,
+        Task<Guid> ShowMessage(string title, string message, string description = "", string buttonText = null,
             Action onClosed = null, TextAlignment textAlignment = TextAlignment.Center);
 
         /// <summary>
         /// Asks the user; the callback gets true for the positive button.
         /// </summary>
-        Task ShowMessage(string title, string message, string description, string positiveButtonText,
+        Task<Guid> ShowMessage(string title, string message, string description, string positiveButtonText,
             string negativeButtonText, Action<bool> onClosed, TextAlignment textAlignment = TextAlignment.Center);
 
         /// <summary>
@@ -39,6 +40,11 @@ namespace OnsetApp.UI.Services.DialogService
 
         Task HideAll();
 
-        Task ShowToast(string message, ToastType toastType = ToastType.Success);
+        /// <summary>
+        /// A short message over the app; the title is logged with it, and the platform's toast
+        /// service decides how long and where it shows.
+        /// </summary>
+        Task ShowToast(string message, ToastType toastType = ToastType.Success, ToastDuration duration = ToastDuration.Short,
+            string title = "", IconType iconType = IconType.Default, ToastPosition position = ToastPosition.Bottom);
     }
 }

@@ -3,11 +3,16 @@ using System.Threading.Tasks;
 
 namespace OnsetApp.UI.Services.PermissionService
 {
+    /// <summary>
+    /// The permissions the app asks for; Files is the storage permission by the name the logging
+    /// code uses.
+    /// </summary>
     public enum AppPermission
     {
         Bluetooth,
         Storage,
-        Location
+        Location,
+        Files = Storage
     }
 
     public enum AppPermissionStatus
@@ -24,10 +29,19 @@ namespace OnsetApp.UI.Services.PermissionService
     {
         Task<AppPermissionStatus> CurrentPermissionStatus(AppPermission permission);
 
-        Task<AppPermissionStatus> RequestPermissionAsync(AppPermission permission);
+        /// <summary>
+        /// Asks for one permission; true when it is granted.
+        /// </summary>
+        Task<bool> RequestPermissionAsync(AppPermission permission);
 
+        /// <summary>
+        /// Asks for the permissions; the answers are also published as PermissionStateChangedMessage.
+        /// </summary>
         Task<Dictionary<AppPermission, AppPermissionStatus>> RequestPermissionsAsync(AppPermission[] permissions);
 
-        bool ShouldShowRationale(AppPermission permission);
+        /// <summary>
+        /// True when the phone wants the app to explain why it needs the permission first.
+        /// </summary>
+        Task<bool> ShouldShowRationale(AppPermission permission);
     }
 }

@@ -17,10 +17,10 @@ using OnsetApp.UI.Resources;
 using OnsetApp.UI.Services;
 using OnsetApp.UI.Services.PermissionService;
 using OnsetApp.UI.Utilities;
-using OnsetApp.UI.ViewModels.Devices;
+
 using Xamarin.Forms;
 
-namespace OnsetApp.UI.ViewModels
+namespace OnsetApp.UI.ViewModels.Devices
 {
     /// <summary>
     /// The devices list: every device discovery has found (Devices) and those the selected filters,
@@ -56,11 +56,11 @@ namespace OnsetApp.UI.ViewModels
             _platformService = platformService;
             _keyboardService = keyboardService;
 
-            ApplyFilterCommand = new Command(async obj => await ApplyFilter(obj));
-            ApplyOrderByCommand = new Command(obj => ApplyOrderBy(obj as SelectableData<OrderByMenuItem>));
-            ShowFilterCommand = new Command(async () => await NavigationService.NavigateToAsync(OptionsPopupViewModel.DevicesFilterPopup, NavigationService.DisplayType.Popup, this));
-            ShowOrderByCommand = new Command(async () => await NavigationService.NavigateToAsync(OptionsPopupViewModel.OrderByPopup, NavigationService.DisplayType.Popup, this));
-            SearchCommand = new Command(() => _keyboardService?.HideKeyboard());
+            ApplyFilterCommand = new Xamarin.Forms.Command(async obj => await ApplyFilter(obj));
+            ApplyOrderByCommand = new Xamarin.Forms.Command(obj => ApplyOrderBy(obj as SelectableData<OrderByMenuItem>));
+            ShowFilterCommand = new Xamarin.Forms.Command(async () => await NavigationService.NavigateToAsync(OptionsPopupViewModel.DevicesFilterPopup, NavigationService.DisplayType.Popup, this));
+            ShowOrderByCommand = new Xamarin.Forms.Command(async () => await NavigationService.NavigateToAsync(OptionsPopupViewModel.OrderByPopup, NavigationService.DisplayType.Popup, this));
+            SearchCommand = new Xamarin.Forms.Command(() => _keyboardService?.HideKeyboard());
 
             OnsetApplication.AppMessenger.Subscribe<BluetoothStateChangedMessage>(BluetoothStateChanged);
             OnsetApplication.AppMessenger.Subscribe<LocationStateChangedMessage>(LocationStateChanged);
@@ -243,27 +243,20 @@ namespace OnsetApp.UI.ViewModels
 
         protected void StartDiscovery()
         {
-            OnsetApplication.AppMessenger.Unsubscribe<DeviceDataChangeMessage>(OnDevicesChanged);
-            OnsetApplication.AppMessenger.Subscribe<DeviceDataChangeMessage>(OnDevicesChanged);
             _deviceService.StartDiscovery();
             IsScanning = true;
         }
 
         protected void StopDiscovery()
         {
-            OnsetApplication.AppMessenger.Unsubscribe<DeviceDataChangeMessage>(OnDevicesChanged);
             _deviceService.StopDiscovery();
             IsScanning = false;
         }
 
-        private void OnDevicesChanged(DeviceDataChangeMessage message)
-        {
-            DeviceServiceDevicesUpdated(message);
-        }
-
         /// <summary>
-        /// Takes discovery's list: a device already listed is refreshed, a new one gets its view model
-        /// and is added.
+        /// Takes discovery's list (the app's subclass subscribes it to DeviceDataChangeMessage while
+        /// the page shows): a device already listed is refreshed, a new one gets its view model and
+        /// is added.
         /// </summary>
         protected void DeviceServiceDevicesUpdated(DeviceDataChangeMessage message)
         {
@@ -303,11 +296,10 @@ namespace OnsetApp.UI.ViewModels
         /// </summary>
         protected async Task ManageLocationPermissionsStatus()
         {
-            var status = await _permissionService.CurrentPermissionStatus(AppPermission.Location);
-            if (status != AppPermissionStatus.Granted)
-                status = await _permissionService.RequestPermissionAsync(AppPermission.Location);
+            var isGranted = await _permissionService.CurrentPermissionStatus(AppPermission.Location) == AppPermissionStatus.Granted
+                || await _permissionService.RequestPermissionAsync(AppPermission.Location);
 
-            if (status == AppPermissionStatus.Granted)
+            if (isGranted)
             {
                 StartDiscovery();
                 return;

@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 
-namespace OnsetApp.UI.Utilities.Extensions
+namespace OnsetApp.UI.Utilities
 {
     public static class TaskExtensions
     {

@@ -1,0 +1,147 @@
+using System;
+using InTempX.Helpers;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace InTempX.Pages
+{
+    /// <summary>
+    /// The settings page's content, built in code as UserInfoPage does: each row binds to
+    /// SettingPageViewModel, and the switches that need more than a binding call the handlers of
+    /// SettingPage.xaml.cs (theme, logging, diagnostics sharing, VFC in CSV, the passkey entry).
+    /// </summary>
+    public partial class SettingPage : ContentPage
+    {
+        private Switch ThemeMode;
+
+        private void InitializeComponent()
+        {
+            SetDynamicResource(BackgroundColorProperty, "BackgroundColor4");
+            var root = new StackLayout { Spacing = 0, Padding = new Thickness(0, 0, 0, 20) };
+
+            // Five taps on the first header show the developer settings (DeveloperModeCommand).
+            var developerHeader = Header("LabelAbout");
+            var developerTap = new TapGestureRecognizer();
+            developerTap.SetBinding(TapGestureRecognizer.CommandProperty, "DeveloperModeCommand");
+            developerHeader.GestureRecognizers.Add(developerTap);
+            root.Children.Add(developerHeader);
+            root.Children.Add(Row("LabelAboutInTemp", null, "AboutCommand"));
+            root.Children.Add(Row("LabelAccounts", null, "SwitchAccountCommand", "IsInTempConnectUser"));
+
+            ThemeMode = new Switch { AutomationId = "ThemeMode" };
+            root.Children.Add(Row("LabelDarkTheme", ThemeMode));
+
+            root.Children.Add(Header("LabelProfiles"));
+            var profiles = new StackLayout { Spacing = 0 };
+            BindableLayout.SetItemTemplate(profiles, new DataTemplate(() =>
+            {
+                var row = Row(null, null, "BindingContext.ProfileSelectionCommand", source: this);
+                ((Label)row.Children[0]).SetBinding(Label.TextProperty, "DisplayValue");
+                ((TapGestureRecognizer)row.GestureRecognizers[0]).SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                return row;
+            }));
+            profiles.SetBinding(BindableLayout.ItemsSourceProperty, "ProfileList");
+            root.Children.Add(profiles);
+
+            root.Children.Add(Header("LabelReports"));
+            root.Children.Add(Row("LabelPdfReport", BoundSwitch("IsDefaultReportFormatAsPdf")));
+            root.Children.Add(Row("LabelXlsxReport", BoundSwitch("IsDefaultReportFormatAsXlsx")));
+            root.Children.Add(Row("LabelVfcReport", BoundSwitch("IsDefaultReportFormatAsVfc")));
+            var vfcInCsv = BoundSwitch("EnableVfcInCsvReport");
+            vfcInCsv.Toggled += OnEnableVfcCsvSwitch_Toggled;
+            root.Children.Add(Row("LabelEnableVfcCsvReport", vfcInCsv));
+            root.Children.Add(Row("LabelIncludeTableDataInPdf", BoundSwitch("IncludeTableDataInPDf")));
+            root.Children.Add(Row("LabelUseSystemTimeZone", BoundSwitch("UseSystemTimeZone")));
+            root.Children.Add(Row("LabelTimeZone", Value("CurrentSelectedTimeZone"), "ShowTimezoneOptionsCommand"));
+            root.Children.Add(Row("LabelReportSharing", Value("CurrentReportSharingOption"), "SetReportSharingOptionCommand"));
+            root.Children.Add(Row("LabelDefaultEmailSettings", BoundEntry("DefaultEmail.Value", false), null, "IsEmailSettingVisible"));
+            root.Children.Add(Row("LabelDefaultEmailSubjectSettings", BoundEntry("DefaultSubject.Value", false), null, "IsEmailSettingVisible"));
+
+            root.Children.Add(Header("CheckReminderTitle"));
+            root.Children.Add(Row("ReminderText", Value("ReminderTime"), "SetReminderCommand"));
+            root.Children.Add(Row("DailyChecks", Value("SelectedDailyCheck"), "SetDailyCheckCommand"));
+            root.Children.Add(Row("LabelDefaultLoggerPasskey", BoundSwitch("IsDefaultPasskeyEnabled")));
+            root.Children.Add(Row("LabelPasskey", BoundEntry("DefaultPassKey", true), null, "IsDefaultPasskeyEnabled"));
+
+            root.Children.Add(Header("LabelEnableLogging"));
+            var enableLogging = BoundSwitch("EnableLogging");
+            enableLogging.SetBinding(IsEnabledProperty, "ShouldEnableLogsSwitch");
+            enableLogging.Toggled += OnEnableLoggingToggled;
+            root.Children.Add(Row("LabelEnableLogging", enableLogging));
+            var shareDiagnostics = BoundSwitch("ShareDiagnosticsWithOnset");
+            shareDiagnostics.SetBinding(IsEnabledProperty, "ShouldEnableShareWithOnset");
+            shareDiagnostics.Toggled += OnShareDiagnosticsWithTelnotroToggled;
+            root.Children.Add(Row("LabelShareDiagnosticswithTelnotro", shareDiagnostics));
+            root.Children.Add(Row("LabelShareDiagnosticsFile", BoundSwitch("ShareDiagnosticsFile")));
+            root.Children.Add(Row("ButtonShareLogwithTelnotro", null, "ShareLogsWithOnsetCommand", "IsShareLogsWithOnsetButtonOn"));
+
+            var environments = new Picker { ItemDisplayBinding = new Binding("DisplayValue"), AutomationId = "EnvironmentPicker" };
+            environments.SetBinding(Picker.ItemsSourceProperty, "EnvironmentList");
+            environments.SetBinding(Picker.SelectedItemProperty, "Environment");
+            root.Children.Add(Row("LabelEnvironment", environments, null, "IsDeveloperSettingVisible"));
+            root.Children.Add(Row("LabelEnvironmentBaseUrl", BoundEntry("EnvironmentBaseUrl", false), null, "IsDeveloperSettingVisible"));
+
+            Content = new ScrollView { Content = root };
+        }
+
+        private static StackLayout Header(string key)
+        {
+            var header = new StackLayout { Padding = new Thickness(20, 12, 20, 6) };
+            header.SetDynamicResource(BackgroundColorProperty, "GrayBackgroundColor");
+            var label = new Label { Text = Translate(key) };
+            label.SetDynamicResource(StyleProperty, "HeaderInfoStyle");
+            header.Children.Add(label);
+            return header;
+        }
+
+        /// <summary>
+        /// A row: its caption, then the given view; tapping it runs the command at commandPath
+        /// (from the page's view model, or from source when given); isVisiblePath hides it.
+        /// </summary>
+        private static StackLayout Row(string key, View view, string commandPath = null, string isVisiblePath = null, object source = null)
+        {
+            var row = new StackLayout { Orientation = StackOrientation.Horizontal, Padding = new Thickness(20, 10) };
+            var caption = new Label { Text = key == null ? null : Translate(key), HorizontalOptions = LayoutOptions.StartAndExpand, VerticalOptions = LayoutOptions.Center };
+            caption.SetDynamicResource(StyleProperty, "InfoAndActionLabelStyle");
+            row.Children.Add(caption);
+            if (view != null) row.Children.Add(view);
+            if (commandPath != null)
+            {
+                var tap = new TapGestureRecognizer();
+                tap.SetBinding(TapGestureRecognizer.CommandProperty, source == null ? new Binding(commandPath) : new Binding(commandPath, source: source));
+                row.GestureRecognizers.Add(tap);
+            }
+            if (isVisiblePath != null) row.SetBinding(IsVisibleProperty, isVisiblePath);
+            return row;
+        }
+
+        private static Switch BoundSwitch(string path)
+        {
+            var control = new Switch { AutomationId = path, VerticalOptions = LayoutOptions.Center };
+            control.SetBinding(Switch.IsToggledProperty, path);
+            control.SetDynamicResource(Switch.OnColorProperty, "SwitchCheckedColor");
+            return control;
+        }
+
+        private static Label Value(string path)
+        {
+            var value = new Label { AutomationId = path, VerticalOptions = LayoutOptions.Center };
+            value.SetDynamicResource(StyleProperty, "DescriptionInfoStyle");
+            value.SetBinding(Label.TextProperty, path);
+            return value;
+        }
+
+        private Entry BoundEntry(string path, bool isPassword)
+        {
+            var entry = new Entry { AutomationId = path, IsPassword = isPassword, HorizontalOptions = LayoutOptions.FillAndExpand };
+            entry.SetBinding(Entry.TextProperty, path);
+            if (isPassword) entry.Completed += OnTextChangeCompleted;
+            return entry;
+        }
+
+        private static string Translate(string key)
+        {
+            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+        }
+    }
+}

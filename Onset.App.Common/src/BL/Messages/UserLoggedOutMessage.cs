@@ -1,0 +1,10 @@
+namespace OnsetApp.BL.Messages
+{
+    /// <summary>
+    /// The user signed out.
+    /// </summary>
+    public class UserLoggedOutMessage : OnsetAppMessage
+    {
+
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using LorraVex;
+using LorraVex.Devices;
+using LorraVex.Devices.Connection;
+using LorraVex.Devices.Manager;
+using LorraVex.Devices.Properties;
+using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Interfaces;
+using OnsetApp.UI.Interfaces;
+
+namespace OnsetApp.UI.Services
+{
+    /// <summary>
+    /// Drives the SDK's device manager and passes its device messages on to the app's messenger.
+    /// </summary>
+    public class DeviceService : IDeviceService
+    {
+        public DeviceService()
+        {
+            NorsaFen.Current.Subscribe<DeviceDataChangeMessage>(message => OnsetApplication.AppMessenger.Publish(message));
+            NorsaFen.Current.Subscribe<DeviceConnectionStateChangedMessege>(OnConnectionStateChanged);
+        }
+
+        public IDevice ConnectedDevice { get; private set; }
+
+        public void StartDiscovery()
+        {
+            NorsaFen.Current.DeviceManager.StartScanning(null);
+        }
+
+        public void StopDiscovery()
+        {
+            NorsaFen.Current.DeviceManager.StopScanning();
+        }
+
+        public async Task Connect(IDevice device, string password, CancellationToken cancellationToken)
+        {
+            try
+            {
+                var connected = await device.Connect(password, cancellationToken);
+                if (connected != null && connected.IsConnected)
+                    ConnectedDevice = connected;
+            }
+            catch (Exception ex)
+            {
+                ApplicationLogger._LogError(this, $"Connecting to {device?.SerialNumber} failed: {ex.Message}", ex.ToString(), nameof(Connect));
+            }
+        }
+
+        public async Task Disconnect(IDevice device)
+        {
+            if (device == null) return;
+            try
+            {
+                await device.Disconnect();
+            }
+            finally
+            {
+                if (ReferenceEquals(device, ConnectedDevice) || device.SerialNumber == ConnectedDevice?.SerialNumber)
+                    ConnectedDevice = null;
+            }
+        }
+
+        public PropertyEntry GetProperty(string propertyName)
+        {
+            return (ConnectedDevice as Device)?.GetProperty(propertyName);
+        }
+
+        public async Task<bool> SetPassword(string passkey)
+        {
+            if (!(ConnectedDevice is Device device)) return false;
+            return await device.SetPassword(passkey);
+        }
+
+        private void OnConnectionStateChanged(DeviceConnectionStateChangedMessege message)
+        {
+            if (message?.Device != null && !message.Device.IsConnected &&
+                message.Device.SerialNumber == ConnectedDevice?.SerialNumber)
+                ConnectedDevice = null;
+            OnsetApplication.AppMessenger.Publish(message);
+        }
+    }
+}
