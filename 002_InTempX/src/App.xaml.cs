@@ -5,9 +5,8 @@ using Xamarin.Forms;
 using Xamarin.Essentials;
 using OnsetApp.UI.Utilities;
 using OnsetApp.UI.Resources;
-using OnsetApp.UI.Controls.Xaml;
 using OnsetApp.UI.Interfaces;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 using OnsetApp.UI.Services.PermissionService;
 using InTempX.Models.DatabaseEntities;
 using InTempX.ViewModels;
@@ -24,7 +23,6 @@ using OnsetApp.UI.Services.SqliteService;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
-using OnsetApp.UI.Utilities.Extensions;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using LightInject;
 

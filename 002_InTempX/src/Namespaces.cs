@@ -14,3 +14,10 @@ namespace InTempX.ViewModels.ActionMenu { }
 namespace InTempX.ViewModels.Base { }
 namespace InTempX.ViewModels.UiBindingHelpers { }
 namespace InTempX.Views.Report { }
+
+// Other names that single files import and use nothing from.
+namespace Onset.Api.Abstractions { }
+namespace Onset.Api.Common.Utilities { }
+namespace Onset.App.Helpers { }
+namespace Telnotro.Api.Abstractions.Devices { }
+namespace PubSub { }

@@ -25,7 +25,7 @@ namespace Xamarin.Forms.Platform.Android
         public Xamarin.Forms.Application FormsApplication { get; private set; }
 
         /// <summary>The headless platform that shows the application's pages.</summary>
-        public Platform Platform { get; private set; }
+        public HeadlessPlatform HeadlessPlatform { get; private set; }
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -40,10 +40,10 @@ namespace Xamarin.Forms.Platform.Android
             if (application == null)
                 throw new ArgumentNullException(nameof(application));
 
-            Platform?.Dispose();
+            HeadlessPlatform?.Dispose();
             Xamarin.Forms.Application.SetCurrentApplication(application);
             FormsApplication = application;
-            Platform = new Platform(application);
+            HeadlessPlatform = new HeadlessPlatform(application);
         }
 
         protected override void OnStart()
@@ -60,12 +60,12 @@ namespace Xamarin.Forms.Platform.Android
         {
             base.OnResume();
             Move(Step.Resumed);
-            Platform?.OnResume();
+            HeadlessPlatform?.OnResume();
         }
 
         protected override void OnPause()
         {
-            Platform?.OnPause();
+            HeadlessPlatform?.OnPause();
             Move(Step.Paused);
             base.OnPause();
         }
@@ -86,8 +86,8 @@ namespace Xamarin.Forms.Platform.Android
 
         protected override void OnDestroy()
         {
-            Platform?.Dispose();
-            Platform = null;
+            HeadlessPlatform?.Dispose();
+            HeadlessPlatform = null;
             base.OnDestroy();
         }
 

@@ -16,15 +16,15 @@ namespace InTempX.Converters
         {
             switch (value)
             { 
-                case DeviceFamily.DataLogger:
+                case DeviceFamily.CX400:
                     return "\U0000E9A3";
-                case DeviceFamily.Gateway:
+                case DeviceFamily.CX450:
                     return "\U0000E9A4";
-                case DeviceFamily.Sensor:
+                case DeviceFamily.CX500:
                     return "\U0000E9A5";
-                case DeviceFamily.Logboxusb:
+                case DeviceFamily.CX600:
                     return "\U0000E9A6";
-                case DeviceFamily.Logboxcell:
+                case DeviceFamily.CX700:
                     return "\U0000E9A7";
                 default:
                     return "\U0000F129";

@@ -18,15 +18,15 @@ namespace InTempX.Converters
 
         /// <summary>
         /// Public instance field, so each converter instance has its own table that callers may
-        /// change. CLOSED_LOOP_NETWORK_ACTIVE is shown red, the same as INVALID and
-        /// NETWORK_INACTIVE.
+        /// change. UNSTABLE is shown red, the same as INVALID_AUTH and
+        /// NO_INTERNET.
         /// </summary>
         public Dictionary<GATEWAY_NETWORK_STATUS, Color> NetworkStatusDictionary = new Dictionary<GATEWAY_NETWORK_STATUS, Color>
         {
-            {GATEWAY_NETWORK_STATUS.INVALID,Color.Red},
-            {GATEWAY_NETWORK_STATUS.NETWORK_ACTIVE,Color.Green},
-            {GATEWAY_NETWORK_STATUS.NETWORK_INACTIVE,Color.Red},
-            {GATEWAY_NETWORK_STATUS.CLOSED_LOOP_NETWORK_ACTIVE,Color.Red},
+            {GATEWAY_NETWORK_STATUS.INVALID_AUTH,Color.Red},
+            {GATEWAY_NETWORK_STATUS.STABLE,Color.Green},
+            {GATEWAY_NETWORK_STATUS.NO_INTERNET,Color.Red},
+            {GATEWAY_NETWORK_STATUS.UNSTABLE,Color.Red},
         };
 
 

@@ -45,7 +45,7 @@ namespace InTempX.Helpers
             long userId,
             long accountId,
             string configWebUrl,
-            ShipmentInfoModel shipment)
+            ShipmentInfoModel shipment = null)
         {
             // Keys must match the device's property names exactly, including the dotted channel
             // paths built further down.
@@ -307,7 +307,7 @@ namespace InTempX.Helpers
             var configProperties = new Dictionary<string, PropertyValue>();
 
             // For a stopped device, alarm mode is switched on explicitly together with the limits.
-            if(device.DeviceType == LorraVex.Devices.DeviceType.STOPPED)
+            if(device.Status == LorraVex.Devices.States.DeviceStatus.STOPPED)
                 AppUtilityMethods.AddOrReplace(configProperties, "LoggingMode.AlarmMode", new PropertyValue(true));
 
             foreach (var alarmConfig in loggerProfile.DeviceAlarmConfigs)

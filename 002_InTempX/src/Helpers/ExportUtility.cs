@@ -27,7 +27,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using static OnsetApp.Common.UtilityMethods;
+using static LorraVex.Utilities.UtilityMethods;
 using static OnsetApp.BL.Interfaces.IFileService;
 
 namespace InTempX.Helpers
@@ -262,13 +262,13 @@ namespace InTempX.Helpers
                     // Channel 1 is temperature. Its alarm limits come from the temperature
                     // sensor's properties, so the chart and the limit lines describe the same
                     // sensor.
-                    chartData = builder.BuildChartData("Chart Data", parsedFile, false, 1, DeviceType.CX900X);
+                    chartData = builder.BuildChartData("Chart Data", parsedFile, false, 1, DeviceType.CX);
                     chartSource = await _chartSnapshotService.CaptureChartSnapshot(chartData.ChartDataSource, timezone, tempAlarmData.highAlarmValue, tempAlarmData.lowAlarmValue);
                     chartDataList.Add(chartSource);
 
                     channelName = UtilityMethods.GetAlarmSensorPropertiesForCX(parsedFile.Device, MeasurementType.RH.ToString()).PropertyName;
                     var rhAlarmData = GetHighAndLowAlarmValues(parsedFile, channelName);
-                    chartData = builder.BuildChartData("Chart Data", parsedFile, false, 2, DeviceType.CX900X); // 2 --> RH
+                    chartData = builder.BuildChartData("Chart Data", parsedFile, false, 2, DeviceType.CX); // 2 --> RH
                     chartSource = await _chartSnapshotService.CaptureChartSnapshot(chartData.ChartDataSource, timezone, rhAlarmData.highAlarmValue, rhAlarmData.lowAlarmValue);
                     chartDataList.Add(chartSource);
                 }
@@ -276,7 +276,7 @@ namespace InTempX.Helpers
                 {
                     var channelName = UtilityMethods.GetAlarmSensorPropertiesForCX(parsedFile.Device, MeasurementType.Temperature.ToString()).PropertyName;
                     var tempAlarmData = GetHighAndLowAlarmValues(parsedFile, channelName);
-                    chartData = builder.BuildChartData("Chart Data", parsedFile, true, 1, DeviceType.CX900X);
+                    chartData = builder.BuildChartData("Chart Data", parsedFile, true, 1, DeviceType.CX);
                     chartSource = await _chartSnapshotService.CaptureChartSnapshot(chartData.ChartDataSource, timezone, tempAlarmData.highAlarmValue, tempAlarmData.lowAlarmValue);
                     chartDataList.Add(chartSource);
                 }

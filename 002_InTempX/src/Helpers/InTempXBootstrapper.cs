@@ -88,7 +88,7 @@ namespace InTempX.Helpers
             // navigated to.
             navService.ConfigureMapping(typeof(LoginPageViewModel), typeof(Pages.LoginPage))
                       .ConfigureMapping(typeof(SettingPageViewModel), typeof(Pages.SettingPage))
-                      .ConfigureMapping(typeof(ITXDevicesViewModel), typeof(OnsetApp.UI.Pages.DevicesPage))
+                      .ConfigureMapping(typeof(ITXDevicesViewModel), typeof(Pages.DevicesPage))
                       .ConfigureMapping(typeof(RegisterPageViewModel), typeof(Pages.RegisterPage))
                       .ConfigureMapping(typeof(HelpAboutViewModel), typeof(OnsetApp.UI.Pages.HelpAboutPage))
                       .ConfigureMapping(typeof(SupportedDevicesViewModel), typeof(OnsetApp.UI.Pages.SupportedDevicesPage))

@@ -240,7 +240,7 @@ namespace InTempX.Helpers
                 await device.SendUserEvent(CXUserEventType.LoggingStopped);
         }
 
-        public IWorkItem CreateDownloadWorkItem(WorkItemType workItemType, string serialNumber, string password, CancellationTokenSource cancellationTokenSource,List<DeploymentTripInformation> tripInfoList, bool keepConnected)
+        public IWorkItem CreateDownloadWorkItem(WorkItemType workItemType, string serialNumber, string password, CancellationTokenSource cancellationTokenSource,List<DeploymentTripInformation> tripInfoList = null, bool keepConnected = false)
         {
             switch (workItemType)
             {
@@ -259,7 +259,7 @@ namespace InTempX.Helpers
             return null;
         }
 
-        public IWorkItem CreateDownloadAndConfigureWorkItem(string serialNumber, string password, Dictionary<string, PropertyValue> properties, CancellationTokenSource cancellationTokenSource, List<DeploymentTripInformation> tripInfoList, bool keepConnected)
+        public IWorkItem CreateDownloadAndConfigureWorkItem(string serialNumber, string password, Dictionary<string, PropertyValue> properties, CancellationTokenSource cancellationTokenSource, List<DeploymentTripInformation> tripInfoList, bool keepConnected = false)
         {
             
             return new DownloadAndConfigureWorkItem(serialNumber, password, properties, cancellationTokenSource, keepConnected, preDownloadBlock, postDownloadBlock, (workItem, d, status) => PostLaunchHandlerBlock(workItem, d, status, tripInfoList,true))
@@ -331,15 +331,15 @@ namespace InTempX.Helpers
         {
             // Any result not matched below stays in the waiting state.
             ITXUploadStatus uploadStatus = ITXUploadStatus.UPLOAD_STATE_WAITING;
-            if (cloudResult.Result == CloudConnectionStatus.Success)
+            if (cloudResult.Result == CloudConnectionStatus.LoggedIn)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_FINISHED;
-            else if (cloudResult.Result == CloudConnectionStatus.RetryYes)
+            else if (cloudResult.Result == CloudConnectionStatus.ServerError)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_ERROR_RETRY_YES;
-            else if (cloudResult.Result == CloudConnectionStatus.RetryNo)
+            else if (cloudResult.Result == CloudConnectionStatus.BadRequest)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_ERROR_RETRY_NO;
-            else if (cloudResult.Result == CloudConnectionStatus.AuthenticationError)
+            else if (cloudResult.Result == CloudConnectionStatus.Forbidden)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_AUTHENTICATION_ERROR;
-            else if (cloudResult.Result == CloudConnectionStatus.Pending)
+            else if (cloudResult.Result == CloudConnectionStatus.Validating)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_WAITING;
 
 

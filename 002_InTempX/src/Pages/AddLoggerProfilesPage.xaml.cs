@@ -8,7 +8,6 @@ using InTempX.ViewModels;
 using InTempX.ViewCells.AddLoggerProfiles;
 using OnsetApp.UI.ViewModels;
 using OnsetApp.UI.Utilities.DynamicUI;
-using OnsetApp.UI.UIModels;
 using LorraVex.Cloud.InTemp;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,6 @@
 using InTempX.ViewModels;
-using Onset.App.Common.ViewModels;
-using Onset.App.Common.Views;
+using OnsetApp.UI.ViewModels;
+using OnsetApp.UI.ViewModels.Devices;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;

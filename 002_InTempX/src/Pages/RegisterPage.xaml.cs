@@ -3,7 +3,7 @@ using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 using InTempX.ViewModels.Login;
-using OnsetApp.UI.Services.NavigationService;
+using static OnsetApp.UI.Services.NavigationService;
 
 namespace InTempX.Pages
 {
@@ -16,7 +16,7 @@ namespace InTempX.Pages
         private readonly DisplayType _displayType;
 
         /// <summary>
-        /// userData is read late-bound, so a missing IsEditMode, Email or DisplayType member fails
+        /// userData is read late-bound, so a missing IsEditMode, EmailAddress or DisplayType member fails
         /// at run time here.
         /// </summary>
         public RegisterPage(dynamic userData)
@@ -24,7 +24,7 @@ namespace InTempX.Pages
             InitializeComponent();
             On<iOS>().SetUseSafeArea(true);
             _isEditMode = userData.IsEditMode;
-            _email = userData.Email;
+            _email = userData.EmailAddress;
             _displayType = userData.DisplayType;
         }
 

@@ -3,7 +3,6 @@ using InTempX.ViewModels;
 using OnsetApp.BL.Helpers;
 using OnsetApp.BL.Messages;
 using OnsetApp.UI.ApplicationServices;
-using OnsetApp.UI.Components.Inputs;
 using OnsetApp.UI.Themes;
 using OnsetApp.UI.Utilities;
 using System;

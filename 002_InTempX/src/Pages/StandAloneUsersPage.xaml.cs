@@ -1,5 +1,4 @@
 using InTempX.ViewModel;
-using OnsetApp.UI.Controls.Notifications;
 using OnsetApp.UI.Utilities;
 using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;

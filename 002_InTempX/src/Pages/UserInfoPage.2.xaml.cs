@@ -1,7 +1,5 @@
 using InTempX.Helpers;
 using InTempX.ViewModels;
-using OnsetApp.BL.ViewModels;
-using OnsetApp.Common.Abstractions.UI;
 using OnsetApp.UI.Utilities;
 using OnsetApp.UI.ViewModels;
 using Xamarin.Forms;

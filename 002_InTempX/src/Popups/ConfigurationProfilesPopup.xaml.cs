@@ -1,5 +1,4 @@
 using InTempX.Models.Devices;
-using Onset.App.Common.AppLogger;
 using LorraVex.Devices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -9,16 +8,12 @@ using InTempX.Helpers;
 using OnsetApp.BL.Helpers;
 using OnsetApp.UI.Popups;
 using InTempX.Models.User;
-using OnsetApp.BL.Constants;
 using System.Threading.Tasks;
 using InTempX.ViewModels.ConfigProfiles;
 using OnsetApp.UI.Utilities;
-using OnsetApp.Extensions;
-using OnsetApp.BL;
 using OnsetApp.BL.Interfaces;
 using InTempX.ViewModels.Devices;
 using OnsetApp.UI.Pages;
-using OnsetApp.UI.Utilities.Interfaces;
 
 namespace InTempX.Popups
 {

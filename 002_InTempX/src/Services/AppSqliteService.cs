@@ -15,6 +15,8 @@ using Xamarin.Forms.Internals;
 using InTempX.Models.DatabaseEntities;
 using InTempX.Services.Interfaces;
 using DeviceInfo = InTempX.Models.DatabaseEntities.DeviceInfo;
+using User = InTempX.Models.DatabaseEntities.User;
+using Account = InTempX.Models.DatabaseEntities.Account;
 
 namespace InTempX.Services
 {

@@ -208,7 +208,7 @@ namespace InTempX.Services
                     // UTC before the call; dropping either step shifts the window by the device's
                     // UTC offset.
                     var result = await _cloudService.GetLoggerLabels(inTempAccount.AccountName, DateHelpers.ConvertFromSourceToTarget(timeOfLastCall, TimeZoneInfo.Local.Id, TimeZoneInfo.Utc.Id), inTempAccount.Username, inTempAccount.Password);
-                    if (result != null && result.Result is LorraVex.Cloud.CloudConnectionStatus.Success && result.ParsedObject != null)
+                    if (result != null && result.Result is LorraVex.Cloud.CloudConnectionStatus.LoggedIn && result.ParsedObject != null)
                     {
                         // Each entry is expected to carry "serialNumber" and "deviceName" keys; a
                         // missing key throws and the outer catch drops the whole batch, so neither

@@ -16,6 +16,8 @@ using LorraVex.Cloud.Services;
 using LorraVex.Platform.Network;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using User = InTempX.Models.DatabaseEntities.User;
+using Account = InTempX.Models.DatabaseEntities.Account;
 
 namespace InTempX.Services
 {
@@ -90,16 +92,16 @@ namespace InTempX.Services
         {
             bool isNetworkAvailable = await IsNetworkAvailable();
             if (!isNetworkAvailable)
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
 
             var response = await _intempAccountService.GeneratePasswordResetRequest(keyValuePairs);
-            if (response.Result == CloudConnectionStatus.ErrorInProcessing)
+            if (response.Result == CloudConnectionStatus.WebServiceUnavailable)
             {
-                return new CloudResult(CloudConnectionStatus.ErrorInProcessing, CloudType.InTempCloud, AppResources.ServerNotResponding);
+                return new CloudResult(CloudConnectionStatus.WebServiceUnavailable, CloudType.InTemp, AppResources.ServerNotResponding);
             }
-            else if (response.Result == CloudConnectionStatus.NoResponse)
+            else if (response.Result == CloudConnectionStatus.NetworkError)
             {
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
             }
 
             return response;
@@ -129,7 +131,7 @@ namespace InTempX.Services
             // Only the duration of the cloud call is logged, never the credentials.
             ApplicationLogger._LogInfo(this, $"Time Taken For Login API Call: {stopWatch.ElapsedMilliseconds}", nameof(Login));
 
-            if (loginStatus.Result == CloudConnectionStatus.Connected)
+            if (loginStatus.Result == CloudConnectionStatus.LoggedIn)
             {
                 // The user is saved before the account details are set, so the cached credentials
                 // that a later offline login checks match the ones that just succeeded online.
@@ -141,12 +143,12 @@ namespace InTempX.Services
 
                 return new CloudResult(loginStatus.Result, loginStatus.CloudType, loginStatus.Message, user);
             }
-            else if (loginStatus.Result == CloudConnectionStatus.InvalidCredentials)
-                return new CloudResult(loginStatus.Result, CloudType.InTempCloud, loginStatus.Message);
-            else if (loginStatus.Result == CloudConnectionStatus.ErrorInProcessing || loginStatus.Result == CloudConnectionStatus.AuthenticationError)
-                return new CloudResult(CloudConnectionStatus.ErrorInProcessing, CloudType.InTempCloud, AppResources.ServerNotResponding);
-            else if (loginStatus.Result == CloudConnectionStatus.NoResponse)
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+            else if (loginStatus.Result == CloudConnectionStatus.Invalid_Credentials)
+                return new CloudResult(loginStatus.Result, CloudType.InTemp, loginStatus.Message);
+            else if (loginStatus.Result == CloudConnectionStatus.WebServiceUnavailable || loginStatus.Result == CloudConnectionStatus.Forbidden)
+                return new CloudResult(CloudConnectionStatus.WebServiceUnavailable, CloudType.InTemp, AppResources.ServerNotResponding);
+            else if (loginStatus.Result == CloudConnectionStatus.NetworkError)
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
 
             // AuthenticationError is folded into ErrorInProcessing with the server message. Any
             // status not listed above, such as one added to the enum, is passed through unchanged.
@@ -165,21 +167,21 @@ namespace InTempX.Services
             // cached credentials stop working until an online login refreshes LastLoginDate. For
             // example, a last login 8 days ago fails, and one 6 days ago passes.
             if (user == null && standAloneUserLogin)
-                return new CloudResult(CloudConnectionStatus.InvalidCredentials, CloudType.InTempCloud, string.Empty);
+                return new CloudResult(CloudConnectionStatus.Invalid_Credentials, CloudType.InTemp, string.Empty);
             else if (user == null && !standAloneUserLogin)
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
 
             //if user is inTempUser and this flow is standalone user login (for new user registration form screen) then return invalid credentials.
             if (user.IsInTempConnectUser && standAloneUserLogin)
-                return new CloudResult(CloudConnectionStatus.InvalidCredentials, CloudType.InTempCloud, string.Empty);//This indicated inTempConnectUser is logging in.
+                return new CloudResult(CloudConnectionStatus.Invalid_Credentials, CloudType.InTemp, string.Empty);//This indicated inTempConnectUser is logging in.
 
             //If user credentails have expired, goto online login and refresh user credentials
             if (user.IsInTempConnectUser && DateTime.Now.Subtract(user.LastLoginDate.ToLocalDateTime()).TotalDays > 7 && !standAloneUserLogin)
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
 
             InTempAccount intempConnectAccount = GetInTempAccount(user);
             _intempAccountService.SetAccountDetails(intempConnectAccount);
-            return new CloudResult(CloudConnectionStatus.Connected, CloudType.InTempCloud, string.Empty, user);
+            return new CloudResult(CloudConnectionStatus.LoggedIn, CloudType.InTemp, string.Empty, user);
         }
 
         private InTempAccount GetInTempAccount(User user)
@@ -188,8 +190,8 @@ namespace InTempX.Services
             // below. The email address fills both the user name and email slots. The value 0 and
             // the empty string are passed as they stand.
             InTempAccount inTempAccount = new InTempAccount(user.Id, user.EmailAddress, 0, user.Password,
-                                                                    string.Empty, CloudType.InTempCloud,
-                                                                    CloudConnectionStatus.Connected, user.FirstName,
+                                                                    string.Empty, CloudType.InTemp,
+                                                                    CloudConnectionStatus.LoggedIn, user.FirstName,
                                                                     user.LastName, user.IsInTempConnectUser ? string.Empty: user.Company, user.EmailAddress);
             inTempAccount.IsInTempConnectUser = user.IsInTempConnectUser;
             if (user.IsInTempConnectUser)
@@ -263,21 +265,21 @@ namespace InTempX.Services
         {
             bool isNetworkAvailable = await IsNetworkAvailable();
             if (!isNetworkAvailable)
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
 
             CloudResult loginStatus = await _intempLoggerService.GetLoggerLabels(accountName, timeOfLastCall, userName, password);
 
             // InvalidCredentials is rewrapped without any payload, so on failure ParsedObject is
             // never passed on.
-            if (loginStatus.Result == CloudConnectionStatus.InvalidCredentials)
-                return new CloudResult(loginStatus.Result, CloudType.InTempCloud, loginStatus.Message);
-            else if (loginStatus.Result == CloudConnectionStatus.ErrorInProcessing)
+            if (loginStatus.Result == CloudConnectionStatus.Invalid_Credentials)
+                return new CloudResult(loginStatus.Result, CloudType.InTemp, loginStatus.Message);
+            else if (loginStatus.Result == CloudConnectionStatus.WebServiceUnavailable)
             {
-                return new CloudResult(CloudConnectionStatus.ErrorInProcessing, CloudType.InTempCloud, AppResources.ServerNotResponding);
+                return new CloudResult(CloudConnectionStatus.WebServiceUnavailable, CloudType.InTemp, AppResources.ServerNotResponding);
             }
-            else if (loginStatus.Result == CloudConnectionStatus.NoResponse)
+            else if (loginStatus.Result == CloudConnectionStatus.NetworkError)
             {
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
             }
             return loginStatus;
         }
@@ -288,14 +290,14 @@ namespace InTempX.Services
         {
             bool isNetworkAvailable = await IsNetworkAvailable();
             if (!isNetworkAvailable)
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
 
             var response = await _intempAccountService.GeneratePasswordResetRequestForLocalUser(keyValuePairs);
             // Only NoResponse is remapped here. ErrorInProcessing and other failures reach the
             // caller with the service's own message, unlike GeneratePasswordResetRequest.
-            if (response.Result == CloudConnectionStatus.NoResponse)
+            if (response.Result == CloudConnectionStatus.NetworkError)
             {
-                return new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection);
+                return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);
             }
 
             return response;
@@ -310,78 +312,78 @@ namespace InTempX.Services
         {
             bool isNetworkAvailable = await IsNetworkAvailable();
             if (!isNetworkAvailable)
-                return (null, new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection));
+                return (null, new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection));
 
             var response = await _shipmentService.GetShipmentLocations(organizationId);
             // Connected with a null ParsedObject does not count as success. It falls through to
             // the final IncorrectWebServiceUrl result. If ParsedObject is not a
             // List<ShipmentLocation>, the "as" cast yields null next to a Connected result.
-            if (response.Result == CloudConnectionStatus.Connected && response.ParsedObject != null)
+            if (response.Result == CloudConnectionStatus.LoggedIn && response.ParsedObject != null)
             {
                 return (response.ParsedObject as List<ShipmentLocation>, response);
             }
-            else if (response.Result == CloudConnectionStatus.ErrorInProcessing)
+            else if (response.Result == CloudConnectionStatus.WebServiceUnavailable)
             {
-                return (null, new CloudResult(CloudConnectionStatus.ErrorInProcessing, CloudType.InTempCloud, AppResources.ServerNotResponding));
+                return (null, new CloudResult(CloudConnectionStatus.WebServiceUnavailable, CloudType.InTemp, AppResources.ServerNotResponding));
             }
-            else if (response.Result == CloudConnectionStatus.NoResponse)
+            else if (response.Result == CloudConnectionStatus.NetworkError)
             {
-                return (null, new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection));
+                return (null, new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection));
             }
 
             // Any status not handled above is reported as the web service being down, so callers
             // see one generic failure instead of the raw status.
-            return (null, new CloudResult(CloudConnectionStatus.IncorrectWebServiceUrl, CloudType.InTempCloud, OnsetApp.UI.Resources.AppResources.ReadoutQueueMessageWebServiceDown));
+            return (null, new CloudResult(CloudConnectionStatus.ServerError, CloudType.InTemp, OnsetApp.UI.Resources.AppResources.ReadoutQueueMessageWebServiceDown));
         }
 
         public async Task<(ShipmentInfoModel, CloudResult)> CreateShipment(long organizationId, ShipmentInfoModel requestModel)
         {
             bool isNetworkAvailable = await IsNetworkAvailable();
             if (!isNetworkAvailable)
-                return (null, new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection));
+                return (null, new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection));
 
             var response = await _shipmentService.CreateShipment(organizationId, requestModel);
-            if (response.Result == CloudConnectionStatus.Connected && response.ParsedObject != null)
+            if (response.Result == CloudConnectionStatus.LoggedIn && response.ParsedObject != null)
             {
                 return (response.ParsedObject as ShipmentInfoModel, response);
             }
-            else if (response.Result == CloudConnectionStatus.ErrorInProcessing)
+            else if (response.Result == CloudConnectionStatus.WebServiceUnavailable)
             {
-                return (null, new CloudResult(CloudConnectionStatus.ErrorInProcessing, CloudType.InTempCloud, AppResources.ServerNotResponding));
+                return (null, new CloudResult(CloudConnectionStatus.WebServiceUnavailable, CloudType.InTemp, AppResources.ServerNotResponding));
             }
-            else if (response.Result == CloudConnectionStatus.NoResponse)
+            else if (response.Result == CloudConnectionStatus.NetworkError)
             {
-                return (null, new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection));
+                return (null, new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection));
             }
-            else if (response.Result == CloudConnectionStatus.AlreadyExists)
+            else if (response.Result == CloudConnectionStatus.BadRequest)
             {
                 // AlreadyExists keeps the server's own message, so the UI can show why the
                 // shipment was refused.
-                return (null, new CloudResult(CloudConnectionStatus.AlreadyExists, CloudType.InTempCloud, response.Message));
+                return (null, new CloudResult(CloudConnectionStatus.BadRequest, CloudType.InTemp, response.Message));
             }
-            return (null, new CloudResult(CloudConnectionStatus.IncorrectWebServiceUrl, CloudType.InTempCloud, OnsetApp.UI.Resources.AppResources.ReadoutQueueMessageWebServiceDown));
+            return (null, new CloudResult(CloudConnectionStatus.ServerError, CloudType.InTemp, OnsetApp.UI.Resources.AppResources.ReadoutQueueMessageWebServiceDown));
         }
 
         public async Task<(ShipmentInfoModel, CloudResult)> GetShipmentDetailsFromSerialNumber(long organizationId, string serialNumber)
         {
             bool isNetworkAvailable = await IsNetworkAvailable();
             if (!isNetworkAvailable)
-                return (null, new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection));
+                return (null, new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection));
 
             var response = await _shipmentService.GetShipmentDetailsFromSerialNumber(organizationId, serialNumber);
-            if (response.Result == CloudConnectionStatus.Connected && response.ParsedObject != null)
+            if (response.Result == CloudConnectionStatus.LoggedIn && response.ParsedObject != null)
             {
                 return (response.ParsedObject as ShipmentInfoModel, response);
             }
-            else if (response.Result == CloudConnectionStatus.ErrorInProcessing)
+            else if (response.Result == CloudConnectionStatus.WebServiceUnavailable)
             {
-                return (null, new CloudResult(CloudConnectionStatus.ErrorInProcessing, CloudType.InTempCloud, AppResources.ServerNotResponding));
+                return (null, new CloudResult(CloudConnectionStatus.WebServiceUnavailable, CloudType.InTemp, AppResources.ServerNotResponding));
             }
-            else if (response.Result == CloudConnectionStatus.NoResponse)
+            else if (response.Result == CloudConnectionStatus.NetworkError)
             {
-                return (null, new CloudResult(CloudConnectionStatus.NoResponse, CloudType.InTempCloud, AppResources.NoInternetConnection));
+                return (null, new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection));
             }
-            return (null, new CloudResult(CloudConnectionStatus.IncorrectWebServiceUrl, CloudType.InTempCloud, OnsetApp.UI.Resources.AppResources.ReadoutQueueMessageWebServiceDown));
+            return (null, new CloudResult(CloudConnectionStatus.ServerError, CloudType.InTemp, OnsetApp.UI.Resources.AppResources.ReadoutQueueMessageWebServiceDown));
         }
     }
 }

@@ -13,6 +13,7 @@ using LorraVex.Cloud.InTemp;
 using Account = InTempX.Models.DatabaseEntities.Account;
 using Privilege = InTempX.Models.DatabaseEntities.Privilege;
 using DeviceAlarmConfig = InTempX.Models.DatabaseEntities.DeviceAlarmConfig;
+using User = InTempX.Models.DatabaseEntities.User;
 
 namespace InTempX.Services
 {

@@ -54,6 +54,7 @@ namespace InTempX.ViewModels
 {
     #region Namespace
     using System.IO;
+    using Account = InTempX.Models.DatabaseEntities.Account;
     #endregion
 
     /// <summary>
@@ -72,7 +73,7 @@ namespace InTempX.ViewModels
 
         private int _developerToolCount;
 
-        private bool _isUs = Preferences.Units == (int)Unit.US;
+        private bool _isUs = Preferences.Units == (int)Units.English;
 
         private bool _shareDiagnosticsFile = AppPreferences.ShareDiagnosticsFile;
 
@@ -283,7 +284,7 @@ namespace InTempX.ViewModels
 
             DefaultSubject.Value = AppPreferences.DefaultSubject;
 
-            IsUs = Preferences.Units == (int)Unit.US;
+            IsUs = Preferences.Units == (int)Units.English;
 
             UseSystemTimeZone = AppPreferences.UseSystemTimeZone;
 
@@ -316,7 +317,7 @@ namespace InTempX.ViewModels
                 Action = new AsyncCommand<CustomDeveloperTool>(ShareITXDB)
             });
             // The old database can be shared only on Android.
-            if (_platformInfo.CurrentPlatform == LorraVex.Platform.Platform.Android)
+            if (_platformInfo.CurrentPlatform == LorraVex.Platform.Platform.droid)
             {
                 CustomTools.Add(new CustomDeveloperTool()
                 {
@@ -835,7 +836,7 @@ namespace InTempX.ViewModels
             }
             else
             {
-                await DialogService.ShowMessage(AppResources.LabelShareDiagnosticswithOnset,
+                await DialogService.ShowMessage(AppResources.LabelShareDiagnosticswithTelnotro,
                                                 OnsetApp.UI.Resources.AppResources.MessageSharingDiagnosticsUserExperience,
                                                 string.Empty, OnsetApp.UI.Resources.AppResources.ButtonYes, OnsetApp.UI.Resources.AppResources.ButtonNo, (bool choice) =>
                                                 {
@@ -874,7 +875,7 @@ namespace InTempX.ViewModels
                 // Logging is stopped before the folder is zipped so that the log files are not
                 // written to while they are compressed. The finally block always restarts it.
                 _logService.StopLogging();
-                var dialogId = await DialogService.ShowInderminate(AppResources.MessageOnSetLogs, OnsetApp.UI.Resources.AppResources.MessageGettingLogsToShare, string.Empty, null, TextAlignment.Center);
+                var dialogId = await DialogService.ShowInderminate(AppResources.MessageTelnoTroLogs, OnsetApp.UI.Resources.AppResources.MessageGettingLogsToShare, string.Empty, null, TextAlignment.Center);
                 CheckIfFolderExists(logFolderPath);
                 OnsetApplication.AppMessenger.Publish(new DialogStateChangedMessage { ID = dialogId, IsInderminate = true, Message = OnsetApp.UI.Resources.AppResources.MessageCompressingLogs });
                 isZippingSuccessful = await _zipFileService.ZipFileAsync(logFolderPath, filename);
@@ -1185,7 +1186,7 @@ namespace InTempX.ViewModels
                 if (_isUs != value)
                 {
                     SetProperty(ref _isUs, value);
-                    Preferences.Units = _isUs ? (int)Unit.US : (int)Unit.METRIC;
+                    Preferences.Units = _isUs ? (int)Units.English : (int)Units.SI;
                 }
             }
         }

@@ -2,9 +2,7 @@ using System;
 using InTempX.ViewModels;
 using LightInject;
 using OnsetApp.UI.Controls.Components;
-using OnsetApp.UI.TypedViewModels;
 using OnsetApp.UI.Utilities;
-using OnsetApp.UI.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -2,7 +2,7 @@ namespace LorraVex.Bulk
 {
     /// <summary>
     /// Values 0 to 7 match TaskStatus numbering, as BulkOperationQueueStatus does. Values 8 and
-    /// above are extra states for retries and upload, so keep that range free of overlap.
+    /// above are extra states (retries, upload, connection), so keep that range free of overlap.
     /// </summary>
     public enum WorkItemStatus
     {

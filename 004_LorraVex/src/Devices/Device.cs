@@ -162,8 +162,11 @@ namespace LorraVex.Devices
         public bool IsUSBControlled { get => Flag(PropertyNames.USBControlled, a => a.IsUSBControlled()); set => SetStatus(PropertyNames.USBControlled, value); }
         public bool IsInRecoveryMode { get => Flag(PropertyNames.RecoveryMode, a => a.IsInRecoveryMode); set => SetStatus(PropertyNames.RecoveryMode, value); }
         public bool IsJustPowered => Advertisement?.IsJustPowered() ?? false;
-        public bool IsConfigured { get => HeaderState == HEADER_STATE.HDR_VALID; set { } }
-        public bool IsCalibrated { get => (StatusValue(PropertyNames.CalibrationValidity)?.AsInteger32 ?? 0) == 0; set { } }
+        bool? _isConfigured, _isCalibrated;
+        /// <summary>Whether the header holds a configuration (until set otherwise).</summary>
+        public bool IsConfigured { get => _isConfigured ?? HeaderState == HEADER_STATE.HDR_VALID; set => _isConfigured = value; }
+        /// <summary>Whether the calibration is valid (CalibrationValidity 0), until set otherwise.</summary>
+        public bool IsCalibrated { get => _isCalibrated ?? (StatusValue(PropertyNames.CalibrationValidity)?.AsInteger32 ?? 0) == 0; set => _isCalibrated = value; }
         public bool HasMultipleLoggingIntervals => false;
         public bool AllowsClearAlarm => !IsGateway;
 
@@ -185,6 +188,7 @@ namespace LorraVex.Devices
                 if (IsLogging) return DeviceStatus.LOGGING;
                 if (IsAwaitingPushButtonStart) return DeviceStatus.AWAITING_BUTTON_START;
                 if (IsAwaitingDelayedStart) return DeviceStatus.CONFIGURED;
+                if (IsAwaitingButtonRestart) return DeviceStatus.AWAITING_BUTTON_RESTART;
                 if (IsStoppedWithNoRestart) return DeviceStatus.STOPPED;
                 return HeaderState == HEADER_STATE.HDR_MFG ? DeviceStatus.NONE : DeviceStatus.STOPPED;
             }

@@ -46,6 +46,7 @@ namespace LorraVex.Devices
             {
                 try { await task; }
                 catch (OperationCanceledException) { }
+                catch (Exception ex) { NorsaFen.Current.Logger.Warning($"Keep-alive of {_device.SerialNumber} ended: {ex.Message}"); }
             }
         }
 
@@ -55,7 +56,17 @@ namespace LorraVex.Devices
             while (!token.IsCancellationRequested && _device.IsConnected)
             {
                 await Task.Delay(Interval, token);
-                if (await _device.RefreshStatus(token))
+                bool answered;
+                try
+                {
+                    answered = await _device.RefreshStatus(token);
+                }
+                catch (Exception ex) when (!(ex is OperationCanceledException))
+                {
+                    NorsaFen.Current.Logger.Warning($"Status of {_device.SerialNumber} unreadable: {ex.Message}");
+                    answered = false;
+                }
+                if (answered)
                 {
                     misses = 0;
                 }

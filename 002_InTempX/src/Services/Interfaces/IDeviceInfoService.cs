@@ -99,7 +99,7 @@ namespace InTempX.Services.Interfaces
         /// <summary>
         /// GetProfileSortOrderByWebConfigId
         /// </summary>
-        Task<ProfileSortOrder> GetProfileSortOrderByWebConfigId(long webConfigId, bool isGateway);
+        Task<ProfileSortOrder> GetProfileSortOrderByWebConfigId(long webConfigId, bool isGateway = false);
 
         /// <summary>
         /// GetProfileSortOrderByWebConfigIds

@@ -34,7 +34,7 @@ namespace InTempX.ViewCells.AddLoggerProfiles
             if (config.ContainsKey("Icon"))
                 IconLabel.Text = typeof(OnsetFont).GetField(config["Icon"].ToString()).GetValue(null).ToString();
             //box view
-            if (config["DeviceFamily"].ToString() == DeviceFamily.CelsiusX.ToString() || config["DeviceFamily"].ToString() == DeviceFamily.Onset.ToString())
+            if (config["DeviceFamily"].ToString() == DeviceFamily.CX400.ToString() || config["DeviceFamily"].ToString() == DeviceFamily.CX450.ToString())
             {
                 // Nothing here sets the divider back to hidden, so once shown it stays visible for
                 // this cell.

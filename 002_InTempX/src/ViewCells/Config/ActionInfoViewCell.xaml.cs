@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using OnsetApp.UI.ViewCells;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using LorraVex.Devices.Conditions;
 using System.Reflection;
 using OnsetApp.UI.Utilities;
 using LorraVex.Devices.Properties;

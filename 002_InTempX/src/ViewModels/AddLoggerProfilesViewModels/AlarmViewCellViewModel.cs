@@ -146,7 +146,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
 
                 // Unit text follows the user preference so it matches the converted limit shown
                 // above.
-                Unit = (Preferences.Units == PreferencesItem.Fahrenheit) ? AppResources.UnitFahrenheit : AppResources.UnitCelsius;
+                Unit = (Preferences.Units == Units.English) ? AppResources.UnitFahrenheit : AppResources.UnitCelsius;
             }
             else if (fieldName == "RhHighAlarm" || fieldName == "RhLowAlarm")
             {
@@ -213,7 +213,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
         private double GetTemperatureValueAsPerCurrentUnit(double siTemperature)
         {
             // Rounds to two places after conversion, so 25.0 °C shows as 77 in Fahrenheit.
-            if (Preferences.Units == PreferencesItem.Fahrenheit)
+            if (Preferences.Units == Units.English)
             {
                 return Math.Round(AppUtilityMethods.GetTemperatureValueToUsUnit(siTemperature), 2);
             }

@@ -269,7 +269,7 @@ namespace InTempX.ViewModels.BulkConfigure
                 await DialogService.ShowInderminate(string.Empty, AppResources.LabelFetchingLocations, string.Empty,null);
                 var shipmentLocationsResponse = await _cloudService.GetShipmentLocations(_currentAccount.GetCurrentInTempAccount().AccountId);
                 await DialogService.Hide();
-                if (shipmentLocationsResponse.Item2?.Result == CloudConnectionStatus.Success)
+                if (shipmentLocationsResponse.Item2?.Result == CloudConnectionStatus.LoggedIn)
                     InitializeShipmentLocations(shipmentLocationsResponse.Item1);
             }
             var parameters = new OptionPopupInfo
@@ -294,7 +294,7 @@ namespace InTempX.ViewModels.BulkConfigure
                 await DialogService.ShowInderminate(string.Empty, AppResources.LabelFetchingLocations, string.Empty, null);
                 var shipmentLocationsResponse = await _cloudService.GetShipmentLocations(_currentAccount.GetCurrentInTempAccount().AccountId);
                 await DialogService.Hide();
-                if (shipmentLocationsResponse.Item2?.Result == CloudConnectionStatus.Success)
+                if (shipmentLocationsResponse.Item2?.Result == CloudConnectionStatus.LoggedIn)
                     InitializeShipmentLocations(shipmentLocationsResponse.Item1);
             }
             

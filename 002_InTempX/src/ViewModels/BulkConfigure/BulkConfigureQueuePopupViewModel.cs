@@ -269,16 +269,16 @@ namespace InTempX.ViewModels.BulkConfigure
                 {
                     switch (status)
                     {
-                        case WorkItemStatus.Queued:
+                        case WorkItemStatus.WaitingToRun:
                             progressItem.Status = ConfigureStatus.Waiting;
                             break;
                         case WorkItemStatus.Connecting:
                             progressItem.Status = ConfigureStatus.Connecting;
                             break;
-                        case WorkItemStatus.Retry:
+                        case WorkItemStatus.Retrying:
                             progressItem.Status = ConfigureStatus.Retrying;
                             break;
-                        case WorkItemStatus.Succeeded:
+                        case WorkItemStatus.RanToCompletion:
                             progressItem.Status = ConfigureStatus.ConfigureSuccess;
                             // Remove returns false if the item has already left the queue, so a
                             // repeated terminal status does not add it to a result list twice.
@@ -291,7 +291,7 @@ namespace InTempX.ViewModels.BulkConfigure
                             progressItem.Status = ConfigureStatus.Canceled;
                             QueuedConfigurations.Remove(progressItem);
                             break;
-                        case WorkItemStatus.Failed:
+                        case WorkItemStatus.Faulted:
                         // A skipped configuration is treated the same as a failure, so it can be
                         // retried.
                         case WorkItemStatus.SkippedConfigure:
@@ -299,7 +299,7 @@ namespace InTempX.ViewModels.BulkConfigure
                             if (QueuedConfigurations.Remove(progressItem))
                                 FailedConfigurations.Add(progressItem);
                             break;
-                        case WorkItemStatus.FailedConnectionLost:
+                        case WorkItemStatus.ConnectionFailed:
                             progressItem.Status = ConfigureStatus.ConfigureFailedConnectionLost;
                             if (QueuedConfigurations.Remove(progressItem))
                                 FailedConfigurations.Add(progressItem);
@@ -440,33 +440,33 @@ namespace InTempX.ViewModels.BulkConfigure
         {
             if (!AppPreferences.IsBulkConfigureInProcess) return;
 
-            var configProgressItem = QueuedConfigurations.FirstOrDefault(x => x.Id == msg.PeltaLix.SerialNumber);
+            var configProgressItem = QueuedConfigurations.FirstOrDefault(x => x.Id == msg.TelnotroDevice.SerialNumber);
             if (configProgressItem == null)
                 return;
 
-            if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.LoggerConfigured)
+            if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.FINISHED)
             {
                 // For gateways, LoggerConfigured and TimeSyncCompleted do not change the row. Only
                 // the service's own Succeeded status moves a gateway row.
-                if (!msg.PeltaLix.IsGateway)
+                if (!msg.TelnotroDevice.IsGateway)
                 {
                     configProgressItem.Status = ConfigureStatus.ConfigureSuccess;
                 }
             }
-            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.LoggerFailed
-                || msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.ErrorOccured)
+            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.ERROR
+                || msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.ERROR)
             {
                 configProgressItem.Status = ConfigureStatus.ConfigureFailed;
             }
-            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.LoggerConfiguring)
+            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.DETERMINISTIC)
             {
                 configProgressItem.Status = ConfigureStatus.Configuring;
                 // The percentage is truncated to an int, so 99.9 shows as 99.
                 configProgressItem.Progress = (int)msg.ProgressPercentage;
             }
-            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.TimeSyncCompleted)
+            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.NONDETERMINISTIC)
             {
-                if (!msg.PeltaLix.IsGateway)
+                if (!msg.TelnotroDevice.IsGateway)
                 {
                     configProgressItem.Status = ConfigureStatus.Configuring;
                     configProgressItem.Progress = (int)msg.ProgressPercentage;
@@ -493,11 +493,11 @@ namespace InTempX.ViewModels.BulkConfigure
 
             // A timeout is checked first, so it reports a lost connection whatever the readout
             // status says.
-            if (obj.SubStatus == STATUS_CODES.OFFLOAD_TIMEOUT)
+            if (obj.SubStatus == STATUS_CODES.STATUS_COMMAND_TIMED_OUT)
             {
                 configProgressItem.Status = ConfigureStatus.DownloadFailedConnectionLost;
             }
-            else if (obj.ReadoutStatus == LorraVex.Devices.Readout.READOUT_STATUS.COMPLETED_SUCCESSFULLY && obj.Status == STATUS_CODES.SUCCESS)
+            else if (obj.ReadoutStatus == LorraVex.Devices.Readout.READOUT_STATUS.COMPLETED && obj.Status == STATUS_CODES.STATUS_OK)
             {
                 // The row is marked as a successful download before the file is saved. A missing
                 // buffer or any exception while saving then changes it to DownloadFailed.
@@ -546,15 +546,15 @@ namespace InTempX.ViewModels.BulkConfigure
                     configProgressItem.Status = ConfigureStatus.DownloadFailed;
                 }
             }
-            else if (obj.ReadoutStatus == LorraVex.Devices.Readout.READOUT_STATUS.NOT_STARTED || obj.ReadoutStatus == LorraVex.Devices.Readout.READOUT_STATUS.IN_PROGRESS)
+            else if (obj.ReadoutStatus == LorraVex.Devices.Readout.READOUT_STATUS.PREPARING || obj.ReadoutStatus == LorraVex.Devices.Readout.READOUT_STATUS.READING)
             {
                 configProgressItem.Status = ConfigureStatus.Downloading;
             }
-            else if (obj.SubStatus == STATUS_CODES.OFFLOAD_CANCELLED)
+            else if (obj.SubStatus == STATUS_CODES.STATUS_CANCELLED)
             {
                 configProgressItem.Status = ConfigureStatus.Canceled;
             }
-            else if (obj.Status != STATUS_CODES.SUCCESS)
+            else if (obj.Status != STATUS_CODES.STATUS_OK)
             {
                 configProgressItem.Status = ConfigureStatus.DownloadFailed;
             }

@@ -22,6 +22,8 @@ namespace InTempX.ViewModels.ConfigProfiles
     using System.ComponentModel;
     using System.Linq;
     using System.Threading.Tasks;
+    using Xamarin.Forms.Internals;
+    using Account = InTempX.Models.DatabaseEntities.Account;
 
     /// <summary>
     /// Base profiles view model

@@ -177,7 +177,7 @@ namespace InTempX.ViewModels.ConfigProfiles
             string selectedTimeZone = String.IsNullOrEmpty(AppPreferences.SelectedTimezoneId) ? TimeZoneInfo.Local.Id : AppPreferences.SelectedTimezoneId;
             var properties = new Dictionary<string, PropertyValue>
             {
-                { "Description", new PropertyValue(TAG_TYPEID.TAGTYPE_NULLTERMINATEDSTRING, gatewayName) },
+                { "Description", new PropertyValue(TAG_TYPEID.TAGTYPEID_ASCIIZ, gatewayName) },
                 { "InTempConnectAccountId", new PropertyValue(_currentAccount.AccountId) },
                 { "StartTZString", new PropertyValue(selectedTimeZone) }
             };

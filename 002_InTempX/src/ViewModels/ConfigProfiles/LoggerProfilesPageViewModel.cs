@@ -21,6 +21,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using Account = InTempX.Models.DatabaseEntities.Account;
 
 namespace InTempX.ViewModels.ConfigProfiles
 {

@@ -369,7 +369,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                     return;
                 
                 // Network types other than LAN and WIFI leave the previous text in place.
-                if (networkType == GATEWAY_NETWORK_TYPE.LAN) 
+                if (networkType == GATEWAY_NETWORK_TYPE.Ethernet) 
                     SelectedSubActionText = AppResources.ConfigSubActionNameEthernet;
                 else if (networkType == GATEWAY_NETWORK_TYPE.WIFI) 
                     SelectedSubActionText = AppResources.ConfigSubActionNameWifi;
@@ -418,8 +418,8 @@ namespace InTempX.ViewModels.ConfigViewModels
                 // Visible when the logger is not single use or has not been started, unless the
                 // header is corrupt; corrupt data always makes it visible. A started single-use
                 // logger with a sound header and data hides configure.
-                IsActionVisible = !((!isSingleUseLogger || device.Device.Status == DeviceStatus.STARTED_BY_BUTTON ||
-                                     device.Device.Status == DeviceStatus.STARTED_BY_SOFTWARE)
+                IsActionVisible = !((!isSingleUseLogger || device.Device.Status == DeviceStatus.LOGGING ||
+                                     device.Device.Status == DeviceStatus.CONFIGURED_LOGGING)
                                      && !AppUtilityMethods.IsHeaderCorrupt(device.Device)) || AppUtilityMethods.IsDataCorrupt(device.Device);
 
                 // Shipment rules apply only to InTempConnect users; others keep the enablement set
@@ -462,8 +462,8 @@ namespace InTempX.ViewModels.ConfigViewModels
                         var shipmentId = (device.Device as Device).GetProperty("CloudConfigID").GetPropertyValue().AsInteger64;
                         if (shipmentId == -1)
                             IsActionEnabled = true;
-                        else if (device.Device.Status == DeviceStatus.READY_TO_START ||
-                            device.Device.Status == DeviceStatus.WAITING_FOR_START)
+                        else if (device.Device.Status == DeviceStatus.AWAITING_BUTTON_START ||
+                            device.Device.Status == DeviceStatus.CONFIGURED)
                             IsActionEnabled = false;
                         else
                             IsActionEnabled = true;
@@ -484,9 +484,9 @@ namespace InTempX.ViewModels.ConfigViewModels
                 var device = OnsetApplication.Session.ConnectedDevice.Device;
                 // Start now applies only to a logger that is ready, waiting for a delayed start or
                 // paused by software, and never to one with corrupt data, header or calibration.
-                if (device.Status != DeviceStatus.READY_TO_START
-                    && device.Status != DeviceStatus.WAITING_FOR_START
-                    && device.Status != DeviceStatus.PAUSED_BY_SOFTWARE
+                if (device.Status != DeviceStatus.AWAITING_BUTTON_START
+                    && device.Status != DeviceStatus.CONFIGURED
+                    && device.Status != DeviceStatus.AWAITING_BUTTON_RESTART
                      || AppUtilityMethods.IsDataCorrupt(device)
                      || AppUtilityMethods.IsHeaderCorrupt(device)
                      || AppUtilityMethods.IsLoggerCalibrationCorruptOrDefault(device))
@@ -499,11 +499,11 @@ namespace InTempX.ViewModels.ConfigViewModels
                 }
 
                 // A hidden action keeps its previous description.
-                if (IsActionVisible && device.Status == DeviceStatus.WAITING_FOR_START)
+                if (IsActionVisible && device.Status == DeviceStatus.CONFIGURED)
                 {
                     ConfigDescription = AppResources.ConfigDescriptionDelayedStart;
                 }
-                else if (IsActionVisible && (device.Status == DeviceStatus.READY_TO_START || device.Status == DeviceStatus.PAUSED_BY_SOFTWARE))
+                else if (IsActionVisible && (device.Status == DeviceStatus.AWAITING_BUTTON_START || device.Status == DeviceStatus.AWAITING_BUTTON_RESTART))
                 {
                     ConfigDescription = AppResources.ConfigDescriptionStartLoggingNow;
                 }
@@ -534,8 +534,8 @@ namespace InTempX.ViewModels.ConfigViewModels
                 // Daily check shows only when it is enabled on the logger, the logger is logging,
                 // and data, header and calibration are all sound; enablement comes from the
                 // logger's own CanPerformCheck.
-                IsActionVisible = chkBoxStatus.IsDailyCheckEnabled && (device.Status == DeviceStatus.STARTED_BY_BUTTON
-                                  || device.Status == DeviceStatus.STARTED_BY_SOFTWARE) &&
+                IsActionVisible = chkBoxStatus.IsDailyCheckEnabled && (device.Status == DeviceStatus.LOGGING
+                                  || device.Status == DeviceStatus.CONFIGURED_LOGGING) &&
                                   (!AppUtilityMethods.IsDataCorrupt(device) && !AppUtilityMethods.IsHeaderCorrupt(device) &&
                                   !AppUtilityMethods.IsLoggerCalibrationCorruptOrDefault(device));
 
@@ -553,7 +553,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 var device = OnsetApplication.Session.ConnectedDevice.Device;
                 // Start and stop gateway are mutually exclusive by status: start shows only in
                 // READY_TO_CONNECT, stop only in CONNECTED.
-                IsActionVisible = device.Status == DeviceStatus.READY_TO_CONNECT;
+                IsActionVisible = device.Status == DeviceStatus.GATEWAY_STOPPED;
             }
             catch (Exception e)
             {
@@ -566,7 +566,7 @@ namespace InTempX.ViewModels.ConfigViewModels
             try
             {
                 var device = OnsetApplication.Session.ConnectedDevice.Device;
-                IsActionVisible = device.Status == DeviceStatus.CONNECTED;
+                IsActionVisible = device.Status == DeviceStatus.GATEWAY_RUNNING;
             }
             catch (Exception e)
             {
@@ -678,7 +678,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                     IsActionEnabled = true;
                     IsActionVisible = true;
                 }
-                else if (conn.HeaderState == HEADER_STATE.HEADER_READ_ERROR || conn.HeaderState == HEADER_STATE.HEADER_ERROR)
+                else if (conn.HeaderState == HEADER_STATE.HEADER_READ_ERROR || conn.HeaderState == HEADER_STATE.HDR_CORRUPT)
                 {
                     ConfigurationName = AppResources.LabelDownload;
                     ConfigDescription = AppResources.MessageNoDataAvailable;
@@ -692,9 +692,9 @@ namespace InTempX.ViewModels.ConfigViewModels
                     IsActionEnabled = false;
                     IsActionVisible = false;
                 }
-                else if (conn.Status == DeviceStatus.WAITING_FOR_START ||
-                         conn.Status == DeviceStatus.READY_TO_START ||
-                         conn.Status == DeviceStatus.PAUSED_BY_SOFTWARE
+                else if (conn.Status == DeviceStatus.CONFIGURED ||
+                         conn.Status == DeviceStatus.AWAITING_BUTTON_START ||
+                         conn.Status == DeviceStatus.AWAITING_BUTTON_RESTART
                         )
                 {
                     ConfigurationName = AppResources.LabelDownload;

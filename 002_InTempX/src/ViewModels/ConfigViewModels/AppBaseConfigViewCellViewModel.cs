@@ -12,6 +12,7 @@ using InTempX.Models.DatabaseEntities;
 using OnsetApp.UI.Utilities;
 using LightInject;
 using InTempX.Helpers;
+using Account = InTempX.Models.DatabaseEntities.Account;
 
 namespace InTempX.ViewModels.ConfigViewModels
 {

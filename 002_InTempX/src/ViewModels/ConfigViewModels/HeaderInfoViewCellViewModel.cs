@@ -181,9 +181,9 @@ namespace InTempX.ViewModels.ConfigViewModels
                 var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
                 // Any of these three header states counts as a corrupt header, which is shown as
                 // alarmed with an error message.
-                if (device.HeaderState == HEADER_STATE.FAILED_HEADER_VALIDATION ||
-                    device.HeaderState == HEADER_STATE.INIT_REQUIRED ||
-                    device.HeaderState == HEADER_STATE.CORRUPT_HEADER)
+                if (device.HeaderState == HEADER_STATE.HDR_FWUPDATE ||
+                    device.HeaderState == HEADER_STATE.HDR_PARTIAL ||
+                    device.HeaderState == HEADER_STATE.HDR_CORRUPT)
                 {
                     ConfigurationValue = AppResources.ErrorCurruptHeader;
                     IsAlarmed = true;
@@ -287,25 +287,25 @@ namespace InTempX.ViewModels.ConfigViewModels
                     var gatewayCode = (GatewayMessageCode)codePropertyEntry.GetPropertyValue().AsInteger32;
                     switch (gatewayCode)
                     {
-                        case GatewayMessageCode.GATEWAY_OK:
+                        case GatewayMessageCode.Ok:
                             ConfigurationValue = AppResources.MessageGatewayOk;
                             break;
-                        case GatewayMessageCode.CONNECTION_FAILURE:
+                        case GatewayMessageCode.ConnectionFailure:
                             ConfigurationValue = AppResources.MessageGatewayConnectionFailure;
                             break;
-                        case GatewayMessageCode.ADVERTISING_STOPPED:
+                        case GatewayMessageCode.AdvertisingStopped:
                             ConfigurationValue = AppResources.MessageGatewayAdvertisingStopped;
                             break;
-                        case GatewayMessageCode.MXG15X_NO_UPLOAD:
+                        case GatewayMessageCode.NoUpload:
                             ConfigurationValue = AppResources.MessageGatewayNoUpload;
                             break;
-                        case GatewayMessageCode.LOGGER_ERROR:
+                        case GatewayMessageCode.LoggerError:
                             ConfigurationValue = AppResources.MessageGatewayLoggerError;
                             break;
-                        case GatewayMessageCode.INVALID_DATE_TIME:
+                        case GatewayMessageCode.InvalidDateTime:
                             ConfigurationValue = AppResources.MessageGatewayInvalidDateTime;
                             break;
-                        case GatewayMessageCode.STOPPED:
+                        case GatewayMessageCode.Stopped:
                             ConfigurationValue = AppResources.MessageGatewayStopped;
                             break;
                         // Codes not listed here show the generic unknown message.

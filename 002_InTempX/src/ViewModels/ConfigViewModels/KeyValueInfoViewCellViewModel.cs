@@ -13,7 +13,7 @@ using InTempX.Messages;
 using InTempX.Resources;
 using System.Diagnostics.CodeAnalysis;
 using InTempX.ViewModels.Devices;
-using OnsetApp.BL.DataModel.TelnotroCloud;
+using OnsetApp.BL.DataModel.OnsetCloud;
 using LorraVex.Devices.States;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -55,6 +55,7 @@ using Xamarin.Forms.Internals;
 using AppResources = OnsetApp.UI.Resources.AppResources;
 using Command = OnsetApp.UI.Utilities.Command;
 using Device = LorraVex.Devices.Device;
+using Account = InTempX.Models.DatabaseEntities.Account;
 
 namespace InTempX.ViewModels.DeviceDetails
 {
@@ -218,17 +219,17 @@ namespace InTempX.ViewModels.DeviceDetails
             // Denied and Unknown are sent as fixed codes outside every valid latitude and
             // longitude, so they cannot be taken for a real position. Denied sends 1002 and
             // Unknown sends 1001.
-            if (e.state == LocationState.Denied)
+            if (e.state == LocationState.PermissionsDenied)
             {
                 latitude = 1002;
                 longitude = 1002;
             }
-            else if (e.state == LocationState.Unknown)
+            else if (e.state == LocationState.LocationUnavailable)
             {
                 latitude = 1001;
                 longitude = 1001;
             }
-            else if (e.state == LocationState.Enabled)
+            else if (e.state == LocationState.NewLocation)
             {
                 // Enabled assumes both coordinates are present. A null latitude or longitude would
                 // throw here on the background task.
@@ -329,7 +330,7 @@ namespace InTempX.ViewModels.DeviceDetails
         /// </summary>
         private void OnDeviceConnectionStateChangedHandler(LorraVex.Devices.Connection.DeviceConnectionStateChangedMessege obj)
         {
-            if (obj.SubStatus == STATUS_CODES.DEVICE_DISCONNECT || obj.SubStatus == STATUS_CODES.DEVICE_DISCONNECTED || obj.SubStatus == STATUS_CODES.DEVICE_DISCOVER_COMPLETED)
+            if (obj.SubStatus == STATUS_CODES.STATUS_DEVICE_CONNECTION_LOST || obj.SubStatus == STATUS_CODES.STATUS_DEVICE_DISCONNECTED || obj.SubStatus == STATUS_CODES.STATUS_DISCOVERY_COMPLETED)
             {
                 if (IsFirmwareUpdating || _isDisconnectedDueToInactivity)
                     return;
@@ -458,12 +459,12 @@ namespace InTempX.ViewModels.DeviceDetails
             var numberOfChecks = (Device as Device).NumberOfDailyCheck;
             // Loggers with daily checks turned off record nothing. SingleCheck is reported as once
             // daily, and any other value as twice daily.
-            if (numberOfChecks == ChkBoxCheckFunction.None)
+            if (numberOfChecks == ChkBoxCheckFunction.CHKBOXCheckFunctionNull)
                 return;
 
             RecordConnectedScreenEvents("Daily_Check", new Dictionary<string, string>
             {
-                { "Check_Mode", numberOfChecks == ChkBoxCheckFunction.SingleCheck ? "Once_Daily" : "Twice_Daily" }
+                { "Check_Mode", numberOfChecks == ChkBoxCheckFunction.CHKBOXCheckFunction24Hour ? "Once_Daily" : "Twice_Daily" }
             });
         }
 
@@ -773,7 +774,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         CommandResponse MyCommandResponse = await ((Device)Device).ExecuteCommand(writeCommand, CancellationToken.None);
                         // The first failed write stops the sequence and reports an error, so the
                         // header may be left partly overwritten.
-                        if (MyCommandResponse.CommandStatus != STATUS_CODES.STATUS_COMPLETED)
+                        if (MyCommandResponse.CommandStatus != STATUS_CODES.STATUS_OK)
                         {
                             await NavigationService.HideDialog();
                             await DialogService.ShowMessage(AppResources.TitleError, AppResources.ErrorCorruptingHeader, "", AppResources.ButtonOK, null);
@@ -788,7 +789,7 @@ namespace InTempX.ViewModels.DeviceDetails
                     {
                         CommandSTOPLGR stopCommand = new CommandSTOPLGR(null);
                         CommandResponse stopCommandResponse = await ((Device)Device).ExecuteCommand(stopCommand, CancellationToken.None);
-                        if (stopCommandResponse.CommandStatus != STATUS_CODES.STATUS_COMPLETED)
+                        if (stopCommandResponse.CommandStatus != STATUS_CODES.STATUS_OK)
                         {
                             await NavigationService.HideDialog();
                             await DialogService.ShowMessage(AppResources.TitleErrorCorruptingHeader, "", "", AppResources.ButtonOK, null);
@@ -842,14 +843,14 @@ namespace InTempX.ViewModels.DeviceDetails
             {
                 CommandSTOPLGR stopCommand = new CommandSTOPLGR(null);
                 CommandResponse MyStopCommandResponse = await ((Device)Device).ExecuteCommand(stopCommand, CancellationToken.None);
-                if (MyStopCommandResponse.CommandStatus != STATUS_CODES.STATUS_COMPLETED)
+                if (MyStopCommandResponse.CommandStatus != STATUS_CODES.STATUS_OK)
                 {
                     await DialogService.ShowMessage(AppResources.TitleErrorClearingHeader, "", "", AppResources.ButtonOK, null);
                     return false;
                 }
                 CommandLAUNCH launchCommand = new CommandLAUNCH(null, 4096, 3600, 3600);
                 CommandResponse MyCommandResponse = await ((Device)Device).ExecuteCommand(launchCommand, CancellationToken.None);
-                if (MyCommandResponse.CommandStatus != STATUS_CODES.STATUS_COMPLETED)
+                if (MyCommandResponse.CommandStatus != STATUS_CODES.STATUS_OK)
                 {
                     await DialogService.ShowMessage(AppResources.TitleErrorClearingHeader, "", "", AppResources.ButtonOK, null);
                     return false;
@@ -970,7 +971,7 @@ namespace InTempX.ViewModels.DeviceDetails
             // true and is overridden below per state.
             _configurationDialogStateChanged.ID = _configurationDialogId;
             _configurationDialogStateChanged.IsInderminate = true;
-            if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.COMPLETED)
+            if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.FINISHED)
             {
                 await NavigationService.HideDialog();
 
@@ -988,7 +989,7 @@ namespace InTempX.ViewModels.DeviceDetails
                     }
                     else
                     {
-                        string deviceLabel = (msg.OnsetDevice as Device).Description;
+                        string deviceLabel = (msg.TelnotroDevice as Device).Description;
                         await DialogService.ShowMessage(InTempX.Resources.AppResources.TitleConfigurationSuccess,
                         string.Format(InTempX.Resources.AppResources.MessageConfigurationSuccess, deviceLabel),
                         "", AppResources.ButtonNameOk, null);
@@ -1008,7 +1009,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         bool _isSaveOperation = msg.IsNetworkConfiguration;
                         switch (msg.GatewayNetworkStatus)
                         {
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.SUCCESS:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.ETHERNET_CONNECTED:
                                 if (_isSaveOperation)
                                     await DialogService.HideAll();
                                 else
@@ -1019,16 +1020,16 @@ namespace InTempX.ViewModels.DeviceDetails
                                 string.Empty, AppResources.ButtonNameOk,
                                  null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.ERROR:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.ETHERNET_NOT_CONNECTED:
                                 await DialogService.ShowMessage(AppResources.TitleGateway,
                                 _isSaveOperation ? AppResources.LabelEthernetSettingSavedErrorTestingEthernetConnection : AppResources.LabelErrorTestingEthernetConnection,
                                 string.Empty, AppResources.ButtonNameOk,
                                  null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.TEST_CONNECTION_UNREACHABLE:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.UNKNOWN:
                                 // Unreachable and timeout results choose their message by network
                                 // type. Anything other than Ethernet is treated as Wi‑Fi.
-                                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.ETHERNET)
+                                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.Ethernet)
                                     await DialogService.ShowMessage(AppResources.TitleGateway,
                                     _isSaveOperation ? AppResources.LabelEthernetSettingSavedErrorTestingEthernetConnection : AppResources.LabelEthernetConnectionNotReachable,
                                     string.Empty, AppResources.ButtonNameOk,
@@ -1041,8 +1042,8 @@ namespace InTempX.ViewModels.DeviceDetails
                                 string.Empty, AppResources.ButtonNameOk,
                                  null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.CONFIGURE_STATUS_TEST_CONNECTION_TIMEOUT:
-                                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.ETHERNET)
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.NETWORK_CONNECTION_TIME_OUT:
+                                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.Ethernet)
                                     await DialogService.ShowMessage(AppResources.TitleGateway,
                                     AppResources.LabelEthernetConfigurationError,
                                     string.Empty, AppResources.ButtonNameOk,
@@ -1053,7 +1054,7 @@ namespace InTempX.ViewModels.DeviceDetails
                                 string.Empty, AppResources.ButtonNameOk,
                                  null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.CONFIGURE_SUCCESS:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.WIFI_CONNECTED:
                                 if (_isSaveOperation)
                                     await DialogService.HideAll();
                                 else
@@ -1064,21 +1065,21 @@ namespace InTempX.ViewModels.DeviceDetails
                                 string.Empty, AppResources.ButtonNameOk,
                                 null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.TEST_CONNECTION_FAILED:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.WIFI_NOT_CONNECTED:
                                 await DialogService.ShowMessage(AppResources.TitleGateway,
                                                                 _isSaveOperation ? AppResources.LabelWifiSettingSavedErrorTestingConnection : AppResources.LabelErrorTestingWifiConnection,
                                                                 string.Empty,
                                                                 AppResources.ButtonNameOk,
                                                                 null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.INVALID_AUTHENTICATION_FAILURE:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.WIFI_INVALID_CREDENTIALS:
                                 await DialogService.ShowMessage(AppResources.TitleGateway,
                                                                 AppResources.MessageInvalidWifiCredentials,
                                                                 string.Empty,
                                                                 AppResources.ButtonNameOk,
                                                                 null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.NO_IP_ADDRESS:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.WIFI_IP_ADDRESS_NOT_OBTAINED:
                                 await DialogService.ShowMessage(AppResources.TitleGateway,
                                                                 AppResources.MessageWifiIpAddressCouldNotbeObtained,
                                                                 string.Empty,
@@ -1099,7 +1100,7 @@ namespace InTempX.ViewModels.DeviceDetails
                 _applicationIdleObserverService.Start();
                 IsConfiguring = false;
             }
-            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.FAILED)
+            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.ERROR)
             {                
                 await NavigationService.HideDialog();
                 if (Device.IsGateway)
@@ -1131,14 +1132,14 @@ namespace InTempX.ViewModels.DeviceDetails
                                         null);
                 }
             }
-            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.INPROGRESS)
+            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.DETERMINISTIC)
             {
                 _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                 _configurationDialogStateChanged.IsInderminate = false;
                 _configurationDialogStateChanged.Message = AppResources.MessageConfiguringLogger;
                 OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
             }
-            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.INPROGRESS_SET)
+            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.NONDETERMINISTIC)
             {
                 _configurationDialogStateChanged.Description = string.Empty;
                 if (Device.IsGateway)
@@ -1146,7 +1147,7 @@ namespace InTempX.ViewModels.DeviceDetails
                     // The first two states form a separate if chain from the states below. A
                     // status matches at most one branch in total, so the split does not change
                     // which message shows.
-                    if(msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.ACCOUNT_REGISTER_INPROGRESS)
+                    if(msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_INTEMPCONNECT_ACCOUNT)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -1154,7 +1155,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = string.Empty;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.GATEWAY_NAME)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_NAME)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -1163,7 +1164,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
 
-                    if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_GATEWAY_TIMEZONE_ID)
+                    if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_TIMEZONE)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -1171,7 +1172,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = string.Empty;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.GATEWAY_WEBCONFIG_ID)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_WEBCONFIGID)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -1179,7 +1180,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = string.Empty;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.GATEWAY_TAG_ID)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_LOCATION)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -1187,7 +1188,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = string.Empty;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.SOFTWARE_UPDATE)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.FINAlISING_CONFIGURATION)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -1195,7 +1196,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = string.Empty;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.ETHERNET_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_ETHERNET)
                     {
                         // Network steps show an indeterminate dialog with a tap-to-cancel hint,
                         // while account, name and metadata steps show a percentage.
@@ -1205,7 +1206,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.DHCP_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_DHCP)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1213,7 +1214,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.IPADDRESS_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_IPADDRESS)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1221,7 +1222,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.ROUTER_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_ROUTERADDRESS)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1229,7 +1230,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.SUBNET_MASK_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_SUBNETMASK)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1237,7 +1238,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.DNS1_ADDRESS_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_DNSSERVER)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1245,7 +1246,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.APPLY_ETH_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.APPLYING_ETHERNETCONFIG)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1253,7 +1254,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.TEST_ETH_CONNECTION)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.VERIFYING_ETHERNETCONNECTION)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1261,7 +1262,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_WIFI)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1269,7 +1270,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_SSID_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_WIFISSID)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1277,7 +1278,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_PWD_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_WIFIPASSWORD)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1285,7 +1286,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.APPLY_WIFI_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.APPLYING_WIFICONFIG)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1293,7 +1294,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_CHECK_CONNECTION)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CHECK_WIFICONNECTION)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1301,7 +1302,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_GETIP_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CHECK_WIFIIPADDRESS)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1309,7 +1310,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_TEST_CONNECTION)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.VERIFYING_WIFICONNECTION)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1317,7 +1318,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_CURRENT_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.GET_CURRENT_WIFI_CONFIG)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1325,7 +1326,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WIFI_WAIT_NETWORK_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.WAITING_FOR_NETWORK)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1333,7 +1334,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = AppResources.MessageTapToCancel;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.ETHERNET_CURRENT_CONFIG)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.GET_CURRENT_ETHERNET_CONFIG)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = true;
@@ -1361,14 +1362,14 @@ namespace InTempX.ViewModels.DeviceDetails
         {
             if (msg.IsNetworkConfiguration)
             {
-                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.ETHERNET)
+                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.Ethernet)
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.MessageEthernetConfigCancelled, string.Empty, AppResources.ButtonOK, null);
                 else
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.MessageWifiConfigCancelled, string.Empty, AppResources.ButtonOK, null);
             }
             else if (msg.IsNetworkTest)
             {
-                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.ETHERNET)
+                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.Ethernet)
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.MessageEthernetTestConnectionCancelled, string.Empty, AppResources.ButtonOK, null);
                 else
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.MessageWifiTestConnectionCancelled, string.Empty, AppResources.ButtonOK, null);
@@ -1382,14 +1383,14 @@ namespace InTempX.ViewModels.DeviceDetails
         {
             if (msg.IsNetworkConfiguration)
             {
-                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.ETHERNET)
+                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.Ethernet)
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.LabelEthernetConfigurationError, string.Empty, AppResources.ButtonNameOk, null);
                 else
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.LabelWifiSettingError, string.Empty, AppResources.ButtonNameOk, null);
             }
             else if (msg.IsNetworkTest)
             {
-                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.ETHERNET)
+                if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.Ethernet)
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.LabelErrorTestingEthernetConnection, string.Empty, AppResources.ButtonNameOk, null);
                 else
                     await DialogService.ShowMessage(AppResources.TitleGateway, AppResources.LabelErrorTestingWifiConnection, string.Empty, AppResources.ButtonNameOk, null);
@@ -1563,7 +1564,7 @@ namespace InTempX.ViewModels.DeviceDetails
             if (chkBoxStatus.CanPerformCheck)
             {
                 string message = InTempX.Resources.AppResources.MessagePerformingCheck;
-                if (chkBoxStatus.CheckFunction == ChkBoxCheckFunction.Dual)
+                if (chkBoxStatus.CheckFunction == ChkBoxCheckFunction.CHKBOXCheckFunction12Hour)
                     message = chkBoxStatus.IsFirstCheckCompleted ? InTempX.Resources.AppResources.MessagePerformingAfternoonCheck :
                         InTempX.Resources.AppResources.MessagePerformingMorningCheck;
 
@@ -1575,18 +1576,18 @@ namespace InTempX.ViewModels.DeviceDetails
                 // The check is two commands, InsertCheck and then DailyCheck. The user event and
                 // success message are sent only when both complete. Failures are logged without
                 // telling the user.
-                var insertCheckCommand = new CommandCHKBOX(NorsaFen.Current.Logger, CHKBOXSubcommand.InsertCheck, true, ChkBoxCheckFunction.None, 0);
+                var insertCheckCommand = new CommandCHKBOX(NorsaFen.Current.Logger, CHKBOXSubcommand.InsertCheck, true, ChkBoxCheckFunction.CHKBOXCheckFunctionNull, 0);
                 CommandResponse response = await connectedDevice.ExecuteCommand(insertCheckCommand, CancellationToken.None);
-                if (response.CommandStatus != STATUS_CODES.STATUS_COMPLETED)
+                if (response.CommandStatus != STATUS_CODES.STATUS_OK)
                 {
                     await DialogService.Hide();
                     ApplicationLogger._LogError(this, $"Command:{insertCheckCommand.CommandName} failed", "", nameof(PerformDailyCheck));
                 }
                 else
                 {
-                    var dailyCheckCommand = new CommandCHKBOX(NorsaFen.Current.Logger, CHKBOXSubcommand.DailyCheck, true, ChkBoxCheckFunction.None, 0);
+                    var dailyCheckCommand = new CommandCHKBOX(NorsaFen.Current.Logger, CHKBOXSubcommand.DailyCheck, true, ChkBoxCheckFunction.CHKBOXCheckFunctionNull, 0);
                     response = await connectedDevice.ExecuteCommand(dailyCheckCommand, CancellationToken.None);
-                    if (response.CommandStatus != STATUS_CODES.STATUS_COMPLETED)
+                    if (response.CommandStatus != STATUS_CODES.STATUS_OK)
                     {
                         await DialogService.Hide();
                         ApplicationLogger._LogError(this, $"Command:{insertCheckCommand.CommandName} failed", "", nameof(PerformDailyCheck));
@@ -1595,7 +1596,7 @@ namespace InTempX.ViewModels.DeviceDetails
                     {
                         await (DeviceInfo.Device as Device).SendUserEvent(CXUserEventType.DAILY_CHECK);
                         OnsetApplication.AppMessenger.Publish(new ActionExecutedMessage(nameof(Text.DailyCheck),
-                                                                                    isOperationSuccessful: true,
+                                                                                    isSuccess: true,
                                                                                     dailyCheckCommand.CheckBoxStatus));
                     }
                 }
@@ -1950,7 +1951,7 @@ namespace InTempX.ViewModels.DeviceDetails
         /// </summary>
         private bool IsLoggerStopped()
         {
-            return Device.Status == DeviceStatus.Stopped || Device.Status == DeviceStatus.Suspended;
+            return Device.Status == DeviceStatus.STOPPED || Device.Status == DeviceStatus.STOPPED_POWER_RESET;
         }
 
         /// <summary>
@@ -2107,9 +2108,9 @@ namespace InTempX.ViewModels.DeviceDetails
             // Disconnects, cancels, total failures, already-latest and transfer-complete all close
             // the connection after OK. No-internet, missing firmware, services down and DONE keep
             // it open and restart the idle observer.
-            if (obj.Status != STATUS_CODES.STATUS_COMPLETED)
+            if (obj.Status != STATUS_CODES.STATUS_OK)
             {
-                if (obj.SubStatus == STATUS_CODES.DEVICE_DISCONNECT ||
+                if (obj.SubStatus == STATUS_CODES.STATUS_DEVICE_CONNECTION_LOST ||
                     obj.FirmwareUpdateStatus == FIRMWARE_UPDATE_STATUS.DEVICE_DISCONNECTED)
                 {
                     await NavigationService.HideDialog();
@@ -2124,7 +2125,7 @@ namespace InTempX.ViewModels.DeviceDetails
                                                     });
                     return;
                 }
-                else if (obj.SubStatus == STATUS_CODES.COMMAND_CANCELED)
+                else if (obj.SubStatus == STATUS_CODES.STATUS_CANCELLED)
                 {
                     await NavigationService.HideDialog();
                     await DialogService.ShowMessage(AppResources.TitleError,
@@ -2191,7 +2192,7 @@ namespace InTempX.ViewModels.DeviceDetails
                                                     });
                 }
             }
-            else if (obj.Status == STATUS_CODES.STATUS_COMPLETED)
+            else if (obj.Status == STATUS_CODES.STATUS_OK)
             {
                 if (obj.FirmwareUpdateStatus == FIRMWARE_UPDATE_STATUS.ALREADY_ON_LATEST_VERSION)
                 {
@@ -2208,7 +2209,7 @@ namespace InTempX.ViewModels.DeviceDetails
                 }
                 else if (obj.FirmwareUpdateStatus == FIRMWARE_UPDATE_STATUS.DONE)
                 {
-                    OnsetApplication.AppMessenger.Publish(new ActionExecutedMessage(nameof(Text.UpdateFirmware), isOperationSuccessful: true));
+                    OnsetApplication.AppMessenger.Publish(new ActionExecutedMessage(nameof(Text.UpdateFirmware), isSuccess: true));
                     await NavigationService.HideDialog();
                     await DialogService.ShowMessage(AppResources.TitleFirmwareUptoDate,
                                                     AppResources.MessageFirmwwareUpdatedSuccessfully,
@@ -2304,7 +2305,7 @@ namespace InTempX.ViewModels.DeviceDetails
         /// </summary>
         private async Task DisplayOffloadStatus(OffloadResultMessage obj)
         {
-            if (obj.SubStatus == STATUS_CODES.DEVICE_DISCONNECT)
+            if (obj.SubStatus == STATUS_CODES.STATUS_DEVICE_CONNECTION_LOST)
             {
                 // Navigation back waits on this until the user taps OK, so the page does not leave
                 // under the open dialog.
@@ -2323,7 +2324,7 @@ namespace InTempX.ViewModels.DeviceDetails
                 await NavigationService.NavigateBack();
                 return;
             }
-            else if (obj.Status == STATUS_CODES.STATUS_COMPLETED && obj.ReadoutStatus == READOUT_STATUS.READOUT_DONE)
+            else if (obj.Status == STATUS_CODES.STATUS_OK && obj.ReadoutStatus == READOUT_STATUS.COMPLETED)
             {
                 try
                 {
@@ -2413,10 +2414,10 @@ namespace InTempX.ViewModels.DeviceDetails
                     IsDownloading = false;
                 }
             }
-            else if (obj.ReadoutStatus == READOUT_STATUS.INITIALIZING_READOUT ||
-                     obj.ReadoutStatus == READOUT_STATUS.COMPLETING)
+            else if (obj.ReadoutStatus == READOUT_STATUS.PREPARING ||
+                     obj.ReadoutStatus == READOUT_STATUS.FINISHING)
             {
-                string message = obj.ReadoutStatus == READOUT_STATUS.INITIALIZING_READOUT ?
+                string message = obj.ReadoutStatus == READOUT_STATUS.PREPARING ?
                                      InTempX.Resources.AppResources.MessagePreparingForDownload :
                                      InTempX.Resources.AppResources.MessageFinishingDownload;
 
@@ -2427,7 +2428,7 @@ namespace InTempX.ViewModels.DeviceDetails
 
                 OnsetApplication.AppMessenger.Publish(_readoutDialogStateChangedMessage);
             }
-            else if (obj.SubStatus == STATUS_CODES.COMMAND_CANCELED)
+            else if (obj.SubStatus == STATUS_CODES.STATUS_CANCELLED)
             {
                 await NavigationService.HideDialog();
                 await DialogService.ShowMessage(InTempX.Resources.AppResources.TitleDownload,
@@ -2439,7 +2440,7 @@ namespace InTempX.ViewModels.DeviceDetails
                     IsDownloading = false;
                 });
             }
-            else if (obj.Status != STATUS_CODES.STATUS_COMPLETED)
+            else if (obj.Status != STATUS_CODES.STATUS_OK)
             {
                 await NavigationService.HideDialog();
                 await DialogService.ShowMessage(InTempX.Resources.AppResources.TitleDownloadFailed,
@@ -2689,7 +2690,7 @@ namespace InTempX.ViewModels.DeviceDetails
                                                                                       Device.SerialNumber,
                                                                                       password,
                                                                                       readoutCancellationTokenSource,
-                                                                                      illuminateQueueForGateways: true);
+                                                                                      keepConnected: true);
 
                                 await DownloadLoggerData(workItem, DownloadOptions.DownloadAndContinue, readoutCancellationTokenSource);
                             break;
@@ -2709,7 +2710,7 @@ namespace InTempX.ViewModels.DeviceDetails
                                                                                           Device.SerialNumber,
                                                                                           password,
                                                                                           readoutCancellationTokenSource,
-                                                                                          illuminateQueueForGateways: true);
+                                                                                          keepConnected: true);
                                 await DownloadLoggerData(workItem, DownloadOptions.DownloadAndStop, readoutCancellationTokenSource);
                             });
                             break;

@@ -237,7 +237,7 @@ namespace InTempX.ViewModels.Devices
             Rssi = device.Rssi;
             BatteryPercentage = device.BatteryPercentage;
             IsBatteryIconVisible = (!device.IsGateway && !device.IsInRecoveryMode);
-            IsPickMeButtonPressed = (device.PresenceState == PresenseState.Dead);
+            IsPickMeButtonPressed = (device.PresenceState == PresenseState.GONE);
             if (device.IsInRecoveryMode)
             {
                 DeviceName = LabelFirmwareUpdatePending;

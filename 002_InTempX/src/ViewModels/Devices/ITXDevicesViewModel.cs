@@ -234,7 +234,7 @@ namespace InTempX.ViewModels.Devices
             SetFilterAsperUserPreference(true);
 
             // sends message to reset the bulk config fragment
-            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
+            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Canceled));
             IsBulkConfigureInProcess = false;
             AppPreferences.IsBulkConfigureInProcess = false;
         }
@@ -246,7 +246,7 @@ namespace InTempX.ViewModels.Devices
             SetFilterAsperUserPreference(true);
 
             // sends message to reset the bulk config fragment
-            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
+            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Canceled));
 
             // Back to discovery from bulk config flow, so start discovery again
             StartDiscovery();
@@ -282,7 +282,7 @@ namespace InTempX.ViewModels.Devices
             MessageConfigureLoggers = string.Format(AppResources.MessageConfigureLoggers, 0);
             IsDevicesSelectedForBulkConfigure = false;
 
-            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Stop));
+            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Canceled));
 
             if (IsBulkConfigureInProcess)
             {
@@ -618,7 +618,7 @@ namespace InTempX.ViewModels.Devices
 
         private void OnDeviceConnectionStateChangedHandler(DeviceConnectionStateChangedMessege obj)
         {
-            if (obj.Status == STATUS_CODES.SUCCESS && obj.SubStatus == STATUS_CODES.CONNECTION_ESTABLISHED)
+            if (obj.Status == STATUS_CODES.STATUS_OK && obj.SubStatus == STATUS_CODES.STATUS_DEVICE_CONNECTION_CONNNECTED)
             {
                 // The session's connected device is updated for every status, even during bulk
                 // configure. Any status other than an established connection clears it.
@@ -636,7 +636,7 @@ namespace InTempX.ViewModels.Devices
 
             Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
             {
-                if (obj.Status == STATUS_CODES.SUCCESS && obj.SubStatus == STATUS_CODES.CONNECTION_ESTABLISHED)
+                if (obj.Status == STATUS_CODES.STATUS_OK && obj.SubStatus == STATUS_CODES.STATUS_DEVICE_CONNECTION_CONNNECTED)
                 {
                     IsConnectingToDevice = false;
                     // The handler unsubscribes before navigating, so a repeat "established"
@@ -707,12 +707,12 @@ namespace InTempX.ViewModels.Devices
                         IsFooterVisible = false;
                     }
                 }
-                else if (obj.Status == STATUS_CODES.SCANNING_DEVICE)
+                else if (obj.Status == STATUS_CODES.STATUS_SCANNING)
                 {
                     IsConnectingToDevice = false;
                     ShouldShowScanningAnimation();
                 }
-                else if (obj.Status == STATUS_CODES.CONNECTION_ERROR || obj.Status == STATUS_CODES.CONNECTION_TIMEOUT_ERROR || obj.Status == STATUS_CODES.CONNECTION_CANCELLED)
+                else if (obj.Status == STATUS_CODES.STATUS_DEVICE_CONNECTION_FAILED || obj.Status == STATUS_CODES.STATUS_DEVICE_NOT_RESPONDING || obj.Status == STATUS_CODES.STATUS_CANCELLED)
                 {
                     IsConnectingToDevice = false;
                     await NavigationService.HideDialog();
@@ -734,7 +734,7 @@ namespace InTempX.ViewModels.Devices
                          }
                      }, TextAlignment.Center);
                 }
-                else if (obj.Status == STATUS_CODES.ON_AUTH_ERROR)
+                else if (obj.Status == STATUS_CODES.STATUS_AUTHENTICATION_FAILED)
                 {
                     IsConnectingToDevice =
                         false; // If authentication fails user will need to log back in so connecting progress bar will need turn off
@@ -748,7 +748,7 @@ namespace InTempX.ViewModels.Devices
                         await deviceInfo.ShowDevicePasswordPopup();
                     }
                 }
-                else if (obj.Status == STATUS_CODES.CONNECTION_CLOSED)
+                else if (obj.Status == STATUS_CODES.STATUS_DEVICE_CONNECTION_CLOSED)
                 {
                     // A closed connection only shows an error while a connect is in progress.
                     // Normal disconnects do nothing here.
@@ -760,7 +760,7 @@ namespace InTempX.ViewModels.Devices
                         await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleConnectionError, OnsetApp.UI.Resources.AppResources.MessageConnectionClosed, "", OnsetApp.UI.Resources.AppResources.ButtonClose, null, TextAlignment.Center);
                     }
                 }
-                else if (obj.Status == STATUS_CODES.SECURITY_ERROR)
+                else if (obj.Status == STATUS_CODES.STATUS_SECURITY_ERROR)
                 {
                     IsConnectingToDevice = false;
 

@@ -37,6 +37,7 @@ using ICloudService = OnsetApp.UI.Interfaces.ICloudService;
 using AppResources = InTempX.Resources.AppResources;
 using UIResources = OnsetApp.UI.Resources.AppResources;
 using VersionTracking = Xamarin.Essentials.VersionTracking;
+using User = InTempX.Models.DatabaseEntities.User;
 
 namespace InTempX.ViewModels.Login
 {
@@ -271,20 +272,20 @@ namespace InTempX.ViewModels.Login
 							await HideDialog();
 							switch (response.Result)
 							{
-								case CloudConnectionStatus.Success:
+								case CloudConnectionStatus.LoggedIn:
 									await DialogService.ShowToast(AppResources.EmailSentSuccessMessage);
 									RecordEvent("Forgot_Password_Request_Succeeded");
 									break;
-								case CloudConnectionStatus.InValidEmailAddress:
+								case CloudConnectionStatus.BadRequest:
 								case CloudConnectionStatus.ServerError:
-								case CloudConnectionStatus.InValidPassword:
+								case CloudConnectionStatus.Invalid_Credentials:
 									await DialogService.ShowMessage(AppResources.ForgotPasswordText,
 										AppResources.EmailFailInvalidUserMessage,
 										string.Empty, UIResources.ButtonOK, null);
 									RecordEvent("Forgot_Password_Request_Failed");
 									break;
-								case CloudConnectionStatus.UnConfirmedEmail:
-								case CloudConnectionStatus.HostNotFoundError:
+								case CloudConnectionStatus.NetworkError:
+								case CloudConnectionStatus.WebServiceUnavailable:
 									await DialogService.ShowToast(response.Message, ToastType.Warning);
 									RecordEvent("Forgot_Password_Request_Failed");
 									break;
@@ -314,11 +315,11 @@ namespace InTempX.ViewModels.Login
 							await HideDialog();
 							switch (response.Result)
 							{
-								case CloudConnectionStatus.Success:
+								case CloudConnectionStatus.LoggedIn:
 									await DialogService.ShowToast(AppResources.EmailSentSuccessMessage);
 									RecordEvent("Forgot_Password_Request_Succeeded");
 									break;
-								case CloudConnectionStatus.UnConfirmedEmail:
+								case CloudConnectionStatus.NetworkError:
 									await DialogService.ShowToast(response.Message, ToastType.Warning);
 									RecordEvent("Forgot_Password_Request_Failed");
 									break;
@@ -425,7 +426,7 @@ namespace InTempX.ViewModels.Login
 				if (loginStatus is null) return;
 				switch (loginStatus.Result)
 				{
-					case CloudConnectionStatus.Success:
+					case CloudConnectionStatus.LoggedIn:
 						var intempConnectAccount = _cloudService.Account as InTempAccount;
 						ApplicationLogger._LogInfo(this, $"User Info: {intempConnectAccount.EmailAddress} / {intempConnectAccount.IsInTempConnectUser}");
 						user = loginStatus.ParsedObject as User;
@@ -494,16 +495,16 @@ namespace InTempX.ViewModels.Login
 						}
 
 						break;
-					case CloudConnectionStatus.HostNotFoundError:
+					case CloudConnectionStatus.WebServiceUnavailable:
 						await HideDialog();
 						await DialogService.ShowToast(AppResources.MessageServerNotRespondingError,
 							ToastType.Failure);
 						break;
-					case CloudConnectionStatus.InValidEmailAddress:
+					case CloudConnectionStatus.BadRequest:
 						await HideDialog();
 						await DialogService.ShowToast(AppResources.MessageInvalidUserCreds, ToastType.Failure);
 						break;
-					case CloudConnectionStatus.InValidPassword:
+					case CloudConnectionStatus.Invalid_Credentials:
 
 						await HideDialog();
 						if (IsIntempConnectUser)
@@ -514,11 +515,11 @@ namespace InTempX.ViewModels.Login
 							await DialogService.ShowToast(AppResources.MessageInvalidUserCreds,
 								ToastType.Failure);
 						break;
-					case CloudConnectionStatus.UnConfirmedEmail:
+					case CloudConnectionStatus.NetworkError:
 						await HideDialog();
 						await DialogService.ShowToast(AppResources.NoInternetConnection, ToastType.Warning);
 						break;
-					case CloudConnectionStatus.UnknownError:
+					case CloudConnectionStatus.Unknown:
 						await HideDialog();
 						await DialogService.ShowToast(AppResources.MessageUnknownError, ToastType.Warning);
 						break;
@@ -648,7 +649,7 @@ namespace InTempX.ViewModels.Login
 
 		private async Task MigrateDatabase()
 		{
-			if (_platformInfo.CurrentPlatform != Platform.Android) return;
+			if (_platformInfo.CurrentPlatform != Platform.droid) return;
 
 			if (AppPreferences.CurrentDatabaseVersion == 45) return;
 
@@ -744,7 +745,7 @@ namespace InTempX.ViewModels.Login
 
 		private void OnPermissionStateChange(PermissionStateChangedMessage obj)
 		{
-			if (_platformInfo.CurrentPlatform == Platform.Android)
+			if (_platformInfo.CurrentPlatform == Platform.droid)
 			{
 				CommandUtility.SafeFireAndForget(MigrateDatabase());
 			}

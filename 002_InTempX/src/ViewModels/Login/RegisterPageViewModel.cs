@@ -18,6 +18,7 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using User = InTempX.Models.DatabaseEntities.User;
 
 namespace InTempX.ViewModels.Login
 {

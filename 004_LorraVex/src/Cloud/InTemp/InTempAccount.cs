@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace LorraVex.Cloud.InTemp
 {
     /// <summary>
-    /// The signed-in InTemp user: credentials and session state (IAccount), the user's names, and
+    /// The signed-in user: credentials and session state (IAccount), the user's names, and
     /// the account in use. Accounts and Roles hold the app's own stored account and role records
     /// for this user, which the SDK keeps but does not read.
     /// </summary>

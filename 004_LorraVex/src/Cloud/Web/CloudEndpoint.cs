@@ -41,6 +41,25 @@ namespace LorraVex.Cloud.Web
             }
         }
 
+        /// <summary>True when the setting is given and the cloud there answers (any HTTP status) within the timeout.</summary>
+        public static async Task<bool> IsReachable(int msTimeout)
+        {
+            var baseUrl = BaseUrl;
+            if (baseUrl == null)
+                return false;
+            try
+            {
+                using (var cancel = new CancellationTokenSource(msTimeout))
+                using (var http = new HttpClient())
+                using (await http.GetAsync(baseUrl, cancel.Token))
+                    return true;
+            }
+            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException || ex is InvalidOperationException)
+            {
+                return false;
+            }
+        }
+
         /// <summary>The outcome an HTTP status stands for.</summary>
         public static CloudConnectionStatus StatusOf(HttpStatusCode status)
         {

@@ -21,6 +21,7 @@ namespace LorraVex.Devices.Manager
         readonly object _gate = new object();
         readonly Dictionary<string, Device> _devices = new Dictionary<string, Device>();
         readonly Dictionary<string, DateTime> _lastSeen = new Dictionary<string, DateTime>();
+        readonly Dictionary<string, string> _lastState = new Dictionary<string, string>();
         readonly List<IDeviceService> _scanningServices = new List<IDeviceService>();
         ScanningMode _scanningMode;
 
@@ -109,10 +110,14 @@ namespace LorraVex.Devices.Manager
             }
         }
 
+        /// <summary>
+        /// Takes one advertisement. DeviceDataChangeMessage goes out when a device is new, when
+        /// what it advertises changed, or when a device went stale or gone.
+        /// </summary>
         void OnDeviceDiscovered(object sender, INativeDevice nativeDevice)
         {
             Device device;
-            bool isNew;
+            bool isNew, changed;
             List<IDevice> all;
             var now = DateTime.UtcNow;
             lock (_gate)
@@ -128,16 +133,32 @@ namespace LorraVex.Devices.Manager
                     device.Advertised(nativeDevice);
                 }
                 _lastSeen[nativeDevice.DeviceAddress] = now;
+                var state = State(device);
+                changed = isNew || !_lastState.TryGetValue(device.DeviceAddress, out var before) || before != state;
+                _lastState[device.DeviceAddress] = state;
                 foreach (var other in _devices.Values.Where(d => d != device && !d.IsConnected))
                 {
                     var age = now - _lastSeen[other.DeviceAddress];
-                    other.PresenceState = age > StaleAfter + StaleAfter ? PresenseState.GONE : age > StaleAfter ? PresenseState.STALE : other.PresenceState;
+                    var presence = age > StaleAfter + StaleAfter ? PresenseState.GONE : age > StaleAfter ? PresenseState.STALE : other.PresenceState;
+                    changed |= presence != other.PresenceState;
+                    other.PresenceState = presence;
                 }
                 all = _devices.Values.Where(d => d.PresenceState != PresenseState.GONE || d.IsConnected).Cast<IDevice>().ToList();
             }
             if (isNew && device.IsDFUMode)
                 DFUModeDeviceFound?.Invoke(this, device);
-            NorsaFen.Current.Publish(new DeviceDataChangeMessage { DiscoveredDevices = all, Status = STATUS_CODES.OperationUpdates });
+            if (changed)
+                NorsaFen.Current.Publish(new DeviceDataChangeMessage { DiscoveredDevices = all, Status = STATUS_CODES.OperationUpdates });
+        }
+
+        static string State(Device device)
+        {
+            var a = device.Advertisement;
+            if (a == null)
+                return string.Empty;
+            return string.Join("|", device.PresenceState, a.IsLogging(), a.IsAwaitingPushButtonStart(), a.IsAwaitingDelayedStart(), a.IsAlarmed(),
+                a.IsPasswordLocked(), a.IsNotReadOut(), a.IsStoppedWithNoRestart(), a.IsInRecoveryMode, a.IsGatewayRunning(), a.IsGatewayConfigured(),
+                a.BatteryMeasurement(), a.NetworkStatus());
         }
 
         public async Task<IDataStream> Connect(IDevice device, DeviceConnectionMode connectionMode, CancellationToken cancellationToken)

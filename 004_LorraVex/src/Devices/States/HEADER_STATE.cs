@@ -6,7 +6,7 @@ namespace LorraVex.Devices.States
     public enum HEADER_STATE
     {
         /// <summary>
-        /// Only HDR_VALID is 0. The rest follow implicitly as 1 to 4.
+        /// Only HDR_VALID is 0. The rest follow implicitly from 1.
         /// </summary>
         HDR_VALID = 0,       ///< Header and configuration is valid
         HDR_MFG,             ///< Empty header - device has never been configured

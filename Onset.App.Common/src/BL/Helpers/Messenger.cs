@@ -29,7 +29,7 @@ namespace OnsetApp.BL.Helpers
 
         /// <summary>
         /// Handlers run on the caller's thread, in the order they subscribed. A null message goes
-        /// to the handlers of T.
+        /// to the handlers of T. A handler that throws is logged and the others still run.
         /// </summary>
         public void Publish<T>(T message)
         {
@@ -39,7 +39,17 @@ namespace OnsetApp.BL.Helpers
                 targets = _handlers.Where(h => h.type.IsAssignableFrom(messageType) || h.type == typeof(T))
                                    .Select(h => h.handler).ToList();
             foreach (var handler in targets)
-                handler.DynamicInvoke(message);
+            {
+                try
+                {
+                    handler.DynamicInvoke(message);
+                }
+                catch (System.Reflection.TargetInvocationException ex)
+                {
+                    var error = ex.InnerException ?? ex;
+                    ApplicationLogger._LogError(handler.Target ?? this, $"{messageType.Name}: {error.Message}", error.ToString(), handler.Method.Name);
+                }
+            }
         }
     }
 }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using OnsetApp.BL.Models;
+using OnsetApp.UI.Services.FileService;
 
 namespace OnsetApp.BL.Interfaces
 {

@@ -1,5 +1,3 @@
-using OnsetApp.UI.Resources;
-
 namespace OnsetApp.UI.Messages
 {
     /// <summary>
@@ -7,10 +5,8 @@ namespace OnsetApp.UI.Messages
     /// </summary>
     public static class MessageConstants
     {
-        public static string MessageConnectingTo => AppResources.MessageConnectingTo;
+        public const string MessageConnectingTo = "Connecting to ";
 
-        public static string MessageAbortingConnectionTo => AppResources.MessageAbortingConnectionTo;
-
-        public static string MessageTapToCancel => AppResources.MessageTapToCancel;
+        public const string MessageAbortingConnectionTo = "Aborting connection to ";
     }
 }

@@ -10,48 +10,27 @@ namespace OnsetApp.UI.Popups
 {
     /// <summary>
     /// The popup that edits a gateway's network settings (its binding context, a
-    /// NetworkConfigViewModel, is the navigation parameter): the network's own rows first, then
-    /// DHCP or the fixed address, with Cancel, Test and Save.
+    /// NetworkConfigViewModel, is the navigation parameter): the network's rows, with Cancel, Test
+    /// and Save.
     /// </summary>
     public abstract class NetworkConfigPopup : BasePopupPage
     {
-        private readonly StackLayout _rows;
-
         protected NetworkConfigPopup()
         {
             var title = new OnsetTitle { MinimumHeightRequest = 70 };
             title.SetBinding(OnsetTitle.TextProperty, nameof(BaseViewModel.Title));
 
-            var dhcpSwitch = new Switch { AutomationId = "DhcpSwitch" };
-            dhcpSwitch.SetBinding(Switch.IsToggledProperty, nameof(NetworkConfigViewModel.UseDhcp), BindingMode.TwoWay);
-            var dhcpLabel = new Label { Text = AppResources.LabelUseDhcp, VerticalTextAlignment = TextAlignment.Center, HorizontalOptions = LayoutOptions.FillAndExpand };
-            dhcpLabel.SetDynamicResource(VisualElement.StyleProperty, "EntryTagLabelStyle");
-
-            var fixedAddress = new StackLayout
-            {
-                Children =
-                {
-                    PopupLayout.LabelledEntry(AppResources.LabelIpAddress, nameof(NetworkConfigViewModel.IpAddress), "IpAddressEntry", keyboard: Keyboard.Numeric),
-                    PopupLayout.LabelledEntry(AppResources.LabelSubnetMask, nameof(NetworkConfigViewModel.SubnetMask), "SubnetMaskEntry", keyboard: Keyboard.Numeric),
-                    PopupLayout.LabelledEntry(AppResources.LabelRouterAddress, nameof(NetworkConfigViewModel.RouterAddress), "RouterAddressEntry", keyboard: Keyboard.Numeric),
-                    PopupLayout.LabelledEntry(AppResources.LabelDnsServer, nameof(NetworkConfigViewModel.DnsServer), "DnsServerEntry", keyboard: Keyboard.Numeric)
-                }
-            };
-            fixedAddress.SetBinding(IsVisibleProperty, nameof(NetworkConfigViewModel.UseDhcp), converter: new Converters.NegateBooleanConverter());
-
-            _rows = new StackLayout { Padding = new Thickness(20, 10), Spacing = 10 };
+            var rows = new StackLayout { Padding = new Thickness(20, 10), Spacing = 10 };
             foreach (var row in NetworkRows())
-                _rows.Children.Add(row);
-            _rows.Children.Add(new StackLayout { Orientation = StackOrientation.Horizontal, Children = { dhcpLabel, dhcpSwitch } });
-            _rows.Children.Add(fixedAddress);
+                rows.Children.Add(row);
 
-            Content = PopupLayout.Card(title, new ScrollView { Content = _rows },
+            Content = PopupLayout.Card(title, new ScrollView { Content = rows },
                 PopupLayout.CancelButton(AppResources.ButtonNameCancel, "CancelButton", nameof(NetworkConfigViewModel.CancelCommand)),
                 PopupLayout.CancelButton(AppResources.ButtonTestConnection, "TestButton", nameof(NetworkConfigViewModel.TestConnectionCommand)),
                 PopupLayout.ActionButton(AppResources.ButtonNameSave, "SaveButton", nameof(NetworkConfigViewModel.SaveCommand)));
         }
 
-        /// <summary>The rows of the network's own settings, above the address settings.</summary>
+        /// <summary>The rows of the network's settings.</summary>
         protected abstract View[] NetworkRows();
 
         protected override void OnBindingContextChanged()
@@ -79,7 +58,7 @@ namespace OnsetApp.UI.Popups
         }
     }
 
-    /// <summary>A gateway's Wi-Fi settings: network name and password, then the address settings.</summary>
+    /// <summary>A gateway's Wi-Fi settings: the network's name and password.</summary>
     public class WiFiConfigPopup : NetworkConfigPopup
     {
         protected override View[] NetworkRows()
@@ -92,12 +71,29 @@ namespace OnsetApp.UI.Popups
         }
     }
 
-    /// <summary>A gateway's Ethernet settings: the address settings only.</summary>
+    /// <summary>A gateway's Ethernet settings: DHCP, or the fixed address.</summary>
     public class EthernetConfigPopup : NetworkConfigPopup
     {
         protected override View[] NetworkRows()
         {
-            return new View[0];
+            var dhcpSwitch = new Switch { AutomationId = "DhcpSwitch" };
+            dhcpSwitch.SetBinding(Switch.IsToggledProperty, nameof(NetworkConfigViewModel.UseDhcp), BindingMode.TwoWay);
+            var dhcpLabel = new Label { Text = AppResources.LabelUseDhcp, VerticalTextAlignment = TextAlignment.Center, HorizontalOptions = LayoutOptions.FillAndExpand };
+            dhcpLabel.SetDynamicResource(StyleProperty, "EntryTagLabelStyle");
+
+            var fixedAddress = new StackLayout
+            {
+                Children =
+                {
+                    PopupLayout.LabelledEntry(AppResources.LabelIpAddress, nameof(NetworkConfigViewModel.IpAddress), "IpAddressEntry", keyboard: Keyboard.Numeric),
+                    PopupLayout.LabelledEntry(AppResources.LabelSubnetMask, nameof(NetworkConfigViewModel.SubnetMask), "SubnetMaskEntry", keyboard: Keyboard.Numeric),
+                    PopupLayout.LabelledEntry(AppResources.LabelRouterAddress, nameof(NetworkConfigViewModel.RouterAddress), "RouterAddressEntry", keyboard: Keyboard.Numeric),
+                    PopupLayout.LabelledEntry(AppResources.LabelDnsServer, nameof(NetworkConfigViewModel.DnsServer), "DnsServerEntry", keyboard: Keyboard.Numeric)
+                }
+            };
+            fixedAddress.SetBinding(IsVisibleProperty, nameof(NetworkConfigViewModel.UseDhcp), converter: new Converters.NegateBooleanConverter());
+
+            return new View[] { new StackLayout { Orientation = StackOrientation.Horizontal, Children = { dhcpLabel, dhcpSwitch } }, fixedAddress };
         }
     }
 }

@@ -75,7 +75,6 @@ namespace OnsetApp.UI.Resources
         public static string LoggerModelUnrecognizedMessage => ResourceManager.GetString(nameof(LoggerModelUnrecognizedMessage), Culture);
         public static string MenuName_Decvices => ResourceManager.GetString(nameof(MenuName_Decvices), Culture);
         public static string MenuName_Settings => ResourceManager.GetString(nameof(MenuName_Settings), Culture);
-        public static string MessageAbortingConnectionTo => ResourceManager.GetString(nameof(MessageAbortingConnectionTo), Culture);
         public static string MessageApplyingEthrenetConfig => ResourceManager.GetString(nameof(MessageApplyingEthrenetConfig), Culture);
         public static string MessageApplyingWifiConfig => ResourceManager.GetString(nameof(MessageApplyingWifiConfig), Culture);
         public static string MessageCancellingExport => ResourceManager.GetString(nameof(MessageCancellingExport), Culture);
@@ -95,7 +94,6 @@ namespace OnsetApp.UI.Resources
         public static string MessageConfiguringWifiNetwork => ResourceManager.GetString(nameof(MessageConfiguringWifiNetwork), Culture);
         public static string MessageConfiguringWifiPassword => ResourceManager.GetString(nameof(MessageConfiguringWifiPassword), Culture);
         public static string MessageConfiguringWifiSSID => ResourceManager.GetString(nameof(MessageConfiguringWifiSSID), Culture);
-        public static string MessageConnectingTo => ResourceManager.GetString(nameof(MessageConnectingTo), Culture);
         public static string MessageConnectionClosed => ResourceManager.GetString(nameof(MessageConnectionClosed), Culture);
         public static string MessageDisconnecting => ResourceManager.GetString(nameof(MessageDisconnecting), Culture);
         public static string MessageDownloadingFirmware => ResourceManager.GetString(nameof(MessageDownloadingFirmware), Culture);

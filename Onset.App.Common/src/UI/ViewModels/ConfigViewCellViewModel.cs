@@ -5,6 +5,7 @@ using System.Reflection;
 using LightInject;
 using LorraVex.Devices.Properties;
 using OnsetApp.BL.Helpers;
+using OnsetApp.BL.Interfaces;
 using OnsetApp.BL.Messages;
 using OnsetApp.UI.Interfaces;
 using OnsetApp.UI.Utilities;

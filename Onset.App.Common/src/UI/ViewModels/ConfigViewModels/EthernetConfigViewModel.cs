@@ -6,7 +6,7 @@ using OnsetApp.UI.Resources;
 namespace OnsetApp.UI.ViewModels.ConfigViewModels
 {
     /// <summary>
-    /// A gateway's Ethernet settings: the address settings only.
+    /// A gateway's Ethernet settings: DHCP, or a fixed address with subnet mask, router and DNS server.
     /// </summary>
     public class EthernetConfigViewModel : NetworkConfigViewModel
     {
@@ -15,7 +15,7 @@ namespace OnsetApp.UI.ViewModels.ConfigViewModels
             Title = AppResources.TitleEthernetSettings;
         }
 
-        public override GATEWAY_NETWORK_TYPE NetworkType => GATEWAY_NETWORK_TYPE.ETHERNET;
+        public override GATEWAY_NETWORK_TYPE NetworkType => GATEWAY_NETWORK_TYPE.Ethernet;
 
         protected override string ConfiguringMessage => AppResources.MessageConfiguringEthernet;
     }

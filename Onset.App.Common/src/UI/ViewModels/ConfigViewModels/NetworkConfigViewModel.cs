@@ -14,10 +14,10 @@ using Xamarin.Forms;
 namespace OnsetApp.UI.ViewModels.ConfigViewModels
 {
     /// <summary>
-    /// A connected gateway's network settings as its settings popup edits them: the address settings
-    /// (DHCP, or a fixed address with subnet mask, router and DNS server). Test tries the settings,
-    /// Save writes them to the gateway; the gateway's progress shows in the configuration dialog
-    /// that the device details screen runs.
+    /// A connected gateway's network settings as its settings popup edits them (the Ethernet address
+    /// settings here: DHCP, or a fixed address with subnet mask, router and DNS server). Test tries
+    /// the settings, Save writes them to the gateway; the gateway's progress shows in the
+    /// configuration dialog that the device details screen runs.
     /// </summary>
     public abstract class NetworkConfigViewModel : ConfigViewCellViewModel
     {

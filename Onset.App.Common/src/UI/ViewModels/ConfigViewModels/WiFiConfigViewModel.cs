@@ -7,7 +7,7 @@ using OnsetApp.UI.Resources;
 namespace OnsetApp.UI.ViewModels.ConfigViewModels
 {
     /// <summary>
-    /// A gateway's Wi-Fi settings: the network name and password, and the address settings.
+    /// A gateway's Wi-Fi settings: the network's name and password.
     /// </summary>
     public class WiFiConfigViewModel : NetworkConfigViewModel
     {
@@ -25,23 +25,19 @@ namespace OnsetApp.UI.ViewModels.ConfigViewModels
 
         public string Password { get => _password; set => SetSetting(ref _password, value); }
 
-        public override bool IsSaveEnabled => !string.IsNullOrWhiteSpace(Ssid) && base.IsSaveEnabled;
+        public override bool IsSaveEnabled => !string.IsNullOrWhiteSpace(Ssid);
 
         protected override string ConfiguringMessage => AppResources.MessageConfiguringWifiNetwork;
 
         protected override void ReadSettings(GatewayNetworkSettings settings)
         {
-            base.ReadSettings(settings);
             Ssid = settings.Ssid ?? string.Empty;
             Password = settings.Password ?? string.Empty;
         }
 
         protected override GatewayNetworkSettings WriteSettings()
         {
-            var settings = base.WriteSettings();
-            settings.Ssid = Ssid.Trim();
-            settings.Password = Password;
-            return settings;
+            return new GatewayNetworkSettings { NetworkType = NetworkType, Ssid = Ssid.Trim(), Password = Password };
         }
     }
 }

@@ -17,7 +17,6 @@ using OnsetApp.UI.Resources;
 using OnsetApp.UI.Services;
 using OnsetApp.UI.Services.PermissionService;
 using OnsetApp.UI.Utilities;
-
 using Xamarin.Forms;
 
 namespace OnsetApp.UI.ViewModels.Devices

@@ -1,6 +1,6 @@
 using System;
 
-namespace OnsetApp.BL.Models
+namespace OnsetApp.UI.Services.FileService
 {
     /// <summary>
     /// A file that was saved or picked: where it is, its name, when it was made and (picked) its

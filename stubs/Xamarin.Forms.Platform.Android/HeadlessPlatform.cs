@@ -13,7 +13,7 @@ using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public sealed class Platform : INavigation, IDisposable
+    public sealed class HeadlessPlatform : INavigation, IDisposable
     {
         readonly Application _application;
         readonly List<Page> _modals = new List<Page>();
@@ -22,7 +22,7 @@ namespace Xamarin.Forms.Platform.Android
         Page _root;
         bool _visible;
 
-        internal Platform(Application application)
+        internal HeadlessPlatform(Application application)
         {
             _application = application;
             // Modals pushed before the platform existed were kept by the app's own proxy.

@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+using LorraVex.Devices;
+using Xamarin.Forms;
+
+namespace InTempX.Pages
+{
+    /// <summary>
+    /// The device's screen layout (the logger component profile that AppConstants names): its
+    /// sections, each a list of rows. A row is the configuration its cell and view model read
+    /// (Type, DisplayName, FormatValueMethod, HeaderName, Icon, ActionName, Description,
+    /// AutomationName) and the device properties it shows (PropertyNames).
+    /// </summary>
+    public partial class DeviceDetailsPage : ContentPage
+    {
+        private static List<KeyValuePair<string, List<Dictionary<string, object>>>> GetLayout(bool isGateway)
+        {
+            var header = new List<Dictionary<string, object>>
+            {
+                Row("StaticInfo", "ConfigNameLoggerName", "DeviceName", None, ("FormatValueMethod", "FormatDeviceName"), ("HeaderName", "DeviceName"), ("FontAttribute", "Bold")),
+                Row("StaticInfo", "LabelSerialNumber", "SerialNumber", P(PropertyNames.SerialNumber), ("FormatValueMethod", "FormatSerialNumber"), ("FontAttribute", "Bold")),
+                Row("StaticInfo", "LabelModelNumber", "ModelNumber", P(PropertyNames.ModelNumber), ("FormatValueMethod", "FormatModelNumber")),
+                Row("StaticInfo", "LabelStatus", "Status", None, ("FormatValueMethod", "FormatDeviceStatus")),
+                Row("IconInfo", "LabelBattery", "Battery", P(PropertyNames.BatteryPercentage), ("FormatValueMethod", "FormatBatteryPercentage"), ("Column", "0")),
+                Row("IconInfo", "LabelSignal", "Signal", None, ("FormatValueMethod", "FormatBleSignal"), ("Column", "1"))
+            };
+            var info = new List<Dictionary<string, object>>
+            {
+                Row("KeyValueInfo", "ConfigNameFirmwareVersion", "FirmwareVersion", P(PropertyNames.RadioFirmwareVersion), ("FormatValueMethod", "FormatFirmwareVersion"), ("Icon", "FirmwareVersion")),
+                Row("KeyValueInfo", "ConfigNameConnectedToLoggerAt", "LastConnected", None, ("FormatValueMethod", "FormatLastConnectedTime"))
+            };
+            var actions = new List<Dictionary<string, object>>();
+            if (isGateway)
+            {
+                header.Add(Row("StaticInfo", "ConfigNameNumberOfLoggersInRange", "LoggersInRange", None, ("FormatValueMethod", "FormatNumberOfLoggersInRange")));
+                header.Add(Row("StaticInfo", "LabelStatus", "MessageCode", P(PropertyNames.MessageCode), ("FormatValueMethod", "FormatMessageCode"), ("InfoType", "Error")));
+                info.Add(Row("GatewayProfileInfo", "ConfigurationLabel", "GatewayProfile", P(PropertyNames.GatewayConfigId), ("FormatValueMethod", "FormatGatewayProfileInfo")));
+                actions.Add(Action("NetworkSettings", "ConfigActionNameNetworkSettings", "ConfigActionDescriptionGatewayConfigure", ("HasSubAction", true)));
+                actions.Add(Action("StartGateway", "ConfigActionNameStartGateway", null));
+                actions.Add(Action("StopGateway", "ConfigActionNameStopGateway", null));
+            }
+            else
+            {
+                info.Insert(0, Row("KeyValueInfo", "ConfigNameLoggingInterval", "LoggingInterval", P(PropertyNames.LoggingInterval), ("FormatValueMethod", "FormatLoggingInterval")));
+                info.Insert(1, Row("KeyValueInfo", "ConfigNameConfigurationDateTime", "ConfigurationTime", P(PropertyNames.StartTime), ("FormatValueMethod", "FormatConfigurationTime")));
+                info.Insert(2, Row("KeyValueInfo", "ConfigNameStopOnButtonPush", "StopType", P(PropertyNames.StopTypeButtonOption), ("FormatValueMethod", "FormatStopType")));
+                actions.Add(Action("ConfigureLogger", "ConfigActionNameConfigure", null));
+                actions.Add(Action("StartLoggingNow", "ConfigNameStartLoggingNow", "ConfigDescriptionStartLoggingNow"));
+                actions.Add(Action("DownloadLogger", "ConfigActionNameDownload", "ConfigActionDescriptionDownload"));
+                actions.Add(Action("DailyCheck", "ConfigActionDailyChecks", null, ("Icon", "DailyCheck")));
+                actions.Add(Action("PageLogger", "ConfigActionNamePageLogger", "ConfigActionDescriptionPageLogger"));
+                actions.Add(Action("SetPasskey", "ConfigActionNameSetLoggerPassKey", "ConfigActionDescriptionNotLocked", ("Icon", "Locked")));
+            }
+            actions.Add(Action("UpdateFirmware", "ConfigActionFirmwareUpdate", "ConfigDescriptionUpdateFirmware"));
+
+            return new List<KeyValuePair<string, List<Dictionary<string, object>>>>
+            {
+                new KeyValuePair<string, List<Dictionary<string, object>>>("HeaderInfo", header),
+                new KeyValuePair<string, List<Dictionary<string, object>>>("LoggindAndConfigurationInfo", info),
+                new KeyValuePair<string, List<Dictionary<string, object>>>("Actions", actions)
+            };
+        }
+
+        private static readonly string[] None = new string[0];
+
+        private static string[] P(params string[] propertyNames) => propertyNames;
+
+        private static Dictionary<string, object> Row(string type, string displayName, string automationName, string[] propertyNames, params (string Key, object Value)[] settings)
+        {
+            var row = new Dictionary<string, object>
+            {
+                { "Type", type },
+                { "DisplayName", displayName },
+                { "AutomationName", automationName },
+                { "PropertyNames", propertyNames }
+            };
+            foreach (var (key, value) in settings)
+                row[key] = value;
+            return row;
+        }
+
+        private static Dictionary<string, object> Action(string actionName, string displayName, string description, params (string Key, object Value)[] settings)
+        {
+            var row = Row("ActionInfo", displayName, actionName, None, settings);
+            row["ActionName"] = actionName;
+            if (description != null) row["Description"] = description;
+            return row;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using LorraVex.Devices.Properties;
+using Xamarin.Forms.Xaml;
+
+namespace InTempX.ViewCells.AddLoggerProfiles
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LoggingIntervalViewCell : Config.AppBaseConfigViewCell
+    {
+        public LoggingIntervalViewCell(Dictionary<string, object> config, List<PropertyEntry> property) : base(config, property)
+        {
+            InitializeComponent();
+        }
+    }
+}
