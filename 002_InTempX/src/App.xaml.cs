@@ -115,7 +115,7 @@ namespace InTempX
                 IAppVersion appVersionService = Bootstrapper.Container.GetInstance<IAppVersion>();
 
                 // Get app version info
-                string appVersionInfo = (platformInfoService.CurrentPlatform == LorraVex.Platform.Platform.Android) ?
+                string appVersionInfo = (platformInfoService.CurrentPlatform == LorraVex.Platform.Platform.droid) ?
                                         "v" + appVersionService.GetVersion() + " b" + appVersionService.GetBuild() :
                                         appVersionService.GetVersion() + " build:" + appVersionService.GetBuild();
 

@@ -18,6 +18,30 @@ namespace InTempX.Views.Report { }
 // Other names that single files import and use nothing from.
 namespace Onset.Api.Abstractions { }
 namespace Onset.Api.Common.Utilities { }
-namespace Onset.App.Helpers { }
 namespace Telnotro.Api.Abstractions.Devices { }
 namespace PubSub { }
+
+// Framework and SDK namespaces that single files import and use nothing from (what those files
+// use lives in other namespaces they import too).
+namespace OnsetApp.Interface { }
+namespace OnsetApp.Common { }
+namespace OnsetApp.BL.Bulk.Exceptions { }
+namespace OnsetApp.BL.Constants { }
+namespace OnsetApp.BL.DataModel.OnsetCloud { }
+namespace OnsetApp.BL.Dummies { }
+namespace OnsetApp.BL.Enumerations { }
+namespace OnsetApp.BL.Utilities { }
+namespace OnsetApp.UI.Constants { }
+namespace OnsetApp.UI.Helpers { }
+namespace OnsetApp.UI.Ioc { }
+namespace OnsetApp.UI.ViewModels.ConfigProfiles { }
+namespace OnsetApp.UI.ViewModels.DeviceDetails { }
+namespace OnsetApp.UI.ViewModels.Devices.DeviceInformation { }
+namespace OnsetApp.UI.ViewModels.HoboFileViewer { }
+namespace LorraVex.BLE { }
+namespace LorraVex.Configuration.PropertyList.LoggerPropertyList { }
+namespace LorraVex.Devices.DeviceUtilities { }
+namespace LorraVex.Devices.Services { }
+namespace LorraVex.MX { }
+namespace LorraVex.Platform.Utilities { }
+namespace LorraVex.Responses.ONSETRegister { }

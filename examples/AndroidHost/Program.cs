@@ -37,7 +37,9 @@ namespace AndroidHost
                 return 1;
             }
 
-            Console.WriteLine(SettledPage(phone)?.Title);
+            // A page without a title (a popup drawing its own header) is named by its type.
+            var shown = SettledPage(phone);
+            Console.WriteLine(string.IsNullOrEmpty(shown?.Title) ? shown?.GetType().Name : shown.Title);
 
             Console.In.ReadLine();
             phone.CallActivityOnPause(activity);

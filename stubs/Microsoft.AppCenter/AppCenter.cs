@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.AppCenter (an online service, not reachable here): Start keeps the app secret and
-// the services started; Analytics and Crashes record what they are sent while their service is started.
+// the services started; Analytics records the events it is sent while its service is started, in Events.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,20 +22,22 @@ namespace Microsoft.AppCenter
             }
         }
 
-        public static bool IsStarted(Type service)
+        internal static bool IsStarted(Type service)
         {
             lock (started)
                 return started.Contains(service);
         }
     }
+}
 
-    // What one TrackEvent or TrackError was handed.
-    public class Tracked
+namespace Microsoft.AppCenter.Analytics
+{
+    // One event as TrackEvent was handed it.
+    public class TrackedEvent
     {
-        internal Tracked(string name, Exception exception, IDictionary<string, string> properties)
+        internal TrackedEvent(string name, IDictionary<string, string> properties)
         {
             Name = name;
-            Exception = exception;
             Properties = properties == null
                 ? new Dictionary<string, string>()
                 : properties.ToDictionary(p => p.Key, p => p.Value);
@@ -43,19 +45,14 @@ namespace Microsoft.AppCenter
 
         public string Name { get; }
 
-        public Exception Exception { get; }
-
         public IReadOnlyDictionary<string, string> Properties { get; }
     }
-}
 
-namespace Microsoft.AppCenter.Analytics
-{
     public static class Analytics
     {
-        static readonly List<Tracked> events = new List<Tracked>();
+        static readonly List<TrackedEvent> events = new List<TrackedEvent>();
 
-        public static IReadOnlyList<Tracked> Events
+        public static IReadOnlyList<TrackedEvent> Events
         {
             get { lock (events) return events.ToArray(); }
         }
@@ -65,28 +62,15 @@ namespace Microsoft.AppCenter.Analytics
             if (!AppCenter.IsStarted(typeof(Analytics)))
                 return;
             lock (events)
-                events.Add(new Tracked(name, null, properties));
+                events.Add(new TrackedEvent(name, properties));
         }
     }
 }
 
 namespace Microsoft.AppCenter.Crashes
 {
+    // The crash service, named to AppCenter.Start; the app reports nothing to it itself.
     public static class Crashes
     {
-        static readonly List<Tracked> errors = new List<Tracked>();
-
-        public static IReadOnlyList<Tracked> Errors
-        {
-            get { lock (errors) return errors.ToArray(); }
-        }
-
-        public static void TrackError(Exception exception, IDictionary<string, string> properties = null)
-        {
-            if (!AppCenter.IsStarted(typeof(Crashes)))
-                return;
-            lock (errors)
-                errors.Add(new Tracked(exception?.GetType().FullName, exception, properties));
-        }
     }
 }

@@ -1,5 +1,6 @@
-// Stand-in for SQLiteNetExtensions (not served here): the same reads and writes on a SQLiteAsyncConnection,
-// each run on a worker thread holding the connection's lock, as sqlite-net's own async calls do.
+// Stand-in for SQLiteNetExtensions (not served here): the reads and writes on a SQLiteAsyncConnection that
+// the app's repository calls, each run on a worker thread holding the connection's lock, as sqlite-net's
+// own async calls do.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,17 +13,11 @@ namespace SQLiteNetExtensionsAsync.Extensions
 {
     public static class ReadOperations
     {
-        public static Task<T> GetWithChildrenAsync<T>(this SQLiteAsyncConnection conn, object pk, bool recursive = false) where T : new() =>
-            Locked(conn, c => c.GetWithChildren<T>(pk, recursive));
-
         public static Task<T> FindWithChildrenAsync<T>(this SQLiteAsyncConnection conn, object pk, bool recursive = false) where T : new() =>
             Locked(conn, c => c.FindWithChildren<T>(pk, recursive));
 
         public static Task<List<T>> GetAllWithChildrenAsync<T>(this SQLiteAsyncConnection conn, Expression<Func<T, bool>> filter = null, bool recursive = false) where T : new() =>
             Locked(conn, c => c.GetAllWithChildren(filter, recursive));
-
-        public static Task GetChildrenAsync<T>(this SQLiteAsyncConnection conn, T element, bool recursive = false) =>
-            Locked(conn, c => { c.GetChildren(element, recursive); return true; });
 
         internal static Task<TResult> Locked<TResult>(SQLiteAsyncConnection conn, Func<SQLiteConnection, TResult> work) =>
             Task.Run(() =>
@@ -46,15 +41,6 @@ namespace SQLiteNetExtensionsAsync.Extensions
 
         public static Task InsertOrReplaceAllWithChildrenAsync(this SQLiteAsyncConnection conn, IEnumerable elements, bool recursive = false) =>
             Run(conn, c => c.InsertOrReplaceAllWithChildren(elements, recursive));
-
-        public static Task UpdateWithChildrenAsync(this SQLiteAsyncConnection conn, object element) =>
-            Run(conn, c => c.UpdateWithChildren(element));
-
-        public static Task DeleteAsync(this SQLiteAsyncConnection conn, object element, bool recursive) =>
-            Run(conn, c => c.Delete(element, recursive));
-
-        public static Task DeleteAllAsync(this SQLiteAsyncConnection conn, IEnumerable elements, bool recursive = false) =>
-            Run(conn, c => c.DeleteAll(elements, recursive));
 
         static Task Run(SQLiteAsyncConnection conn, Action<SQLiteConnection> work) =>
             ReadOperations.Locked(conn, c => { work(c); return true; });

@@ -9,20 +9,13 @@ using SQLite;
 
 namespace SQLiteNetExtensions.Extensions
 {
-    public static class ReadOperations
+    internal static class ReadOperations
     {
-        public static T GetWithChildren<T>(this SQLiteConnection conn, object pk, bool recursive = false) where T : new()
-        {
-            var element = conn.Get<T>(pk);
-            conn.GetChildren(element, recursive);
-            return element;
-        }
-
         public static T FindWithChildren<T>(this SQLiteConnection conn, object pk, bool recursive = false) where T : new()
         {
             var element = conn.Find<T>(pk);
             if (element != null)
-                conn.GetChildren(element, recursive);
+                Fill(conn, element, recursive, false, new Loaded());
             return element;
         }
 
@@ -35,14 +28,6 @@ namespace SQLiteNetExtensions.Extensions
                 Fill(conn, element, recursive, false, loaded);
             return elements;
         }
-
-        public static void GetChildren<T>(this SQLiteConnection conn, T element, bool recursive = false)
-        {
-            Fill(conn, element, recursive, false, new Loaded());
-        }
-
-        internal static List<object> Fetch(SQLiteConnection conn, object element, Relation relation) =>
-            Fetch(conn, element, relation, new Loaded(), new List<object>());
 
         static void Fill(SQLiteConnection conn, object element, bool recursive, bool cascadeOnly, Loaded loaded)
         {

@@ -4,6 +4,7 @@
 // one-to-many, and an intermediate row for each many-to-many target not yet joined. A relationship left
 // null is not touched; joins are added, never taken away (the app marks memberships inactive instead).
 // A new entity (auto-increment key still 0) is inserted, never "replaced", so it gets a key of its own.
+// All of one call is one transaction.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +13,7 @@ using SQLiteNetExtensions.Attributes;
 
 namespace SQLiteNetExtensions.Extensions
 {
-    public static class WriteOperations
+    internal static class WriteOperations
     {
         public static void InsertWithChildren(this SQLiteConnection conn, object element, bool recursive = false) =>
             conn.RunInTransaction(() => Insert(conn, element, false, recursive, new Written()));
@@ -25,20 +26,6 @@ namespace SQLiteNetExtensions.Extensions
 
         public static void InsertOrReplaceAllWithChildren(this SQLiteConnection conn, IEnumerable elements, bool recursive = false) =>
             conn.RunInTransaction(() => InsertAll(conn, elements, true, recursive));
-
-        public static void UpdateWithChildren(this SQLiteConnection conn, object element) =>
-            conn.RunInTransaction(() => Join(conn, element));
-
-        public static void Delete(this SQLiteConnection conn, object element, bool recursive) =>
-            conn.RunInTransaction(() => Delete(conn, element, recursive, new Written()));
-
-        public static void DeleteAll(this SQLiteConnection conn, IEnumerable elements, bool recursive = false) =>
-            conn.RunInTransaction(() =>
-            {
-                var deleted = new Written();
-                foreach (var element in elements.Cast<object>().ToList())
-                    Delete(conn, element, recursive, deleted);
-            });
 
         static void InsertAll(SQLiteConnection conn, IEnumerable elements, bool replace, bool recursive)
         {
@@ -109,31 +96,6 @@ namespace SQLiteNetExtensions.Extensions
                 }
             }
             conn.Update(element);
-        }
-
-        // Recursive: the entities of CascadeDelete relationships go first (read from the database when
-        // the property is not loaded), with the intermediate rows of a cascading many-to-many.
-        static void Delete(SQLiteConnection conn, object element, bool recursive, Written deleted)
-        {
-            if (!deleted.Add(element))
-                return;
-            if (recursive)
-            {
-                foreach (var relation in Relations.Of(element.GetType()).Where(r => r.Attribute.Cascades(CascadeOperation.CascadeDelete)))
-                {
-                    var value = relation.Property.GetValue(element);
-                    var related = value == null ? ReadOperations.Fetch(conn, element, relation) : Relations.Items(value).ToList();
-                    if (relation.Kind == RelationKind.ManyToMany)
-                    {
-                        var intermediate = conn.GetMapping(relation.Intermediate);
-                        conn.Execute($"delete from \"{intermediate.TableName}\" where \"{conn.Column(relation.Intermediate, relation.IntermediateOwnKey)}\" = ?",
-                            conn.PrimaryKey(element));
-                    }
-                    foreach (var child in related)
-                        Delete(conn, child, true, deleted);
-                }
-            }
-            conn.Delete(element);
         }
 
         sealed class Written

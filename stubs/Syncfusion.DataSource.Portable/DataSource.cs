@@ -54,8 +54,6 @@ namespace Syncfusion.DataSource
 
         public IReadOnlyList<GroupResult> Groups => groups;
 
-        public IReadOnlyList<GroupResult> GroupResults => groups;
-
         public IReadOnlyList<object> DisplayItems => displayItems;
 
         public void Refresh()

@@ -1,7 +1,7 @@
 // Stand-in for Syncfusion.SfListView.XForms (paid): a list that shows its DataSource's DisplayItems (the
 // records of ItemsSource, grouped by the DataSource's descriptors) as Xamarin.Forms views made from its
 // templates: the header, a group header for each group, an item for each record, the footer. Row indexes
-// count those rows in that order. DragItem plays a user's drag; SelectedItem raises SelectionChanged.
+// count those rows in that order. DragItem plays a user's drag.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -46,22 +46,9 @@ namespace Syncfusion.ListView.XForms
 
         public object ItemData { get; internal set; }
 
-        public object DraggingItem => ItemData;
-
         public int OldIndex { get; internal set; }
 
         public int NewIndex { get; internal set; }
-
-        public bool Handled { get; set; }
-
-        public bool Cancel { get; set; }
-    }
-
-    public class ItemSelectionChangedEventArgs : EventArgs
-    {
-        public IList<object> AddedItems { get; internal set; }
-
-        public IList<object> RemovedItems { get; internal set; }
     }
 
     public class SfListView : ContentView
@@ -77,24 +64,15 @@ namespace Syncfusion.ListView.XForms
         public static readonly BindableProperty HeaderTemplateProperty = Create(nameof(HeaderTemplate), typeof(DataTemplate), null, (l, o, n) => l.Rebuild());
         public static readonly BindableProperty FooterTemplateProperty = Create(nameof(FooterTemplate), typeof(DataTemplate), null, (l, o, n) => l.Rebuild());
 
-        public static readonly BindableProperty SelectedItemProperty = Create(nameof(SelectedItem), typeof(object), null,
-            (l, o, n) => l.SelectionChanged?.Invoke(l, new ItemSelectionChangedEventArgs
-            {
-                AddedItems = n == null ? new List<object>() : new List<object> { n },
-                RemovedItems = o == null ? new List<object>() : new List<object> { o }
-            }));
-
         public static readonly BindableProperty DragStartModeProperty = Create(nameof(DragStartMode), typeof(DragStartMode), DragStartMode.None);
         public static readonly BindableProperty SelectionModeProperty = Create(nameof(SelectionMode), typeof(SelectionMode), SelectionMode.Single);
         public static readonly BindableProperty AutoFitModeProperty = Create(nameof(AutoFitMode), typeof(AutoFitMode), AutoFitMode.None);
-        public static readonly BindableProperty ItemSizeProperty = Create(nameof(ItemSize), typeof(double), 40d);
         public static readonly BindableProperty HeaderSizeProperty = Create(nameof(HeaderSize), typeof(double), 40d);
         public static readonly BindableProperty FooterSizeProperty = Create(nameof(FooterSize), typeof(double), 40d);
         public static readonly BindableProperty IsScrollBarVisibleProperty = Create(nameof(IsScrollBarVisible), typeof(bool), true);
 
         readonly StackLayout rows = new StackLayout { Spacing = 0 };
         readonly List<object> rowItems = new List<object>();
-        int updates;
 
         public SfListView()
         {
@@ -104,19 +82,15 @@ namespace Syncfusion.ListView.XForms
 
         public event EventHandler<ItemDraggingEventArgs> ItemDragging;
 
-        public event EventHandler<ItemSelectionChangedEventArgs> SelectionChanged;
-
         public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public SfDataSource DataSource { get => (SfDataSource)GetValue(DataSourceProperty); set => SetValue(DataSourceProperty, value); }
         public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
         public DataTemplate GroupHeaderTemplate { get => (DataTemplate)GetValue(GroupHeaderTemplateProperty); set => SetValue(GroupHeaderTemplateProperty, value); }
         public DataTemplate HeaderTemplate { get => (DataTemplate)GetValue(HeaderTemplateProperty); set => SetValue(HeaderTemplateProperty, value); }
         public DataTemplate FooterTemplate { get => (DataTemplate)GetValue(FooterTemplateProperty); set => SetValue(FooterTemplateProperty, value); }
-        public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
         public DragStartMode DragStartMode { get => (DragStartMode)GetValue(DragStartModeProperty); set => SetValue(DragStartModeProperty, value); }
         public SelectionMode SelectionMode { get => (SelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
         public AutoFitMode AutoFitMode { get => (AutoFitMode)GetValue(AutoFitModeProperty); set => SetValue(AutoFitModeProperty, value); }
-        public double ItemSize { get => (double)GetValue(ItemSizeProperty); set => SetValue(ItemSizeProperty, value); }
         public double HeaderSize { get => (double)GetValue(HeaderSizeProperty); set => SetValue(HeaderSizeProperty, value); }
         public double FooterSize { get => (double)GetValue(FooterSizeProperty); set => SetValue(FooterSizeProperty, value); }
         public bool IsScrollBarVisible { get => (bool)GetValue(IsScrollBarVisibleProperty); set => SetValue(IsScrollBarVisibleProperty, value); }
@@ -125,18 +99,8 @@ namespace Syncfusion.ListView.XForms
         // for a group header, the record for an item.
         public IReadOnlyList<object> Rows => rowItems;
 
-        public void BeginUpdate() => updates++;
-
-        public void EndUpdate()
-        {
-            if (updates > 0 && --updates == 0)
-                Rebuild();
-        }
-
-        public void RefreshHeader() => Rebuild();
-
-        // A drag of the record at row oldIndex to row newIndex, where drags are on (DragStartMode): the
-        // handlers of ItemDragging see Start and then Drop, and may cancel. True when the drop went through.
+        // A user's drag of the record at row oldIndex to row newIndex, where drags are on (DragStartMode):
+        // the handlers of ItemDragging see Start and then Drop. False when no drag could start.
         public bool DragItem(int oldIndex, int newIndex)
         {
             if (DragStartMode == DragStartMode.None || oldIndex < 0 || oldIndex >= rowItems.Count
@@ -144,11 +108,8 @@ namespace Syncfusion.ListView.XForms
                 return false;
             var start = new ItemDraggingEventArgs { Action = DragAction.Start, ItemData = rowItems[oldIndex], OldIndex = oldIndex, NewIndex = oldIndex };
             ItemDragging?.Invoke(this, start);
-            if (start.Cancel)
-                return false;
-            var drop = new ItemDraggingEventArgs { Action = DragAction.Drop, ItemData = rowItems[oldIndex], OldIndex = oldIndex, NewIndex = newIndex };
-            ItemDragging?.Invoke(this, drop);
-            return !drop.Cancel;
+            ItemDragging?.Invoke(this, new ItemDraggingEventArgs { Action = DragAction.Drop, ItemData = rowItems[oldIndex], OldIndex = oldIndex, NewIndex = newIndex });
+            return true;
         }
 
         void OnDataSourceChanged(SfDataSource oldSource, SfDataSource newSource)
@@ -172,7 +133,7 @@ namespace Syncfusion.ListView.XForms
 
         void Rebuild()
         {
-            if (updates > 0 || DataSource == null)
+            if (DataSource == null)
                 return;
             Syncfusion.SfListView.XForms.RowBuilder.Build(this, rows, rowItems);
         }

@@ -20,3 +20,10 @@ namespace Xamarin.CommunityToolkit.UI.Views
     {
     }
 }
+
+namespace Xamarin.CommunityToolkit.ObjectModel
+{
+    internal static class NamespaceMarker
+    {
+    }
+}

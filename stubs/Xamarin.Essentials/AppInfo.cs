@@ -9,11 +9,7 @@ namespace Xamarin.Essentials
     {
         static Assembly App => Assembly.GetEntryAssembly() ?? typeof(AppInfo).Assembly;
 
-        public static string Name => App.GetName().Name;
-
-        public static string PackageName => App.GetName().Name;
-
-        public static Version Version => App.GetName().Version ?? new Version(1, 0);
+        static Version Version => App.GetName().Version ?? new Version(1, 0);
 
         public static string VersionString => $"{Version.Major}.{Version.Minor}.{Math.Max(Version.Build, 0)}";
 

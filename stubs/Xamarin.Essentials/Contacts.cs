@@ -18,27 +18,9 @@ namespace Xamarin.Essentials
         public override string ToString() => EmailAddress;
     }
 
-    public class ContactPhone
-    {
-        public ContactPhone(string phoneNumber)
-        {
-            PhoneNumber = phoneNumber;
-        }
-
-        public string PhoneNumber { get; set; }
-
-        public override string ToString() => PhoneNumber;
-    }
-
     public class Contact
     {
-        public string DisplayName { get; set; }
-
         public List<ContactEmail> Emails { get; set; } = new List<ContactEmail>();
-
-        public List<ContactPhone> Phones { get; set; } = new List<ContactPhone>();
-
-        public override string ToString() => DisplayName;
     }
 
     public static class Contacts

@@ -1,19 +1,12 @@
 // Stand-in for Xamarin.Essentials (not usable here: the served netstandard build throws): on the phone the
 // message opens in the mail app; here it is kept in Composed (attachments checked to exist), where a run
 // can read it.
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
 
 namespace Xamarin.Essentials
 {
-    public enum EmailBodyFormat
-    {
-        PlainText,
-        Html
-    }
-
     public class EmailAttachment
     {
         public EmailAttachment(string fullPath)
@@ -22,32 +15,15 @@ namespace Xamarin.Essentials
         }
 
         public string FullPath { get; }
-
-        public string FileName => Path.GetFileName(FullPath);
     }
 
     public class EmailMessage
     {
-        public EmailMessage() { }
-
-        public EmailMessage(string subject, string body, params string[] to)
-        {
-            Subject = subject;
-            Body = body;
-            To = new List<string>(to ?? new string[0]);
-        }
-
         public string Subject { get; set; }
 
         public string Body { get; set; }
 
-        public EmailBodyFormat BodyFormat { get; set; }
-
         public List<string> To { get; set; } = new List<string>();
-
-        public List<string> Cc { get; set; } = new List<string>();
-
-        public List<string> Bcc { get; set; } = new List<string>();
 
         public List<EmailAttachment> Attachments { get; set; } = new List<EmailAttachment>();
     }
@@ -61,14 +37,9 @@ namespace Xamarin.Essentials
             get { lock (composed) return composed.ToArray(); }
         }
 
-        public static Task ComposeAsync() => ComposeAsync(new EmailMessage());
-
-        public static Task ComposeAsync(string subject, string body, params string[] to) =>
-            ComposeAsync(new EmailMessage(subject, body, to));
-
         public static Task ComposeAsync(EmailMessage message)
         {
-            foreach (var attachment in message?.Attachments ?? new List<EmailAttachment>())
+            foreach (var attachment in message.Attachments)
             {
                 if (!File.Exists(attachment.FullPath))
                     throw new FileNotFoundException("Attachment not found", attachment.FullPath);

@@ -7,8 +7,6 @@ namespace Xamarin.Essentials
     public class FeatureNotSupportedException : NotSupportedException
     {
         public FeatureNotSupportedException() { }
-
-        public FeatureNotSupportedException(string message) : base(message) { }
     }
 
     public class PermissionException : UnauthorizedAccessException

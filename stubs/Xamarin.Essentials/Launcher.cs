@@ -15,14 +15,12 @@ namespace Xamarin.Essentials
             get { lock (opened) return opened.ToArray(); }
         }
 
-        public static Task OpenAsync(string uri) => OpenAsync(new Uri(uri));
-
-        public static Task OpenAsync(Uri uri)
+        public static Task OpenAsync(string uri)
         {
             if (uri == null)
                 throw new ArgumentNullException(nameof(uri));
             lock (opened)
-                opened.Add(uri);
+                opened.Add(new Uri(uri));
             return Task.CompletedTask;
         }
     }

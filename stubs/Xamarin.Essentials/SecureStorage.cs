@@ -16,14 +16,5 @@ namespace Xamarin.Essentials
             Preferences.Set(key, value, SharedName);
             return Task.CompletedTask;
         }
-
-        public static bool Remove(string key)
-        {
-            var had = Preferences.ContainsKey(key, SharedName);
-            Preferences.Remove(key, SharedName);
-            return had;
-        }
-
-        public static void RemoveAll() => Preferences.Clear(SharedName);
     }
 }

@@ -11,10 +11,10 @@ namespace Xamarin.Essentials
         const string VersionsKey = "VersionTracking.Versions";
         static readonly object gate = new object();
         static string trackedIn;
-        static bool firstEver, firstForVersion;
+        static bool firstForVersion;
 
         // Records this launch once per data folder; later calls read what the first one saw.
-        public static void Track()
+        static void Track()
         {
             lock (gate)
             {
@@ -24,7 +24,6 @@ namespace Xamarin.Essentials
                 trackedIn = folder;
                 var versions = (Preferences.Get(VersionsKey, string.Empty, SharedName) ?? string.Empty)
                     .Split('|').Where(s => s.Length > 0).ToList();
-                firstEver = versions.Count == 0;
                 firstForVersion = !versions.Contains(CurrentVersion);
                 if (firstForVersion)
                 {
@@ -34,12 +33,8 @@ namespace Xamarin.Essentials
             }
         }
 
-        public static bool IsFirstLaunchEver { get { Track(); return firstEver; } }
-
         public static bool IsFirstLaunchForCurrentVersion { get { Track(); return firstForVersion; } }
 
-        public static string CurrentVersion => AppInfo.VersionString;
-
-        public static string CurrentBuild => AppInfo.BuildString;
+        static string CurrentVersion => AppInfo.VersionString;
     }
 }

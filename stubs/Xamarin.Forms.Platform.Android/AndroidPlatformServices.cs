@@ -76,7 +76,7 @@ namespace Xamarin.Forms.Platform.Android
             switch (size)
             {
                 case NamedSize.Default:
-                    return typeof(Button).IsAssignableFrom(targetElementType) ? 14 : typeof(Entry).IsAssignableFrom(targetElementType) || typeof(Editor).IsAssignableFrom(targetElementType) ? 18 : 14;
+                    return typeof(Entry).IsAssignableFrom(targetElementType) || typeof(Editor).IsAssignableFrom(targetElementType) ? 18 : 14;
                 case NamedSize.Micro: return 10;
                 case NamedSize.Small: return 14;
                 case NamedSize.Medium: return 17;

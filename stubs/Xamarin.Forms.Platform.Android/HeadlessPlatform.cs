@@ -25,8 +25,7 @@ namespace Xamarin.Forms.Platform.Android
         internal HeadlessPlatform(Application application)
         {
             _application = application;
-            // Modals pushed before the platform existed were kept by the app's own proxy.
-            _modals.AddRange(application.NavigationProxy.ModalStack);
+            // The app's proxy hands over (pushes here) the modals it kept until now.
             application.NavigationProxy.Inner = this;
             application.PropertyChanged += OnApplicationPropertyChanged;
             application.PageAppearing += OnPageAppearing;

@@ -149,7 +149,7 @@ namespace InTempX.Helpers
         /// CX60x CX600, CX70x CX700. A gateway or an unknown model has none: it gets -1, a value no
         /// family holds, so it matches no family.
         /// </summary>
-        public static DeviceFamily GetDeviceFamily(short modelNumber)
+        public static DeviceFamily GetDeviceFamily(this short modelNumber)
         {
             var name = DeviceModels.Get(modelNumber)?.Name ?? string.Empty;
             if (name == DeviceFamily.CX450.ToString())

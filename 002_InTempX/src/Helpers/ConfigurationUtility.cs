@@ -175,8 +175,8 @@ namespace InTempX.Helpers
                 AppUtilityMethods.GetDeviceFamily(device.ModelNumber) == DeviceFamily.CX700)
             {
                 var alarmProfile = loggerProfile.DeviceAlarmConfigs.First();
-                AppUtilityMethods.AddOrReplace(retVal, "AlarmHysteresisLow", new PropertyValue(TAG_TYPEID.TAGTYPEID_INT1, alarmProfile.AlarmLowTripAction != AlarmTripAction.LATCHED_ALARM ? 1 : 0));
-                AppUtilityMethods.AddOrReplace(retVal, "AlarmHysteresisHigh", new PropertyValue(TAG_TYPEID.TAGTYPEID_INT1, alarmProfile.AlarmHighTripAction != AlarmTripAction.LATCHED_ALARM ? 1 : 0));
+                AppUtilityMethods.AddOrReplace(retVal, "AlarmHysteresisLow", new PropertyValue(TAG_TYPEID.TAGTYPEID_INT1, alarmProfile.AlarmLowTripAction != AlarmTripAction.Consecutive ? 1 : 0));
+                AppUtilityMethods.AddOrReplace(retVal, "AlarmHysteresisHigh", new PropertyValue(TAG_TYPEID.TAGTYPEID_INT1, alarmProfile.AlarmHighTripAction != AlarmTripAction.Consecutive ? 1 : 0));
             }
             // With a shipment, CloudConfigID is written only when a cloud config matches the
             // serial number, and the key is otherwise absent. Without a shipment, -1 is written.

@@ -127,6 +127,7 @@ namespace InTempX.Helpers
         private static void RegisterViewModels(IServiceContainer container)
         {
             container.Register<ITXDevicesViewModel>(new PerContainerLifetime());
+            container.Register<OnsetApp.UI.ViewModels.Devices.DevicesViewModel>(factory => factory.GetInstance<ITXDevicesViewModel>());
             container.Register<LoginPageViewModel>(new PerContainerLifetime());
             container.Register<SettingPageViewModel>(new PerContainerLifetime());
             container.Register<RegisterPageViewModel>(new PerContainerLifetime());

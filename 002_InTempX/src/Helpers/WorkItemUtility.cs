@@ -337,7 +337,7 @@ namespace InTempX.Helpers
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_ERROR_RETRY_YES;
             else if (cloudResult.Result == CloudConnectionStatus.BadRequest)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_ERROR_RETRY_NO;
-            else if (cloudResult.Result == CloudConnectionStatus.Forbidden)
+            else if (cloudResult.Result == CloudConnectionStatus.Invalid_Credentials)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_AUTHENTICATION_ERROR;
             else if (cloudResult.Result == CloudConnectionStatus.Validating)
                 uploadStatus = ITXUploadStatus.UPLOAD_STATE_WAITING;

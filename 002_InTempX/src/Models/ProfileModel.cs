@@ -200,7 +200,7 @@ namespace InTempX.Models
             };
             if (configProfile.AlarmConfigurations != null && configProfile.AlarmConfigurations.Any())
             {
-                // Sorting descending by the measurement-type string puts TEMPERATURE ahead of RH,
+                // Sorting descending by the measurement-type string puts Temperature ahead of RH,
                 // because "T" sorts after "R", so temperature summary lines come first. The
                 // comparison is on the raw string, so a null type sorts last.
                 foreach (var alarmConfig in configProfile.AlarmConfigurations.OrderByDescending(x => x.MeasurementType))

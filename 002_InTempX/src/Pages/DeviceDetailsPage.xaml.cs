@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using InTempX.ViewCells.Config;
 using InTempX.ViewModels.DeviceDetails;
-using LorraVex.Devices.Properties;
+using LorraVex.Devices;
 using OnsetApp.BL.Interfaces;
 using OnsetApp.UI.Utilities.DynamicUI;
 using Xamarin.Forms;
@@ -37,20 +37,22 @@ namespace InTempX.Pages
             if (_isViewLoaded || !(BindingContext is ITXDeviceDetailsViewModel viewModel))
                 return;
             viewModel.SetUpDeviceDetailScreen(_deviceInfo);
-            RenderDeviceDetails(viewModel.Device as Device);
+            RenderDeviceDetails(viewModel.Device);
             _isViewLoaded = true;
         }
 
-        private void RenderDeviceDetails(Device device)
+        private void RenderDeviceDetails(IDevice device)
         {
             SetViewCellMappingsForUIFactory();
+            // The properties a row shows are read from the SDK's device (Device.GetProperty).
+            var deviceProperties = device as Device;
             foreach (var section in GetLayout(device.IsGateway))
             {
                 var layout = GetLayoutByKey(section.Key);
                 foreach (var config in section.Value)
                 {
                     var properties = ((string[])config["PropertyNames"])
-                        .Select(device.GetProperty)
+                        .Select(name => deviceProperties?.GetProperty(name))
                         .Where(p => p != null)
                         .ToList();
                     if (UIFactory.CreateViewCell(config["Type"].ToString(), config, properties) is AppBaseConfigViewCell cell)

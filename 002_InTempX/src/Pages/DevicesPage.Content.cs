@@ -21,7 +21,7 @@ namespace InTempX.Pages
 
         private void InitializeComponent()
         {
-            SetBinding(TitleProperty, "Title");
+            this.SetBinding(TitleProperty, "Title");
             SetDynamicResource(BackgroundColorProperty, "BackgroundColor1");
 
             var refresh = new ToolbarItem { AutomationId = "RefreshButton", Text = Translate("ButtonRefresh") };

@@ -33,16 +33,16 @@ namespace InTempX.Pages
                     AppResources.StandaloneUserInstruction4,
                     AppResources.StandaloneUserInstruction5,
                     AppResources.StandaloneUserInstruction6
-                }, isStandaloneUser: true, isLastItem: false,
-                swipeGestureMessage: AppResources.SwipeRightForItcUser);
+                }, leftArrowVisible: true, rightArrowVisible: false,
+                swipeFooterText: AppResources.SwipeRightForItcUser);
             var connectUserViewModel = new UserTypeSelectionViewModel(AppResources.TitleInTempConnectUser,
                 new ObservableCollection<string>
                 {
                     AppResources.ItcUserInstruction1,
                     AppResources.ItcUserInstruction2,
                     AppResources.ItcUserInstruction3
-                }, isStandaloneUser: false, isLastItem: true,
-                swipeGestureMessage: AppResources.SwipeLeftForStandaloneUser);
+                }, leftArrowVisible: false, rightArrowVisible: true,
+                swipeFooterText: AppResources.SwipeLeftForStandaloneUser);
 
             // The connect-user tab gets Id 0 and is added first, so it comes before the
             // stand-alone tab; each view model's isLastItem and swipe message assume this order,

@@ -22,7 +22,7 @@ namespace InTempX.Pages
             {
                 _self = value;
                 var scope = new NameScope();
-                scope.RegisterName("Self", value);
+                ((INameScope)scope).RegisterName("Self", value);
                 NameScope.SetNameScope(this, scope);
             }
         }

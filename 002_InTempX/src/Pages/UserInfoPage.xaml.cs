@@ -38,7 +38,7 @@ namespace InTempX.Pages
             var localUserKeyValuePairTemplate = new DataTemplate(LoadLocalUserKeyValuePairTemplate);
 
             var headerStyle = new Style(typeof(StackLayout));
-            headerStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(20, 7) });
+            headerStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(20, 7) });
             headerStyle.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 40d });
             headerStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = new DynamicResource("GrayBackgroundColor") });
 

@@ -308,7 +308,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = 2.22222, //36°F
                                 HighAlarmLimit = 7.77778, //46°F
-                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
+                                AlarmTripAction = (int)AlarmTripAction.Cumulative,
                                 IsAudibleAlarmEnabled=false
                             },
                         }
@@ -345,7 +345,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = 2,
                                 HighAlarmLimit = 8,
-                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
+                                AlarmTripAction = (int)AlarmTripAction.Cumulative,
                                 IsAudibleAlarmEnabled = true,
                             },
                         }
@@ -382,7 +382,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = -25,
                                 HighAlarmLimit = -15,
-                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
+                                AlarmTripAction = (int)AlarmTripAction.Cumulative,
                                 IsAudibleAlarmEnabled = true,
                             },
                         }
@@ -419,7 +419,7 @@ namespace InTempX.Services
                                 LowAlarmTripAction = null,
                                 LowAlarmLimit = 15, //59°F
                                 HighAlarmLimit = 25, //77°F
-                                AlarmTripAction = (int)AlarmTripAction.InstantEvent,
+                                AlarmTripAction = (int)AlarmTripAction.Cumulative,
                                 IsAudibleAlarmEnabled = true,
                             },
                         }
@@ -469,8 +469,8 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 1,
                                 NumberOfSamplesBeforeLowAlarmTrip =1,
-                                HighAlarmTripAction = (int)AlarmTripAction.LATCHED_ALARM,
-                                LowAlarmTripAction = (int)AlarmTripAction.LATCHED_ALARM,
+                                HighAlarmTripAction = (int)AlarmTripAction.Consecutive,
+                                LowAlarmTripAction = (int)AlarmTripAction.Consecutive,
                                 LowAlarmLimit = 15, //15°C
                                 HighAlarmLimit = 25, //25°C
                                 AlarmTripAction = null,
@@ -506,8 +506,8 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 1,
                                 NumberOfSamplesBeforeLowAlarmTrip = 1,
-                                HighAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
-                                LowAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
+                                HighAlarmTripAction =(int)AlarmTripAction.Consecutive,
+                                LowAlarmTripAction =(int)AlarmTripAction.Consecutive,
                                 LowAlarmLimit = 2, //2°C
                                 HighAlarmLimit = 8, //8°C
                                 AlarmTripAction = null,
@@ -543,8 +543,8 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 1,
                                 NumberOfSamplesBeforeLowAlarmTrip = 1,
-                                HighAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
-                                LowAlarmTripAction =(int)AlarmTripAction.LATCHED_ALARM,
+                                HighAlarmTripAction =(int)AlarmTripAction.Consecutive,
+                                LowAlarmTripAction =(int)AlarmTripAction.Consecutive,
                                 LowAlarmLimit = -25, //-25°C
                                 HighAlarmLimit = -15, //-15°C
                                 AlarmTripAction = null,
@@ -594,7 +594,7 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 4,
                                 NumberOfSamplesBeforeLowAlarmTrip =null,
-                                HighAlarmTripAction =(int)AlarmTripAction.InstantEvent,
+                                HighAlarmTripAction =(int)AlarmTripAction.Cumulative,
                                 LowAlarmTripAction =null,
                                 LowAlarmLimit = null,
                                 HighAlarmLimit = -60, //-60°C
@@ -645,7 +645,7 @@ namespace InTempX.Services
                                 NumberOfSamplesBeforeAlarmTrip = null,
                                 NumberOfSamplesBeforeHighAlarmTrip = 4,
                                 NumberOfSamplesBeforeLowAlarmTrip =null,
-                                HighAlarmTripAction =(int)AlarmTripAction.InstantEvent,
+                                HighAlarmTripAction =(int)AlarmTripAction.Cumulative,
                                 LowAlarmTripAction =null,
                                 LowAlarmLimit = null,
                                 HighAlarmLimit = -100, //-100°C

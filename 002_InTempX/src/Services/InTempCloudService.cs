@@ -145,7 +145,7 @@ namespace InTempX.Services
             }
             else if (loginStatus.Result == CloudConnectionStatus.Invalid_Credentials)
                 return new CloudResult(loginStatus.Result, CloudType.InTemp, loginStatus.Message);
-            else if (loginStatus.Result == CloudConnectionStatus.WebServiceUnavailable || loginStatus.Result == CloudConnectionStatus.Forbidden)
+            else if (loginStatus.Result == CloudConnectionStatus.WebServiceUnavailable || loginStatus.Result == CloudConnectionStatus.Invalid_Credentials)
                 return new CloudResult(CloudConnectionStatus.WebServiceUnavailable, CloudType.InTemp, AppResources.ServerNotResponding);
             else if (loginStatus.Result == CloudConnectionStatus.NetworkError)
                 return new CloudResult(CloudConnectionStatus.NetworkError, CloudType.InTemp, AppResources.NoInternetConnection);

@@ -1,6 +1,6 @@
 #region header
 
-using Onset.App.Helpers;
+using OnsetApp.Helpers;
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;

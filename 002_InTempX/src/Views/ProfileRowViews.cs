@@ -19,7 +19,7 @@ namespace InTempX.Views
             var tap = new TapGestureRecognizer();
             tap.SetBinding(TapGestureRecognizer.CommandProperty, "AddProfileCommand");
             icon.GestureRecognizers.Add(tap);
-            SetBinding(IsVisibleProperty, "IsAddButtonVisible");
+            this.SetBinding(IsVisibleProperty, "IsAddButtonVisible");
             Content = icon;
         }
     }

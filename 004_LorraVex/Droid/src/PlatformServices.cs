@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using LorraVex.Common;
@@ -57,13 +56,12 @@ namespace LorraVex.Droid
     }
 
     /// <summary>
-    /// Network state from the platform's connectivity; reachability by asking the URL.
+    /// Network state from the platform's connectivity; reachability by asking the cloud in use.
     /// </summary>
     public class NetworkService : INetworkService
     {
-        static readonly HttpClient Http = new HttpClient();
-
-        public event EventHandler<bool> ConnectivityChanged;
+        /// <summary>The platform's connectivity stand-in reports no changes, so this is never raised.</summary>
+        public event EventHandler<bool> ConnectivityChanged { add { } remove { } }
 
         public bool HasNetworkAccess() => Essentials.Connectivity.NetworkAccess == Essentials.NetworkAccess.Internet;
 
@@ -76,25 +74,15 @@ namespace LorraVex.Droid
         public IList<NetworkProfile> ConnectionProfiles =>
             Essentials.Connectivity.ConnectionProfiles.Select(p => (NetworkProfile)(int)p).ToList();
 
-        /// <summary>True when the URL's server answers (any HTTP status) within the timeout.</summary>
+        /// <summary>
+        /// Whether the internet the app works with can be reached. On this platform that is the
+        /// cloud the app uses (the setting INTEMPX_CLOUD_URL): it is asked in place of the URL
+        /// given, which is not called.
+        /// </summary>
         public async Task<bool> IsReachable(string url = "https://www.google.com", int msTimeout = 5000)
         {
-            if (!HasNetworkAccess())
-                return false;
-            try
-            {
-                using (var cts = new System.Threading.CancellationTokenSource(msTimeout))
-                using (var request = new HttpRequestMessage(HttpMethod.Head, url))
-                using (await Http.SendAsync(request, cts.Token))
-                    return true;
-            }
-            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException || ex is InvalidOperationException)
-            {
-                return false;
-            }
+            return HasNetworkAccess() && await LorraVex.Cloud.Web.CloudEndpoint.IsReachable(msTimeout);
         }
-
-        internal void RaiseConnectivityChanged() => ConnectivityChanged?.Invoke(this, HasNetworkAccess());
     }
 
     /// <summary>

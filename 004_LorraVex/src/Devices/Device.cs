@@ -288,6 +288,11 @@ namespace LorraVex.Devices
         {
             var reading = StatusValue($"{sensor.ChannelName}.{PropertyNames.CurrentReading}");
             sensor.CurrentReading = reading?.AsDouble ?? double.NaN;
+            PropertyValue Alarm(string which) => GetProperty($"{sensor.ChannelName}.Sensor.Alarm.{which}")?.GetPropertyValue();
+            sensor.AlarmHighEnabled = new PropertyValue(Alarm("High.Enabled")?.AsBoolean ?? false);
+            sensor.AlarmLowEnabled = new PropertyValue(Alarm("Low.Enabled")?.AsBoolean ?? false);
+            sensor.AlarmHighRealValue = Alarm("High.Value");
+            sensor.AlarmLowRealValue = Alarm("Low.Value");
             return sensor;
         }
 

@@ -98,6 +98,14 @@ namespace LorraVex.Sensors
 
         /// <summary>The last reading in SI units, NaN while none has been taken.</summary>
         public double CurrentReading { get; internal set; } = double.NaN;
+
+        /// <summary>Whether the high / low alarm is on, as the device's header has it (false when it has none).</summary>
+        public PropertyValue AlarmHighEnabled { get; internal set; } = new PropertyValue(false);
+        public PropertyValue AlarmLowEnabled { get; internal set; } = new PropertyValue(false);
+
+        /// <summary>The high / low alarm limit in SI units as the header has it; null when it has none.</summary>
+        public PropertyValue AlarmHighRealValue { get; internal set; }
+        public PropertyValue AlarmLowRealValue { get; internal set; }
     }
 
     /// <summary>

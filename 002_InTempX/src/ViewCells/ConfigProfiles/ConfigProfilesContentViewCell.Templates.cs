@@ -38,7 +38,7 @@ namespace InTempX.ViewCells.ConfigProfiles
         {
             if (NameScope.GetNameScope(this) != null) return;
             var scope = new NameScope();
-            scope.RegisterName("Self", Self);
+            ((INameScope)scope).RegisterName("Self", Self);
             NameScope.SetNameScope(this, scope);
         }
 

@@ -232,7 +232,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
 
         #region Private methods
         /// <summary>
-        /// Falls back to InstantEvent when the family or field name doesn't match or the stored
+        /// Falls back to Cumulative when the family or field name doesn't match or the stored
         /// action is null.
         /// </summary>
         private AlarmTripAction GetAlarmTripAction(AlarmConfigurations deviceAlarmConfig, DeviceFamily deviceFamily)
@@ -241,7 +241,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             switch (deviceFamily)
             {
                 case DeviceFamily.CX400:
-                    return deviceAlarmConfig.AlarmTripAction ?? AlarmTripAction.InstantEvent;
+                    return deviceAlarmConfig.AlarmTripAction ?? AlarmTripAction.Cumulative;
                 case DeviceFamily.CX450:
                 case DeviceFamily.CX500:
                 case DeviceFamily.CX600:
@@ -258,7 +258,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
                     break;
             }
 
-            return AlarmTripAction.InstantEvent;
+            return AlarmTripAction.Cumulative;
         }
 
         /// <summary>

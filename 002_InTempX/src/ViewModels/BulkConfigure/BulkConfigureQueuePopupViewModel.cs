@@ -464,7 +464,7 @@ namespace InTempX.ViewModels.BulkConfigure
                 // The percentage is truncated to an int, so 99.9 shows as 99.
                 configProgressItem.Progress = (int)msg.ProgressPercentage;
             }
-            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.NONDETERMINISTIC)
+            else if (msg.ProgressState == ConfigurationProgressStatus.PROGRESS_STATE.DETERMINISTIC)
             {
                 if (!msg.TelnotroDevice.IsGateway)
                 {

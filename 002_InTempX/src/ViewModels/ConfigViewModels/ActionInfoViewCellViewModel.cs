@@ -419,7 +419,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 // header is corrupt; corrupt data always makes it visible. A started single-use
                 // logger with a sound header and data hides configure.
                 IsActionVisible = !((!isSingleUseLogger || device.Device.Status == DeviceStatus.LOGGING ||
-                                     device.Device.Status == DeviceStatus.CONFIGURED_LOGGING)
+                                     device.Device.Status == DeviceStatus.LOGGING)
                                      && !AppUtilityMethods.IsHeaderCorrupt(device.Device)) || AppUtilityMethods.IsDataCorrupt(device.Device);
 
                 // Shipment rules apply only to InTempConnect users; others keep the enablement set
@@ -535,7 +535,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 // and data, header and calibration are all sound; enablement comes from the
                 // logger's own CanPerformCheck.
                 IsActionVisible = chkBoxStatus.IsDailyCheckEnabled && (device.Status == DeviceStatus.LOGGING
-                                  || device.Status == DeviceStatus.CONFIGURED_LOGGING) &&
+                                  || device.Status == DeviceStatus.LOGGING) &&
                                   (!AppUtilityMethods.IsDataCorrupt(device) && !AppUtilityMethods.IsHeaderCorrupt(device) &&
                                   !AppUtilityMethods.IsLoggerCalibrationCorruptOrDefault(device));
 

@@ -1020,13 +1020,13 @@ namespace InTempX.ViewModels.DeviceDetails
                                 string.Empty, AppResources.ButtonNameOk,
                                  null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.ETHERNET_NOT_CONNECTED:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.CONFIGURATION_FAILED:
                                 await DialogService.ShowMessage(AppResources.TitleGateway,
                                 _isSaveOperation ? AppResources.LabelEthernetSettingSavedErrorTestingEthernetConnection : AppResources.LabelErrorTestingEthernetConnection,
                                 string.Empty, AppResources.ButtonNameOk,
                                  null);
                                 break;
-                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.UNKNOWN:
+                            case ConfigurationProgressStatus.GATEWAY_NETWORK_CONFIGURATION_STATUS.ETHERNET_NOT_CONNECTED:
                                 // Unreachable and timeout results choose their message by network
                                 // type. Anything other than Ethernet is treated as Wi‑Fi.
                                 if (msg.NetworkConfigurationType == GATEWAY_NETWORK_TYPE.Ethernet)
@@ -1172,7 +1172,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = string.Empty;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_WEBCONFIGID)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_LOCATION)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -1180,7 +1180,7 @@ namespace InTempX.ViewModels.DeviceDetails
                         _configurationDialogStateChanged.Description = string.Empty;
                         OnsetApplication.AppMessenger.Publish(_configurationDialogStateChanged);
                     }
-                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_LOCATION)
+                    else if (msg.ConfigureState == ConfigurationProgressStatus.CONFIGURE_STATUS.CONFIGURING_WEBCONFIGID)
                     {
                         _configurationDialogStateChanged.Percentage = msg.ProgressPercentage;
                         _configurationDialogStateChanged.IsInderminate = false;
@@ -2527,46 +2527,46 @@ namespace InTempX.ViewModels.DeviceDetails
             if (_exportDialog.ID != _exportDialogID)
                 return;
 
-            if (obj.ExportStatus == ExportStatus.ExportStarting)
+            if (obj.ExportStatus == ExportStatus.REPORT_INIT)
             {
                 _exportDialog.Description = $"{AppResources.MessageInitialisingExporter}\n{AppResources.MessageTapToCancel}";
                 _exportDialog.IsInderminate = true;
             }
-            else if (obj.ExportStatus == ExportStatus.PreparingData)
+            else if (obj.ExportStatus == ExportStatus.WORKING_FORMATTING_DATA)
             {
                 _exportDialog.Description = $"{InTempX.Resources.AppResources.MessageCompilingData}\n{AppResources.MessageTapToCancel}";
                 _exportDialog.IsInderminate = true;
             }
-            else if (obj.ExportStatus == ExportStatus.WritingCell)
+            else if (obj.ExportStatus == ExportStatus.WORKING_FORMATTING_HEADER)
             {
                 _exportDialog.Description = $"{AppResources.MessageFormattingColumn} {obj.CurrentChannel}\n{AppResources.MessageTapToCancel}";
                 _exportDialog.IsInderminate = false;
                 _exportDialog.Percentage = obj.Percentage;
             }
-            else if (obj.ExportStatus == ExportStatus.WritingColumn)
+            else if (obj.ExportStatus == ExportStatus.WORKING_WRITING_HEADER)
             {
                 _exportDialog.Description = $"{AppResources.MessageWritingColumn} {obj.CurrentChannel}\n{AppResources.MessageTapToCancel}";
                 _exportDialog.IsInderminate = false;
                 _exportDialog.Percentage = obj.Percentage;
             }
-            else if (obj.ExportStatus == ExportStatus.WritingRow)
+            else if (obj.ExportStatus == ExportStatus.WORKING_WRITING_ROWS)
             {
                 _exportDialog.Description = $"{AppResources.MessageWritingRow} {obj.CurrentChannel}\n{AppResources.MessageTapToCancel}";
                 _exportDialog.IsInderminate = false;
                 _exportDialog.Percentage = obj.Percentage;
             }
-            else if (obj.ExportStatus == ExportStatus.SavingFile)
+            else if (obj.ExportStatus == ExportStatus.REPORT_FINALISING)
             {
                 _exportDialog.Description = $"{AppResources.MessageSavingFile}\n{AppResources.MessageTapToCancel}";
                 _exportDialog.IsInderminate = true;
             }
-            else if (obj.ExportStatus == ExportStatus.PageCompleted)
+            else if (obj.ExportStatus == ExportStatus.WORKING_FINISHING_PAGE)
             {
                 _exportDialog.Description =   string.Format(InTempX.Resources.AppResources.MessageWritingPage, obj.CurrentPageNumber);
                 _exportDialog.IsInderminate = false;
                 _exportDialog.Percentage = obj.Percentage;
             }
-            else if (obj.ExportStatus == ExportStatus.Completed)
+            else if (obj.ExportStatus == ExportStatus.REPORT_FINISHED)
             {
             }
 

@@ -712,7 +712,7 @@ namespace InTempX.ViewModels.Devices
                     IsConnectingToDevice = false;
                     ShouldShowScanningAnimation();
                 }
-                else if (obj.Status == STATUS_CODES.STATUS_DEVICE_CONNECTION_FAILED || obj.Status == STATUS_CODES.STATUS_DEVICE_NOT_RESPONDING || obj.Status == STATUS_CODES.STATUS_CANCELLED)
+                else if (obj.Status == STATUS_CODES.STATUS_DEVICE_CONNECTION_FAILED || obj.Status == STATUS_CODES.STATUS_COMMAND_TIMED_OUT || obj.Status == STATUS_CODES.STATUS_CANCELLED)
                 {
                     IsConnectingToDevice = false;
                     await NavigationService.HideDialog();

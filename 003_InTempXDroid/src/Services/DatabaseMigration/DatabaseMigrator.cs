@@ -9,7 +9,8 @@ using InTempX.Models.DatabaseEntities;
 using LorraVex.HOBO;
 using System.IO;
 using System.Linq.Expressions;
-using LorraVex.Device.HOBO;
+using User = InTempX.Models.DatabaseEntities.User;
+using Account = InTempX.Models.DatabaseEntities.Account;
 using InTempX.Messages;
 using OnsetApp.BL.Helpers;
 using OnsetApp.UI.Utilities;
@@ -909,7 +910,7 @@ namespace InTempX.Droid.Services.DatabaseMigration
                 LowAlarmLimit = isHumidityLowAlarmEnabled
                     ? loggerConfiguration.GetDouble("RH_LOW_ALARM_VALUE")
                     : (double?)null,
-                MeasurementType = MeasurementType.RelativeHumidity.ToString()
+                MeasurementType = MeasurementType.RH.ToString()
             });
             return deviceConfigurationProfile;
         }
@@ -1307,16 +1308,16 @@ namespace InTempX.Droid.Services.DatabaseMigration
                     return startLoggingOption;
                 // Recording After Delay
                 case 2:
-                    return (int)StartLoggingOption.DelayStart;
+                    return (int)StartLoggingOption.START_AFTER_DELAY;
                 // Immediately
                 case 3:
-                    return (int)StartLoggingOption.Immediately;
+                    return (int)StartLoggingOption.START_NOW;
                 // At Specific Time
                 case 4:
-                    return (int)StartLoggingOption.AtSpecificTime;
+                    return (int)StartLoggingOption.START_AT_DATE;
                 // Above Threshold
                 case 5:
-                    return (int)StartLoggingOption.AboveThreshold;
+                    return (int)StartLoggingOption.START_ON_BUTTON;
                 default:
                     return 0;
             }

@@ -1,5 +1,5 @@
 using Java.Sql;
-using NordeTor.BL.Helpers;
+using OnsetApp.BL.Helpers;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -6,7 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using OnsetApp.BL.Interfaces;
-using OnsetApp.UI.Services.FileService;
+using OnsetApp.BL.Models;
 using Xamarin.Essentials;
 
 namespace OnsetApp.UI.Droid.Services

@@ -12,7 +12,7 @@ namespace OnsetApp.BL.Interfaces
     /// </summary>
     public interface IDeviceService
     {
-        IDevice ConnectedDevice { get; }
+        Device ConnectedDevice { get; }
 
         void StartDiscovery();
 

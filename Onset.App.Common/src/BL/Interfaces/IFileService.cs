@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using OnsetApp.UI.Services.FileService;
+using OnsetApp.BL.Models;
 
 namespace OnsetApp.BL.Interfaces
 {

@@ -23,7 +23,7 @@ namespace OnsetApp.UI.Services
             NorsaFen.Current.Subscribe<DeviceConnectionStateChangedMessege>(OnConnectionStateChanged);
         }
 
-        public IDevice ConnectedDevice { get; private set; }
+        public Device ConnectedDevice { get; private set; }
 
         public void StartDiscovery()
         {
@@ -40,8 +40,8 @@ namespace OnsetApp.UI.Services
             try
             {
                 var connected = await device.Connect(password, cancellationToken);
-                if (connected != null && connected.IsConnected)
-                    ConnectedDevice = connected;
+                if (connected is Device connectedDevice && connectedDevice.IsConnected)
+                    ConnectedDevice = connectedDevice;
             }
             catch (Exception ex)
             {
@@ -65,13 +65,13 @@ namespace OnsetApp.UI.Services
 
         public PropertyEntry GetProperty(string propertyName)
         {
-            return (ConnectedDevice as Device)?.GetProperty(propertyName);
+            return ConnectedDevice?.GetProperty(propertyName);
         }
 
         public async Task<bool> SetPassword(string passkey)
         {
-            if (!(ConnectedDevice is Device device)) return false;
-            return await device.SetPassword(passkey);
+            if (ConnectedDevice == null) return false;
+            return await ConnectedDevice.SetPassword(passkey);
         }
 
         private void OnConnectionStateChanged(DeviceConnectionStateChangedMessege message)

@@ -4,6 +4,7 @@ using OnsetApp.BL.Interfaces;
 using OnsetApp.UI.Interfaces;
 using OnsetApp.UI.Services;
 using OnsetApp.UI.Services.DialogService;
+using OnsetApp.UI.Services.FileService;
 using OnsetApp.UI.ViewModels;
 
 namespace OnsetApp.UI.Utilities
@@ -27,7 +28,7 @@ namespace OnsetApp.UI.Utilities
             container.Register<IDeviceService, DeviceService>(new PerContainerLifetime());
             container.Register<IFilterService, FilterService>(new PerContainerLifetime());
             container.Register<IBulkConfigurationService, BulkConfigurationService>(new PerContainerLifetime());
-            // LocationService (LorraVex.Utilities.ILocationService) is registered once Essentials has Geolocation.
+            container.Register<LorraVex.Utilities.ILocationService, LocationService>(new PerContainerLifetime());
             container.Register<IZipFileService, ZipFileService>(new PerContainerLifetime());
             container.Register<FilePickerPopupViewModel>(new PerContainerLifetime());
             container.Register<HelpAboutViewModel>(new PerContainerLifetime());

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using OnsetApp.BL.Helpers;
 using OnsetApp.UI.Interfaces;
 
-namespace OnsetApp.UI.Services
+namespace OnsetApp.UI.Services.FileService
 {
     /// <summary>
     /// Zips a folder into one file, replacing a zip of that name.

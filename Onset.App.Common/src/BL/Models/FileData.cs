@@ -1,6 +1,6 @@
 using System;
 
-namespace OnsetApp.UI.Services.FileService
+namespace OnsetApp.BL.Models
 {
     /// <summary>
     /// A file that was saved or picked: where it is, its name, when it was made and (picked) its
