@@ -7,8 +7,9 @@ namespace InTempX.Pages
     /// <summary>
     /// The device's screen layout (the logger component profile that AppConstants names): its
     /// sections, each a list of rows. A row is the configuration its cell and view model read
-    /// (Type, DisplayName, FormatValueMethod, HeaderName, Icon, ActionName, Description,
-    /// AutomationName) and the device properties it shows (PropertyNames).
+    /// (Type, DisplayName, FormatValueMethod, HeaderName, Icon, Column, ActionName, Description,
+    /// AutomationName) and the device properties it shows (PropertyNames). IconInfo rows name the
+    /// icon that IconInfoViewCell draws (Battery, BleSignal, Alarm, NetworkStatus).
     /// </summary>
     public partial class DeviceDetailsPage : ContentPage
     {
@@ -20,17 +21,18 @@ namespace InTempX.Pages
                 Row("StaticInfo", "LabelSerialNumber", "SerialNumber", P(PropertyNames.SerialNumber), ("FormatValueMethod", "FormatSerialNumber"), ("FontAttribute", "Bold")),
                 Row("StaticInfo", "LabelModelNumber", "ModelNumber", P(PropertyNames.ModelNumber), ("FormatValueMethod", "FormatModelNumber")),
                 Row("StaticInfo", "LabelStatus", "Status", None, ("FormatValueMethod", "FormatDeviceStatus")),
-                Row("IconInfo", "LabelBattery", "Battery", P(PropertyNames.BatteryPercentage), ("FormatValueMethod", "FormatBatteryPercentage"), ("Column", "0")),
-                Row("IconInfo", "LabelSignal", "Signal", None, ("FormatValueMethod", "FormatBleSignal"), ("Column", "1"))
+                Row("IconInfo", "LabelBattery", "Battery", P(PropertyNames.BatteryPercentage), ("FormatValueMethod", "FormatBatteryPercentage"), ("Icon", "Battery"), ("Column", "0")),
+                Row("IconInfo", "LabelSignal", "Signal", None, ("FormatValueMethod", "FormatBleSignal"), ("Icon", "BleSignal"), ("Column", "1"))
             };
             var info = new List<Dictionary<string, object>>
             {
                 Row("KeyValueInfo", "ConfigNameFirmwareVersion", "FirmwareVersion", P(PropertyNames.RadioFirmwareVersion), ("FormatValueMethod", "FormatFirmwareVersion"), ("Icon", "FirmwareVersion")),
-                Row("KeyValueInfo", "ConfigNameConnectedToLoggerAt", "LastConnected", None, ("FormatValueMethod", "FormatLastConnectedTime"))
+                Row("KeyValueInfo", "ConfigNameConnectedToLoggerAt", "LastConnected", P(PropertyNames.DeviceTime), ("FormatValueMethod", "FormatLastConnectedTime"))
             };
             var actions = new List<Dictionary<string, object>>();
             if (isGateway)
             {
+                header.Add(Row("IconInfo", "LabelNetworkStatus", "NetworkStatus", None, ("FormatValueMethod", "FormatGatewayCloudInfo"), ("Icon", "NetworkStatus"), ("Column", "1")));
                 header.Add(Row("StaticInfo", "ConfigNameNumberOfLoggersInRange", "LoggersInRange", None, ("FormatValueMethod", "FormatNumberOfLoggersInRange")));
                 header.Add(Row("StaticInfo", "LabelStatus", "MessageCode", P(PropertyNames.MessageCode), ("FormatValueMethod", "FormatMessageCode"), ("InfoType", "Error")));
                 info.Add(Row("GatewayProfileInfo", "ConfigurationLabel", "GatewayProfile", P(PropertyNames.GatewayConfigId), ("FormatValueMethod", "FormatGatewayProfileInfo")));
@@ -40,6 +42,7 @@ namespace InTempX.Pages
             }
             else
             {
+                header.Add(Row("IconInfo", "LabelAlarm", "Alarm", None, ("FormatValueMethod", "FormatDeviceAlarm"), ("Icon", "Alarm"), ("Column", "1")));
                 info.Insert(0, Row("KeyValueInfo", "ConfigNameLoggingInterval", "LoggingInterval", P(PropertyNames.LoggingInterval), ("FormatValueMethod", "FormatLoggingInterval")));
                 info.Insert(1, Row("KeyValueInfo", "ConfigNameConfigurationDateTime", "ConfigurationTime", P(PropertyNames.StartTime), ("FormatValueMethod", "FormatConfigurationTime")));
                 info.Insert(2, Row("KeyValueInfo", "ConfigNameStopOnButtonPush", "StopType", P(PropertyNames.StopTypeButtonOption), ("FormatValueMethod", "FormatStopType")));

@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace InTempX.Tests
+{
+    // The app as examples/AndroidHost starts it: MainActivity created through the Mono.Android stand-in
+    // and taken through OnCreate, OnStart and OnResume, on an empty data folder, with mock BLE on and the
+    // cloud replacement on this machine. One app a test run (Android keeps one per process); the tests
+    // that use it run one after another and drive it as a user would.
+    public sealed class RunningApp : IDisposable
+    {
+        public Instrumentation Phone { get; } = new Instrumentation();
+        public Activity Activity { get; private set; }
+        public string DataFolder { get; }
+        public CloudReplacement.CloudServer Cloud { get; }
+
+        public RunningApp()
+        {
+            DataFolder = Directory.CreateTempSubdirectory("intempx").FullName;
+            Environment.SetEnvironmentVariable("INTEMPX_DATA", DataFolder);
+            Cloud = CloudReplacement.CloudServer.Start(Path.Combine(DataFolder, "cloud"));
+            Environment.SetEnvironmentVariable("INTEMPX_CLOUD_URL", Cloud.BaseUrl);
+            OnsetApp.UI.Utilities.Preferences.UseMockImplementation = true;
+
+            Activity = Phone.NewActivity(typeof(InTempX.Droid.MainActivity), new Intent(Intent.ActionMain));
+            Phone.CallActivityOnCreate(Activity, null);
+            Phone.CallActivityOnStart(Activity);
+            Phone.CallActivityOnResume(Activity);
+        }
+
+        public T Resolve<T>() => OnsetApp.UI.Utilities.Bootstrapper.Container.GetInstance<T>();
+
+        // Runs on the app's main thread, as a tap would.
+        public T OnMain<T>(Func<T> action)
+        {
+            T result = default;
+            Phone.RunOnMainSync(() => result = action());
+            return result;
+        }
+
+        public void OnMain(Action action) => Phone.RunOnMainSync(action);
+
+        // The top popup if any, else the top modal page, else the main page's current tab.
+        public Page ShownPage => OnMain(() =>
+        {
+            var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
+            if (popup != null)
+                return popup;
+            var main = Xamarin.Forms.Application.Current?.MainPage;
+            var page = main?.Navigation.ModalStack.LastOrDefault() ?? main;
+            while (page is IPageContainer<Page> container && container.CurrentPage != null)
+                page = container.CurrentPage;
+            return page;
+        });
+
+        // Waits (at most 30 s) until the condition holds on the main thread.
+        public void WaitFor(Func<bool> condition, string what)
+        {
+            for (int waited = 0; waited < 30000; waited += 50)
+            {
+                Phone.WaitForIdleSync();
+                if (OnMain(condition))
+                    return;
+                Thread.Sleep(50);
+            }
+            throw new TimeoutException("Gave up waiting for " + what);
+        }
+
+        public TPage WaitForPage<TPage>() where TPage : Page
+        {
+            WaitFor(() => ShownPage is TPage, typeof(TPage).Name);
+            return (TPage)ShownPage;
+        }
+
+        // Runs a view model command as a tap does; the test then waits for the result it expects.
+        public void Tap(System.Windows.Input.ICommand command, object parameter = null)
+        {
+            OnMain(() => command.Execute(parameter));
+            Phone.WaitForIdleSync();
+        }
+
+        public void Dispose()
+        {
+            Phone.CallActivityOnPause(Activity);
+            Phone.CallActivityOnStop(Activity);
+            Phone.CallActivityOnDestroy(Activity);
+            Cloud.Dispose();
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<RunningApp> { }
+}

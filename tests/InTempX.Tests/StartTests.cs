@@ -1,0 +1,25 @@
+using System.Linq;
+using InTempX.Models.DatabaseEntities;
+using OnsetApp.UI.Services.SqliteService;
+using Xunit;
+
+namespace InTempX.Tests
+{
+    [Collection("app")]
+    public class StartTests
+    {
+        readonly RunningApp _app;
+
+        public StartTests(RunningApp app) => _app = app;
+
+        [Fact]
+        public void FirstStartSeedsTheDatabaseAndAsksForAUser()
+        {
+            _app.WaitFor(() => _app.ShownPage is InTempX.Popups.NoUserInformationPopup, "the no-users popup");
+            var products = _app.Resolve<ISqliteRepository<Product>>();
+            var profiles = _app.Resolve<ISqliteRepository<DeviceConfigurationProfile>>();
+            Assert.Equal(13, products.GetAllRecords().Result.Count());
+            Assert.Equal(9, profiles.GetAllRecords().Result.Count(p => !p.IsWebConfig));
+        }
+    }
+}
