@@ -33,7 +33,7 @@ namespace InTempX.Pages
             if (isGateway)
             {
                 header.Add(Row("IconInfo", "LabelNetworkStatus", "NetworkStatus", None, ("FormatValueMethod", "FormatGatewayCloudInfo"), ("Icon", "NetworkStatus"), ("Column", "1")));
-                header.Add(Row("StaticInfo", "ConfigNameNumberOfLoggersInRange", "LoggersInRange", None, ("FormatValueMethod", "FormatNumberOfLoggersInRange")));
+                header.Add(Row("StaticInfo", "LabelLoggersInRange", "LoggersInRange", P(PropertyNames.LoggersInRange), ("FormatValueMethod", "FormatNumberOfLoggersInRange")));
                 header.Add(Row("StaticInfo", "LabelStatus", "MessageCode", P(PropertyNames.MessageCode), ("FormatValueMethod", "FormatMessageCode"), ("InfoType", "Error")));
                 info.Add(Row("GatewayProfileInfo", "ConfigurationLabel", "GatewayProfile", P(PropertyNames.GatewayConfigId), ("FormatValueMethod", "FormatGatewayProfileInfo")));
                 actions.Add(Action("NetworkSettings", "ConfigActionNameNetworkSettings", "ConfigActionDescriptionGatewayConfigure", ("HasSubAction", true)));
