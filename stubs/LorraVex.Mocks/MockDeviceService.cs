@@ -33,18 +33,20 @@ namespace LorraVex.Mocks
     }
 
     /// <summary>
-    /// Hears every mock device once when scanning starts and again every Period.
+    /// Hears every mock device every Period, each at its own moment within the period (as radios
+    /// advertise on their own clocks): the first device right when scanning starts, the others
+    /// spread after it.
     /// </summary>
     public class MockScanner : IScanner, IDeviceDiscovery
     {
-        Timer _timer;
+        Timer[] _timers;
         string[] _only;
 
         public static TimeSpan Period { get; set; } = TimeSpan.FromSeconds(1);
 
         public event EventHandler<INativeDevice> DeviceDiscovered;
 
-        public bool IsScanning => _timer != null;
+        public bool IsScanning => _timers != null;
 
         public void StartScanning(string filter) => Start(string.IsNullOrEmpty(filter) ? null : filter.Split(','));
 
@@ -52,25 +54,25 @@ namespace LorraVex.Mocks
         {
             StopScanning();
             _only = only;
-            _timer = new Timer(_ => Advertise(), null, TimeSpan.Zero, Period);
+            var devices = MockFleet.Devices;
+            _timers = devices.Select((logger, index) =>
+                new Timer(_ => Advertise(logger), null, TimeSpan.FromTicks(Period.Ticks * index / devices.Count), Period)).ToArray();
         }
 
         public void StopScanning()
         {
-            _timer?.Dispose();
-            _timer = null;
+            foreach (var timer in _timers ?? new Timer[0])
+                timer.Dispose();
+            _timers = null;
         }
 
-        void Advertise()
+        void Advertise(MockLogger logger)
         {
-            foreach (var logger in MockFleet.Devices)
-            {
-                if (_only != null && !_only.Contains(logger.Address) && !_only.Contains(logger.SerialNumber))
-                    continue;
-                if (logger.IsConnected)
-                    continue;
-                DeviceDiscovered?.Invoke(this, new MockNativeDevice(logger));
-            }
+            if (_only != null && !_only.Contains(logger.Address) && !_only.Contains(logger.SerialNumber))
+                return;
+            if (logger.IsConnected)
+                return;
+            DeviceDiscovered?.Invoke(this, new MockNativeDevice(logger));
         }
     }
 

@@ -35,6 +35,23 @@ namespace InTempX.Tests
             Phone.CallActivityOnResume(Activity);
         }
 
+        // As the phone relaunches the app in the same process (the user left it with Back and opens
+        // it again): the activity is taken down and a new one is created and brought to the front.
+        // With a data folder, the new launch finds that folder as its data (INTEMPX_DATA): a phone
+        // that holds other data, e.g. what an older app left.
+        public void Restart(string dataFolder = null)
+        {
+            Phone.CallActivityOnPause(Activity);
+            Phone.CallActivityOnStop(Activity);
+            Phone.CallActivityOnDestroy(Activity);
+            if (dataFolder != null)
+                Environment.SetEnvironmentVariable("INTEMPX_DATA", dataFolder);
+            Activity = Phone.NewActivity(typeof(InTempX.Droid.MainActivity), new Intent(Intent.ActionMain));
+            Phone.CallActivityOnCreate(Activity, null);
+            Phone.CallActivityOnStart(Activity);
+            Phone.CallActivityOnResume(Activity);
+        }
+
         public T Resolve<T>() => OnsetApp.UI.Utilities.Bootstrapper.Container.GetInstance<T>();
 
         // Runs on the app's main thread, as a tap would.
