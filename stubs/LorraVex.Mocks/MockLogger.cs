@@ -50,12 +50,16 @@ namespace LorraVex.Mocks
             RadioFirmware = Model.LatestRadioFirmware;
             PicFirmware = Model.LatestPicFirmware;
             Battery = 95 - (index * 7) % 60;
-            Rssi = (short)(-45 - (index * 4) % 40);
+            // Signal strength on the 0-100 scale the app reads (bands of 20; 40 and up is good
+            // enough for a firmware update).
+            Rssi = (short)(90 - (index * 9) % 50);
             WriteHeader(new Dictionary<string, PropertyValue>
             {
                 [PropertyNames.SerialNumber] = new PropertyValue(serialNumber),
                 [PropertyNames.ModelNumber] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT2, modelNumber),
-                [PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, 0)
+                [PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, 0),
+                // Never set by a cloud configuration: the erased value, all ones (-1).
+                [PropertyNames.CloudConfigID] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT8, -1)
             });
         }
 
@@ -211,8 +215,9 @@ namespace LorraVex.Mocks
         {
             StartTime = start.AddTicks(-(start.Ticks % TimeSpan.TicksPerSecond));
             _events.Add(new LoggerEvent { Code = TelnotroResources.EventNameStarted, Time = StartTime.Value });
+            // The header's StartTime, written at launch, names the deployment and stays.
             var header = Header;
-            if (header != null)
+            if (header != null && !header.ContainsKey(PropertyNames.StartTime))
             {
                 header[PropertyNames.StartTime] = new PropertyValue(TAG_TYPEID.TAGTYPEID_DATETIME, StartTime.Value);
                 WriteHeader(header);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -7,6 +8,10 @@ using Android.Content;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
+using Xunit.Abstractions;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("InTempX.Tests.AppCollectionOrderer", "InTempX.Tests")]
 
 namespace InTempX.Tests
 {
@@ -16,16 +21,30 @@ namespace InTempX.Tests
     // that use it run one after another and drive it as a user would.
     public sealed class RunningApp : IDisposable
     {
-        public Instrumentation Phone { get; } = new Instrumentation();
-        public Activity Activity { get; private set; }
-        public string DataFolder { get; }
-        public CloudReplacement.CloudServer Cloud { get; }
+        static readonly object Gate = new object();
+        static Instrumentation _phone;
+        static Activity _activity;
+        static string _dataFolder;
+        static CloudReplacement.CloudServer _cloud;
 
+        public Instrumentation Phone => _phone;
+        public Activity Activity { get => _activity; private set => _activity = value; }
+        public string DataFolder => _dataFolder;
+        public CloudReplacement.CloudServer Cloud => _cloud;
+
+        // Each collection of app tests gets this fixture; the app itself starts once, with the first,
+        // and is taken down when the test run ends.
         public RunningApp()
         {
-            DataFolder = Directory.CreateTempSubdirectory("intempx").FullName;
+            lock (Gate)
+            {
+                if (_phone != null)
+                    return;
+                _phone = new Instrumentation();
+            }
+            _dataFolder = Directory.CreateTempSubdirectory("intempx").FullName;
             Environment.SetEnvironmentVariable("INTEMPX_DATA", DataFolder);
-            Cloud = CloudReplacement.CloudServer.Start(Path.Combine(DataFolder, "cloud"));
+            _cloud = CloudReplacement.CloudServer.Start(Path.Combine(DataFolder, "cloud"));
             Environment.SetEnvironmentVariable("INTEMPX_CLOUD_URL", Cloud.BaseUrl);
             OnsetApp.UI.Utilities.Preferences.UseMockImplementation = true;
 
@@ -33,19 +52,28 @@ namespace InTempX.Tests
             Phone.CallActivityOnCreate(Activity, null);
             Phone.CallActivityOnStart(Activity);
             Phone.CallActivityOnResume(Activity);
+            AppDomain.CurrentDomain.ProcessExit += (sender, args) => Close();
         }
 
         // As the phone relaunches the app in the same process (the user left it with Back and opens
-        // it again): the activity is taken down and a new one is created and brought to the front.
-        // With a data folder, the new launch finds that folder as its data (INTEMPX_DATA): a phone
-        // that holds other data, e.g. what an older app left.
+        // it again): the activity is taken down, with the popups open on it, and a new one is created
+        // and brought to the front. With a data folder, the new launch finds that folder as its data
+        // (INTEMPX_DATA): a phone that holds other data, e.g. what an older app left.
         public void Restart(string dataFolder = null)
         {
+            OnMain(() =>
+            {
+                foreach (var popup in PopupNavigation.Instance.PopupStack.Reverse())
+                    PopupNavigation.Instance.RemovePageAsync(popup, false);
+            });
             Phone.CallActivityOnPause(Activity);
             Phone.CallActivityOnStop(Activity);
             Phone.CallActivityOnDestroy(Activity);
             if (dataFolder != null)
+            {
                 Environment.SetEnvironmentVariable("INTEMPX_DATA", dataFolder);
+                OnsetApp.UI.Utilities.Preferences.UseMockImplementation = true;
+            }
             Activity = Phone.NewActivity(typeof(InTempX.Droid.MainActivity), new Intent(Intent.ActionMain));
             Phone.CallActivityOnCreate(Activity, null);
             Phone.CallActivityOnStart(Activity);
@@ -105,11 +133,29 @@ namespace InTempX.Tests
 
         public void Dispose()
         {
+        }
+
+        void Close()
+        {
             Phone.CallActivityOnPause(Activity);
             Phone.CallActivityOnStop(Activity);
             Phone.CallActivityOnDestroy(Activity);
             Cloud.Dispose();
         }
+    }
+
+    // The first-start test runs before the others, and the test that relaunches the app on an older
+    // app's data after them; all of them one after another, on the one app.
+    [CollectionDefinition("start")]
+    public class StartCollection : ICollectionFixture<RunningApp> { }
+
+    [CollectionDefinition("relaunch")]
+    public class RelaunchCollection : ICollectionFixture<RunningApp> { }
+
+    public class AppCollectionOrderer : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections) =>
+            collections.OrderBy(c => c.DisplayName == "start" ? 0 : c.DisplayName == "relaunch" ? 2 : 1);
     }
 
     [CollectionDefinition("app")]

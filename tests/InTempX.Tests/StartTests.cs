@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InTempX.Tests
 {
-    [Collection("app")]
+    [Collection("start")]
     public class StartTests
     {
         readonly RunningApp _app;

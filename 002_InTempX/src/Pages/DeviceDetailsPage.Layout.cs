@@ -13,7 +13,7 @@ namespace InTempX.Pages
     /// </summary>
     public partial class DeviceDetailsPage : ContentPage
     {
-        private static List<KeyValuePair<string, List<Dictionary<string, object>>>> GetLayout(bool isGateway)
+        private static List<KeyValuePair<string, List<Dictionary<string, object>>>> GetLayout(bool isGateway, bool isInRecoveryMode = false)
         {
             var header = new List<Dictionary<string, object>>
             {
@@ -36,7 +36,17 @@ namespace InTempX.Pages
                 header.Add(Row("StaticInfo", "LabelLoggersInRange", "LoggersInRange", P(PropertyNames.LoggersInRange), ("FormatValueMethod", "FormatNumberOfLoggersInRange")));
                 header.Add(Row("StaticInfo", "LabelStatus", "MessageCode", P(PropertyNames.MessageCode), ("FormatValueMethod", "FormatMessageCode"), ("InfoType", "Error")));
                 info.Add(Row("GatewayProfileInfo", "ConfigurationLabel", "GatewayProfile", P(PropertyNames.GatewayConfigId), ("FormatValueMethod", "FormatGatewayProfileInfo")));
-                actions.Add(Action("NetworkSettings", "ConfigActionNameNetworkSettings", "ConfigActionDescriptionGatewayConfigure", ("HasSubAction", true)));
+                // A gateway is configured with a gateway profile through the same action as a logger
+                // (ConfigurationProfilesPageViewModel.ConfigureGateway).
+                actions.Add(Action("ConfigureLogger", "ConfigActionNameConfigure", null));
+                // Its sub actions: each a resource name, the value ActionInfoViewCellViewModel picks the
+                // settings by (0 Wi-Fi, else Ethernet) and the popup key that shows them.
+                var networkTypes = new List<object>
+                {
+                    new Dictionary<string, object> { { "Name", "ConfigSubActionNameWifi" }, { "Value", 0 }, { "DisplayControl", "WifiConfigPopup" } },
+                    new Dictionary<string, object> { { "Name", "ConfigSubActionNameEthernet" }, { "Value", 1 }, { "DisplayControl", "EthernetConfigPopup" } }
+                };
+                actions.Add(Action("NetworkSettings", "ConfigActionNameNetworkSettings", "ConfigActionDescriptionGatewayConfigure", ("HasSubAction", true), ("SubActionOptions", networkTypes)));
                 actions.Add(Action("StartGateway", "ConfigActionNameStartGateway", null));
                 actions.Add(Action("StopGateway", "ConfigActionNameStopGateway", null));
             }
@@ -52,8 +62,18 @@ namespace InTempX.Pages
                 actions.Add(Action("DailyCheck", "ConfigActionDailyChecks", null, ("Icon", "DailyCheck")));
                 actions.Add(Action("PageLogger", "ConfigActionNamePageLogger", "ConfigActionDescriptionPageLogger"));
                 actions.Add(Action("SetPasskey", "ConfigActionNameSetLoggerPassKey", "ConfigActionDescriptionNotLocked", ("Icon", "Locked")));
+                actions.Add(Action("ResetPasskey", "ConfigActionNameResetLoggerPassKey", null));
+                // The developer actions (ITXDeviceDetailsViewModel.ExecuteAction), in developer mode only.
+                if (OnsetApp.UI.Utilities.Preferences.IsDeveloperModeOn)
+                {
+                    actions.Add(Action("WriteMANFHeader", "ConfigActionWriteMANFHeader", null));
+                    actions.Add(Action("WriteCURRUPTHeader", "ConfigActionWriteCURRUPTHeader", null));
+                }
             }
             actions.Add(Action("UpdateFirmware", "ConfigActionFirmwareUpdate", "ConfigDescriptionUpdateFirmware"));
+            // A logger in recovery mode runs no firmware of its own: recovering it is all it offers.
+            if (isInRecoveryMode)
+                actions = new List<Dictionary<string, object>> { Action("RecoverLogger", "ConfigNameRecoverLogger", null) };
 
             return new List<KeyValuePair<string, List<Dictionary<string, object>>>>
             {

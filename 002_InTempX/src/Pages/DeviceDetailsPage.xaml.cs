@@ -37,6 +37,8 @@ namespace InTempX.Pages
             if (_isViewLoaded || !(BindingContext is ITXDeviceDetailsViewModel viewModel))
                 return;
             viewModel.SetUpDeviceDetailScreen(_deviceInfo);
+            // The device is connected: the "Connecting to ..." progress dialog of the tap is done.
+            _ = OnsetApp.UI.ViewModels.BaseViewModel.DialogService.Hide();
             RenderDeviceDetails(viewModel.Device);
             _isViewLoaded = true;
         }
@@ -46,7 +48,7 @@ namespace InTempX.Pages
             SetViewCellMappingsForUIFactory();
             // The properties a row shows are read from the SDK's device (Device.GetProperty).
             var deviceProperties = device as Device;
-            foreach (var section in GetLayout(device.IsGateway))
+            foreach (var section in GetLayout(device.IsGateway, device.IsInRecoveryMode))
             {
                 var layout = GetLayoutByKey(section.Key);
                 foreach (var config in section.Value)

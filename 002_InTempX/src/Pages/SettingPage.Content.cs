@@ -54,7 +54,10 @@ namespace InTempX.Pages
             root.Children.Add(Row("LabelUseSystemTimeZone", BoundSwitch("UseSystemTimeZone")));
             root.Children.Add(Row("LabelTimeZone", Value("CurrentSelectedTimeZone"), "ShowTimezoneOptionsCommand"));
             root.Children.Add(Row("LabelReportSharing", Value("CurrentReportSharingOption"), "SetReportSharingOptionCommand"));
-            root.Children.Add(Row("LabelDefaultEmailSettings", BoundEntry("DefaultEmail.Value", false), null, "IsEmailSettingVisible"));
+            // The default e-mail is checked as it is typed (SettingPageViewModel gives it IsValidEmailRule).
+            var defaultEmail = new OnsetApp.UI.Validation.Controls.ValidatableEntry { EntryAutomationId = "DefaultEmail", HorizontalOptions = LayoutOptions.FillAndExpand };
+            defaultEmail.SetBinding(OnsetApp.UI.Validation.Controls.ValidatableEntry.ContextProperty, "DefaultEmail");
+            root.Children.Add(Row("LabelDefaultEmailSettings", defaultEmail, null, "IsEmailSettingVisible"));
             root.Children.Add(Row("LabelDefaultEmailSubjectSettings", BoundEntry("DefaultSubject.Value", false), null, "IsEmailSettingVisible"));
 
             root.Children.Add(Header("CheckReminderTitle"));
@@ -64,11 +67,13 @@ namespace InTempX.Pages
             root.Children.Add(Row("LabelPasskey", BoundEntry("DefaultPassKey", true), null, "IsDefaultPasskeyEnabled"));
 
             root.Children.Add(Header("LabelEnableLogging"));
-            var enableLogging = BoundSwitch("EnableLogging");
+            // The logging and diagnostics switches only show the view model's value: their handlers
+            // hand a user's toggle to the view model once it is confirmed.
+            var enableLogging = BoundSwitch("EnableLogging", BindingMode.OneWay);
             enableLogging.SetBinding(IsEnabledProperty, "ShouldEnableLogsSwitch");
             enableLogging.Toggled += OnEnableLoggingToggled;
             root.Children.Add(Row("LabelEnableLogging", enableLogging));
-            var shareDiagnostics = BoundSwitch("ShareDiagnosticsWithOnset");
+            var shareDiagnostics = BoundSwitch("ShareDiagnosticsWithOnset", BindingMode.OneWay);
             shareDiagnostics.SetBinding(IsEnabledProperty, "ShouldEnableShareWithOnset");
             shareDiagnostics.Toggled += OnShareDiagnosticsWithTelnotroToggled;
             root.Children.Add(Row("LabelShareDiagnosticswithTelnotro", shareDiagnostics));
@@ -77,9 +82,26 @@ namespace InTempX.Pages
 
             var environments = new Picker { ItemDisplayBinding = new Binding("DisplayValue"), AutomationId = "EnvironmentPicker" };
             environments.SetBinding(Picker.ItemsSourceProperty, "EnvironmentList");
-            environments.SetBinding(Picker.SelectedItemProperty, "Environment");
+            // The view model's Environment takes only a picked item: a new EnvironmentList (each
+            // OnAppearing) empties the picker's selection, and that null is not handed back.
+            environments.SetBinding(Picker.SelectedItemProperty, "Environment", BindingMode.OneWay);
+            environments.SelectedIndexChanged += (sender, e) =>
+            {
+                if (environments.SelectedItem is OnsetApp.UI.Models.ServerEnvironment picked && BindingContext is ViewModels.SettingPageViewModel viewModel)
+                {
+                    // The view model switches only to an item marked selected: a pick marks it.
+                    foreach (var environment in viewModel.EnvironmentList)
+                        environment.IsSelected = environment == picked;
+                    viewModel.Environment = picked;
+                }
+            };
             root.Children.Add(Row("LabelEnvironment", environments, null, "IsDeveloperSettingVisible"));
             root.Children.Add(Row("LabelEnvironmentBaseUrl", BoundEntry("EnvironmentBaseUrl", false), null, "IsDeveloperSettingVisible"));
+            // Developer mode (Preferences.IsDeveloperModeOn) adds the developer actions to a
+            // connected logger's screen; the resources hold no caption for it.
+            var developerMode = Row(null, BoundSwitch("IsDeveloperModeOn"), null, "IsDeveloperSettingVisible");
+            ((Label)developerMode.Children[0]).Text = "Developer mode";
+            root.Children.Add(developerMode);
 
             Content = new ScrollView { Content = root };
         }
@@ -115,10 +137,10 @@ namespace InTempX.Pages
             return row;
         }
 
-        private static Switch BoundSwitch(string path)
+        private static Switch BoundSwitch(string path, BindingMode mode = BindingMode.Default)
         {
             var control = new Switch { AutomationId = path, VerticalOptions = LayoutOptions.Center };
-            control.SetBinding(Switch.IsToggledProperty, path);
+            control.SetBinding(Switch.IsToggledProperty, path, mode);
             control.SetDynamicResource(Switch.OnColorProperty, "SwitchCheckedColor");
             return control;
         }

@@ -482,7 +482,7 @@ namespace InTempX.ViewModels
             Device.BeginInvokeOnMainThread(async () =>
             {
                 var existingEntity = DataFiles.FirstOrDefault(d => d.Id.Equals(message.EntityId));
-                if (message.UploadType == UploadType.FromEvents)
+                if (message.UploadType == UploadType.DataFile)
                 {
                     if (existingEntity != null)
                     {

@@ -162,9 +162,16 @@ namespace LorraVex.Devices
             header[PropertyNames.SerialNumber] = new PropertyValue(SerialNumber);
             header[PropertyNames.ModelNumber] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT2, ModelNumber);
             var launches = header.TryGetValue(PropertyNames.LaunchCount, out var lc) ? lc.AsInteger32 : 0;
-            header[PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, Math.Max(0, launches) + 1);
+            // The start-now override keeps the deployment: its launch count and the StartTime the
+            // deployment is known by.
+            var keepDeployment = header.TryGetValue(PropertyNames.StartType, out var type) && type.AsInteger32 == StartTypeOverrideNow && launches > 0;
+            var deploymentStart = keepDeployment && header.TryGetValue(PropertyNames.StartTime, out var kept) ? kept : null;
+            header[PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, Math.Max(0, launches) + (keepDeployment ? 0 : 1));
             if (!_pending.ContainsKey(PropertyNames.StartTZString))
                 header[PropertyNames.StartTZString] = new PropertyValue(TimeZoneInfo.Local.Id);
+            // A configured header has the name field; it stays empty when no name was given.
+            if (!header.ContainsKey(PropertyNames.Description))
+                header[PropertyNames.Description] = new PropertyValue(TAG_TYPEID.TAGTYPEID_ASCIIZ, string.Empty);
 
             startDelay = 0;
             interval = TimeSpan.Zero;
@@ -202,12 +209,14 @@ namespace LorraVex.Devices
             }
             if (start.HasValue)
             {
-                header[PropertyNames.StartTime] = new PropertyValue(TAG_TYPEID.TAGTYPEID_DATETIME, start.Value);
+                header[PropertyNames.StartTime] = deploymentStart ?? new PropertyValue(TAG_TYPEID.TAGTYPEID_DATETIME, start.Value);
                 startDelay = (int)Math.Max(0, (start.Value - now).TotalSeconds);
             }
             else
             {
-                header.Remove(PropertyNames.StartTime);
+                // Waiting for the button: the header keeps the launch time (the app shows it as the
+                // configuration time and knows the deployment by it).
+                header[PropertyNames.StartTime] = new PropertyValue(TAG_TYPEID.TAGTYPEID_DATETIME, now);
                 startDelay = -1;
             }
             return header;
@@ -278,10 +287,10 @@ namespace LorraVex.Devices
                     if (!await ReadStep(read, token))
                         return false;
                     Array.Copy(read.Data, 0, data, offset, read.Data.Length);
-                    Offload(READOUT_STATUS.READING, 100f * (offset + read.Data.Length) / data.Length, STATUS_CODES.OperationUpdates, STATUS_CODES.OperationUpdates, "Reading");
+                    Offload(READOUT_STATUS.READING, 100f * (offset + read.Data.Length) / data.Length, STATUS_CODES.STATUS_OK, STATUS_CODES.OperationUpdates, "Reading");
                 }
 
-                Offload(READOUT_STATUS.FINISHING, 100, STATUS_CODES.OperationUpdates, STATUS_CODES.OperationUpdates, "Finishing");
+                Offload(READOUT_STATUS.FINISHING, 100, STATUS_CODES.STATUS_OK, STATUS_CODES.OperationUpdates, "Finishing");
                 LoggerDataImage image = null;
                 try
                 {

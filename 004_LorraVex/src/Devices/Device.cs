@@ -590,7 +590,8 @@ namespace LorraVex.Devices
             {
                 [PropertyNames.SerialNumber] = new PropertyValue(SerialNumber),
                 [PropertyNames.ModelNumber] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT2, ModelNumber),
-                [PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, 0)
+                [PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, 0),
+                [PropertyNames.CloudConfigID] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT8, -1)
             }, padToRegion: true);
             if (!await Run(new CommandSTOPLGR(NorsaFen.Current.Logger)))
                 return false;

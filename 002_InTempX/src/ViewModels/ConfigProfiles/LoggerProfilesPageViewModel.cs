@@ -160,7 +160,7 @@ namespace InTempX.ViewModels.ConfigProfiles
                 {
                     // The sort order row is removed only after the profile row was deleted, so a
                     // failed delete leaves both rows in place.
-                    await _profileSortOrderRepository.DeleteRecord(profile.Id);
+                    await _profileSortOrderRepository.DeleteRecord(await _deviceInfoService.GetProfilrSortOrderByProfileID(profile.Id));
                     var intempAccount = AppUtilityMethods.GetCurrentInTempAccount();
                     var selectedAccount = AppUtilityMethods.GetCurrentInTempAccount(intempAccount);
                     var profileToBeDeleted = selectedAccount.LoggerConfigurationProfiles.FirstOrDefault(c => c.Id == profile.Id);

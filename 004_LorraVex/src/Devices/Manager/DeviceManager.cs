@@ -71,7 +71,10 @@ namespace LorraVex.Devices.Manager
             return Services(mode).FirstOrDefault();
         }
 
-        /// <summary>Starts scanning; addresses, when given, restrict the scan to those devices.</summary>
+        /// <summary>
+        /// Starts scanning; addresses, when given, restrict the scan to those devices. A new scan
+        /// reports each device again when first heard (DeviceDataChangeMessage), changed or not.
+        /// </summary>
         public void StartScanning(string[] addresses)
         {
             foreach (var service in Services(ScanningMode))
@@ -81,6 +84,7 @@ namespace LorraVex.Devices.Manager
                     if (_scanningServices.Contains(service))
                         continue;
                     _scanningServices.Add(service);
+                    _lastState.Clear();
                 }
                 if (service.Scanner is IDeviceDiscovery discovery)
                 {

@@ -28,6 +28,15 @@ namespace OnsetApp.BL.Helpers
         }
 
         /// <summary>
+        /// Forgets every subscription: the objects that made them are gone (a new app container).
+        /// </summary>
+        internal void Clear()
+        {
+            lock (_lock)
+                _handlers.Clear();
+        }
+
+        /// <summary>
         /// Handlers run on the caller's thread, in the order they subscribed. A null message goes
         /// to the handlers of T. A handler that throws is logged and the others still run.
         /// </summary>

@@ -30,7 +30,9 @@ namespace OnsetApp.UI.Controls.Components
 
         private static void OnIsVisibleChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((OnsetBindableToolbarItem)bindable).UpdateVisibility();
+            // Posted: the page may be handing its binding context to its toolbar items right now
+            // (a binding sets IsVisible), and its list can't change while it goes through it.
+            Device.BeginInvokeOnMainThread(((OnsetBindableToolbarItem)bindable).UpdateVisibility);
         }
 
         private void UpdateVisibility()

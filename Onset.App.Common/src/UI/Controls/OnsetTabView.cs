@@ -19,6 +19,7 @@ namespace OnsetApp.UI.Controls.Components
         private readonly Dictionary<TabViewItem, View> _views = new Dictionary<TabViewItem, View>();
         private readonly StackLayout _menu;
         private readonly ContentView _tabContent;
+        private TabViewItem _shownTab;
 
         public TabViewItem SelectedTab { get => (TabViewItem)GetValue(SelectedTabProperty); set => SetValue(SelectedTabProperty, value); }
         public bool ShowMenuButtons { get => (bool)GetValue(ShowMenuButtonsProperty); set => SetValue(ShowMenuButtonsProperty, value); }
@@ -65,14 +66,21 @@ namespace OnsetApp.UI.Controls.Components
         /// </summary>
         public void MoveBy(int step)
         {
-            var index = _tabs.IndexOf(SelectedTab) + step;
+            var index = _tabs.IndexOf(_shownTab) + step;
             if (index >= 0 && index < _tabs.Count)
                 SelectedTab = _tabs[index];
         }
 
         private static void OnSelectedTabChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((OnsetTabView)bindable).ShowTab(newValue as TabViewItem);
+            var tabView = (OnsetTabView)bindable;
+            // A binding may bring no tab (a view model with none picked yet), which gets the tab shown,
+            // or a tab of an earlier view of the same page, for which this view shows its tab of that Id.
+            var tab = newValue as TabViewItem;
+            if (tab == null && tabView._shownTab != null)
+                tabView.SelectedTab = tabView._shownTab;
+            else if (tab != null)
+                tabView.ShowTab(tabView._tabs.Contains(tab) ? tab : tabView._tabs.Find(t => t.Id == tab.Id));
         }
 
         private void ShowTab(TabViewItem tab)
@@ -88,6 +96,7 @@ namespace OnsetApp.UI.Controls.Components
                 _views[tab] = view;
             }
             _tabContent.Content = view;
+            _shownTab = tab;
         }
     }
 }

@@ -24,8 +24,9 @@ namespace OnsetApp.UI.Services
     {
         /// <summary>
         /// How a page is shown. Modal (the default) covers the app; Page, Push and Sync push the page
-        /// on the current navigation stack; Popup and FullScreen show it modally without a
-        /// navigation bar. Popup pages always go on the popup stack.
+        /// on the current navigation stack; FullScreen shows it modally without a navigation bar.
+        /// Popup pages always go on the popup stack; another page shown as a Popup is a modal one
+        /// (its view model closes it as such: RegisterPageViewModel removes the modal page).
         /// </summary>
         public enum DisplayType
         {
@@ -33,7 +34,7 @@ namespace OnsetApp.UI.Services
             Page = 1,
             Push = Page,
             Sync = Page,
-            Popup = 2,
+            Popup = Modal,
             FullScreen = 3
         }
 

@@ -19,6 +19,11 @@ namespace OnsetApp.UI.Utilities
 
         public static void Init(Action<IServiceContainer> registerServices)
         {
+            // Init again (the activity created anew in the same process) starts the app's objects
+            // afresh: the previous container's view models and services go, and their
+            // subscriptions with them, so they no longer answer the new app's messages.
+            if (Container != null)
+                OnsetApp.BL.Helpers.OnsetApplication.AppMessenger.Clear();
             var container = new AppServiceContainer(new ContainerOptions { EnablePropertyInjection = false });
             Container = container;
             container.Register<INavigationService, NavigationService>(new PerContainerLifetime());

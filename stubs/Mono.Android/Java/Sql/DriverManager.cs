@@ -13,9 +13,15 @@ namespace Java.Sql
 
         protected DriverManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
+        // The phone's H2 (1.4) took USER as a plain name, and the older app's tables and queries use
+        // it so (DOWNLOADS.USER); Debian's H2 2.x reserves it, so an H2 URL asks for it as a plain name.
+        static string AsOnThePhone(string url) =>
+            url != null && url.StartsWith("jdbc:h2:", StringComparison.Ordinal) && url.IndexOf("NON_KEYWORDS=", StringComparison.OrdinalIgnoreCase) < 0
+                ? url + ";NON_KEYWORDS=USER" : url;
+
         public static unsafe IConnection GetConnection(string url)
         {
-            IntPtr native_url = JNIEnv.NewString(url);
+            IntPtr native_url = JNIEnv.NewString(AsOnThePhone(url));
             try {
                 var args = stackalloc JniArgumentValue[1];
                 args[0] = new JniArgumentValue(native_url);
@@ -28,7 +34,7 @@ namespace Java.Sql
 
         public static unsafe IConnection GetConnection(string url, string user, string password)
         {
-            IntPtr native_url = JNIEnv.NewString(url);
+            IntPtr native_url = JNIEnv.NewString(AsOnThePhone(url));
             IntPtr native_user = JNIEnv.NewString(user);
             IntPtr native_password = JNIEnv.NewString(password);
             try {

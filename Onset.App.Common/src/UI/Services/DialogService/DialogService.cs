@@ -60,14 +60,31 @@ namespace OnsetApp.UI.Services.DialogService
         }
 
         /// <summary>
-        /// Closes the progress dialog shown last.
+        /// Closes the progress dialog shown last; when none is shown, the popup on top (the callers
+        /// close their option, passkey, trip and configuration popups so).
         /// </summary>
         public Task Hide()
         {
-            DialogPopup dialog;
-            lock (_dialogs)
-                dialog = _dialogs.LastOrDefault(d => d.isProgress).dialog;
-            return dialog == null ? Task.CompletedTask : CloseAsync(dialog);
+            return Device.InvokeOnMainThreadAsync(async () =>
+            {
+                // A dialog closed elsewhere (NavigationService.HideDialog pops the popup on top) is
+                // off the stack and no longer counts.
+                DialogPopup dialog;
+                lock (_dialogs)
+                    dialog = _dialogs.LastOrDefault(d => d.isProgress && PopupNavigation.Instance.PopupStack.Contains(d.dialog)).dialog;
+                if (dialog != null)
+                {
+                    await CloseAsync(dialog);
+                    return;
+                }
+                var top = PopupNavigation.Instance.PopupStack.LastOrDefault();
+                if (top != null)
+                {
+                    lock (_dialogs)
+                        _dialogs.RemoveAll(d => d.dialog == top);
+                    await PopupNavigation.Instance.RemovePageAsync(top);
+                }
+            });
         }
 
         /// <summary>

@@ -29,9 +29,10 @@ namespace OnsetApp.UI.Services.SqliteService
 
         public Task<T> GetRecordById(object id) => Connection.FindAsync<T>(id);
 
-        public Task<T> GetRecord(Expression<Func<T, bool>> predicate) => Connection.Table<T>().FirstOrDefaultAsync(predicate);
+        // No matching row throws InvalidOperationException, which the callers catch as "not found".
+        public Task<T> GetRecord(Expression<Func<T, bool>> predicate) => Connection.GetAsync(predicate);
 
-        public Task<List<T>> FindRecords(Expression<Func<T, bool>> predicate) => Connection.Table<T>().Where(predicate).ToListAsync();
+        public Task<List<T>> FindRecords(Expression<Func<T, bool>> predicate) => Connection.Table<T>().Where(SpanContains.AsEnumerable(predicate)).ToListAsync();
 
         public Task<T> GetRecordWithChildren(object id, bool recursive = false) =>
             Connection.FindWithChildrenAsync<T>(id, recursive);
@@ -66,6 +67,34 @@ namespace OnsetApp.UI.Services.SqliteService
         public Task<bool> DeleteRecord(T record) => Run(async c => await c.DeleteAsync(record) > 0, nameof(DeleteRecord));
 
         public Task<int> ExecuteQuery(string query, params object[] args) => Connection.ExecuteAsync(query, args);
+
+        // C# 14 binds array.Contains(x) in a lambda to MemoryExtensions.Contains(ReadOnlySpan<T>, T) over an
+        // implicit array-to-span conversion, which sqlite-net can't turn into SQL; it is put back as
+        // Enumerable.Contains(array, x), which sqlite-net reads as "IN (...)".
+        private sealed class SpanContains : ExpressionVisitor
+        {
+            public static Expression<Func<T, bool>> AsEnumerable(Expression<Func<T, bool>> predicate) =>
+                (Expression<Func<T, bool>>)new SpanContains().Visit(predicate);
+
+            protected override Expression VisitMethodCall(MethodCallExpression node)
+            {
+                if (node.Method.DeclaringType == typeof(MemoryExtensions) && node.Method.Name == nameof(Enumerable.Contains)
+                    && node.Arguments.Count == 2 && Unwrap(node.Arguments[0]) is Expression source)
+                {
+                    var contains = typeof(Enumerable).GetMethods().First(m => m.Name == nameof(Enumerable.Contains) && m.GetParameters().Length == 2)
+                        .MakeGenericMethod(node.Method.GetGenericArguments()[0]);
+                    return Expression.Call(contains, Visit(source), Visit(node.Arguments[1]));
+                }
+                return base.VisitMethodCall(node);
+            }
+
+            private static Expression Unwrap(Expression span) => span switch
+            {
+                MethodCallExpression call when call.Method.Name == "op_Implicit" => call.Arguments[0],
+                UnaryExpression convert when convert.Method?.Name == "op_Implicit" => convert.Operand,
+                _ => null
+            };
+        }
 
         private async Task<bool> Run(Func<SQLiteAsyncConnection, Task<bool>> write, string operation)
         {

@@ -221,19 +221,23 @@ namespace OnsetApp.UI.ViewModels.Devices
             }
         }
 
-        /// <summary>Shows a newly found device when the filters and the search let it through.</summary>
+        /// <summary>
+        /// Shows a newly found device when the filters and the search let it through. The device is
+        /// in FilteredDevices when this returns (the list is changed on the main thread, waited for),
+        /// so the app's subclass can go on with the list that shows it.
+        /// </summary>
         protected virtual void OnNewDeviceAdded(IDeviceInfo deviceInfo)
         {
             if (!MatchesSearch(deviceInfo) || !PassesSelectedFilters(deviceInfo))
                 return;
 
-            Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+            Xamarin.Forms.Device.InvokeOnMainThreadAsync(() =>
             {
                 if (FilteredDevices.Contains(deviceInfo))
                     return;
                 FilteredDevices.Insert(OrderedIndex(deviceInfo), deviceInfo);
                 ShouldShowScanningAnimation();
-            });
+            }).Wait();
         }
 
         #endregion
