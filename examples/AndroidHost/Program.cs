@@ -1,6 +1,7 @@
 // The start: plays Android's part for the app and no more. It creates InTempX.Droid.MainActivity
 // through the Mono.Android stand-in, takes it through OnCreate, OnStart and OnResume, prints the
-// title of the page shown, and on Enter (or the end of input) through OnPause, OnStop and OnDestroy.
+// title of the page shown (and, on a second line, the popup over it if any), and on Enter (or the
+// end of input) through OnPause, OnStop and OnDestroy.
 // The app's data folder is the setting INTEMPX_DATA (default ./appdata).
 using System;
 using System.IO;
@@ -37,9 +38,10 @@ namespace AndroidHost
                 return 1;
             }
 
-            // A page without a title (a popup drawing its own header) is named by its type.
             var shown = SettledPage(phone);
-            Console.WriteLine(string.IsNullOrEmpty(shown?.Title) ? shown?.GetType().Name : shown.Title);
+            Console.WriteLine(Name(shown.Page));
+            if (shown.Popup != null)
+                Console.WriteLine("popup: " + Name(shown.Popup));
 
             Console.In.ReadLine();
             phone.CallActivityOnPause(activity);
@@ -51,15 +53,15 @@ namespace AndroidHost
         // The start goes on after OnResume (the database, the first page's view model opening the
         // login page), so the page is read once the main thread is idle and the page shown has
         // stayed the same for half a second (at most 30 seconds).
-        static Page SettledPage(Instrumentation phone)
+        static (Page Page, Page Popup) SettledPage(Instrumentation phone)
         {
-            Page shown = null;
+            (Page, Page) shown = default;
             int sameFor = 0;
             for (int waited = 0; waited < 30000 && sameFor < 500; waited += 100)
             {
                 phone.WaitForIdleSync();
-                Page now = null;
-                phone.RunOnMainSync(() => now = ShownPage());
+                (Page, Page) now = default;
+                phone.RunOnMainSync(() => now = (ShownPage(), PopupNavigation.Instance.PopupStack.LastOrDefault()));
                 sameFor = now == shown ? sameFor + 100 : 0;
                 shown = now;
                 Thread.Sleep(100);
@@ -67,13 +69,13 @@ namespace AndroidHost
             return shown;
         }
 
-        // The top popup if any, else the top modal page, else the main page's current tab (and the
-        // current page of a navigation page there).
+        // A page without a title (a popup drawing its own header) is named by its type.
+        static string Name(Page page) => string.IsNullOrEmpty(page?.Title) ? page?.GetType().Name : page.Title;
+
+        // The top modal page, else the main page's current tab (and the current page of a
+        // navigation page there).
         static Page ShownPage()
         {
-            var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
-            if (popup != null)
-                return popup;
             var main = Xamarin.Forms.Application.Current?.MainPage;
             var page = main?.Navigation.ModalStack.LastOrDefault() ?? main;
             while (page is IPageContainer<Page> container && container.CurrentPage != null)

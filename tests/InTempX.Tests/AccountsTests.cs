@@ -272,7 +272,7 @@ namespace InTempX.Tests
             _app.WaitFor(() => !(_app.ShownPage is AccountSelectionPopup), "the account popup to close");
         }
 
-        [Fact(Skip = "Passes alone; in the whole suite an earlier failing logger test can leave a popup over the login page, open in issue 6")]
+        [Fact]
         public void LogoutByHandAndAfterAQuarterHourInTheBackground()
         {
             LogInStandalone(_app);

@@ -32,6 +32,7 @@ namespace InTempX.Tests
                     configFamilyProfiles: [ { configFamilyProfileId: 601, deviceFamily: 0, isActive: true, connectionAction: 'NONE', seenIncrement: 'DAILY' } ] } ],
                   locations: [ 'Boston', 'Denver' ] }"));
             AccountsSteps.LogInCloud(app, Email, "gatepw1", Account, "Admin", AccountsSteps.AllPrivileges);
+            app.ShowAllDevices();
         }
 
         // The user taps the dialog saying text, on the button that reads button.

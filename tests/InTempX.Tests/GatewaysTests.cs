@@ -35,7 +35,7 @@ namespace InTempX.Tests
             _app.Answer(success, "Ok");
         }
 
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void UpdatingFirmwareReadsTheLoggerOutFirst()
         {
             AccountsSteps.LogInStandalone(_app);
@@ -61,7 +61,7 @@ namespace InTempX.Tests
             _app.Disconnect();
         }
 
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void ALoggerInRecoveryModeIsRecovered()
         {
             AccountsSteps.LogInStandalone(_app);
@@ -79,7 +79,7 @@ namespace InTempX.Tests
             _app.Disconnect();
         }
 
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void AGatewayIsConfiguredStoppedStartedAndGivenItsNetwork()
         {
             _app.LogInGatewayAdmin();
@@ -124,7 +124,7 @@ namespace InTempX.Tests
             _app.Disconnect();
         }
 
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void DeveloperActionsCorruptAndRewriteTheHeader()
         {
             AccountsSteps.LogInStandalone(_app);
@@ -146,7 +146,7 @@ namespace InTempX.Tests
             _app.SetDeveloperMode(false);
         }
 
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void LoggersAreBulkConfiguredAsACloudShipment()
         {
             _app.LogInGatewayAdmin();
@@ -196,7 +196,7 @@ namespace InTempX.Tests
             _app.WaitFor(() => !Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Any(), "the Loggers tab");
         }
 
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void BulkConfigureReadsLoggersOutAndSavesHoboFiles()
         {
             _app.LogInGatewayAdmin();

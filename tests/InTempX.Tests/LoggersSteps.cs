@@ -25,6 +25,15 @@ namespace InTempX.Tests
     {
         public static ITXDevicesViewModel Loggers(this RunningApp app) => app.Resolve<ITXDevicesViewModel>();
 
+        // The user picks "All" in the filter popup and applies it (a gateway admin keeps the filters
+        // last applied, whoever applied them).
+        public static void ShowAllDevices(this RunningApp app)
+        {
+            var devices = app.Loggers();
+            app.OnMain(() => { foreach (var f in devices.Filters) f.IsSelected = f.Data.DisplayName == UI.LabelAll; });
+            app.Tap(devices.ApplyFilterCommand, devices.Filters);
+        }
+
         // The tile of the device in the Loggers list, once discovery shows it.
         public static ITXDevicesInfoViewModel FindInList(this RunningApp app, string serial)
         {

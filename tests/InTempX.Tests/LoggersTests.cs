@@ -3,6 +3,7 @@ using System.Linq;
 using InTempX.Models;
 using InTempX.Models.DatabaseEntities;
 using InTempX.Popups;
+using InTempX.ViewModels.DeviceDetails;
 using LorraVex.Mocks;
 using OnsetApp.BL.Helpers;
 using OnsetApp.BL.Messages;
@@ -27,7 +28,7 @@ namespace InTempX.Tests
 
         // Job 1: the scan lists the five mock loggers (a standalone user sees loggers only) and
         // keeps a ZDEVICE row for each, with its product.
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void ScanListsTheLoggersAndSavesThem()
         {
             AccountsSteps.LogInStandalone(_app);
@@ -92,7 +93,7 @@ namespace InTempX.Tests
         // popup and names the logger; the mock logger is launched with its interval, name and alarm
         // limits and waits for its button; a deployment and the name are kept. Start Logging Now
         // then starts it at once.
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void ConfigureWithAProfileThenStartNow()
         {
             AccountsSteps.LogInStandalone(_app);
@@ -117,6 +118,8 @@ namespace InTempX.Tests
             _app.WaitFor(() => mock.IsLogging, "the logger to log");
             Assert.False(mock.AwaitingButton);
             _app.Answer(_app.WaitForDialog(string.Format(AccountsSteps.Text("MessageConfigurationSuccess"), "Fridge 7")), UI.ButtonNameOk);
+            // Configured: nothing runs that holds back the logout after time in the background.
+            Assert.False(_app.Resolve<ITXDeviceDetailsViewModel>().IsConfiguring);
             _app.Disconnect();
         }
     
@@ -211,12 +214,13 @@ namespace InTempX.Tests
         // loggers and the gateway, the gateway gets its ZGATEWAY and ZDEVICENAME rows; a name given
         // to a logger in the cloud account comes down with pull-to-refresh into ZDEVICENAME and onto
         // the tile.
-        [Fact(Skip = "Passes alone; in the whole suite a logger that went back to the same state after a disconnect is not listed again (device manager re-announce), open in issue 7")]
+        [Fact]
         public void CloudUserSeesTheGatewayAndRefreshesNames()
         {
             _app.BackToLoggers();
             _app.Restart();
             AccountsSteps.LogInCloud(_app);
+            _app.ShowAllDevices();
             var loggers = _app.Loggers();
             _app.WaitFor(() => loggers.FilteredDevices.Count == 6, "five loggers and the gateway listed");
             _app.WaitFor(() => Rows<Gateway>().Any(g => g.SerialNumber == "21400105"), "the ZGATEWAY row");

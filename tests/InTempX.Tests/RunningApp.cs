@@ -58,8 +58,9 @@ namespace InTempX.Tests
         // As the phone relaunches the app in the same process (the user left it with Back and opens
         // it again): the activity is taken down, with the popups open on it, and a new one is created
         // and brought to the front. With a data folder, the new launch finds that folder as its data
-        // (INTEMPX_DATA): a phone that holds other data, e.g. what an older app left.
-        public void Restart(string dataFolder = null)
+        // (INTEMPX_DATA): a phone that holds other data, e.g. what an older app left. With an intent,
+        // the new activity is started by it (a notification tapped while the app was closed).
+        public void Restart(string dataFolder = null, Intent intent = null)
         {
             OnMain(() =>
             {
@@ -74,7 +75,7 @@ namespace InTempX.Tests
                 Environment.SetEnvironmentVariable("INTEMPX_DATA", dataFolder);
                 OnsetApp.UI.Utilities.Preferences.UseMockImplementation = true;
             }
-            Activity = Phone.NewActivity(typeof(InTempX.Droid.MainActivity), new Intent(Intent.ActionMain));
+            Activity = Phone.NewActivity(typeof(InTempX.Droid.MainActivity), intent ?? new Intent(Intent.ActionMain));
             Phone.CallActivityOnCreate(Activity, null);
             Phone.CallActivityOnStart(Activity);
             Phone.CallActivityOnResume(Activity);
@@ -115,7 +116,9 @@ namespace InTempX.Tests
                     return;
                 Thread.Sleep(50);
             }
-            throw new TimeoutException("Gave up waiting for " + what);
+            var shown = ShownPage;
+            throw new TimeoutException("Gave up waiting for " + what + " (shown: " + shown?.GetType().Name
+                + (shown is OnsetApp.UI.Services.DialogService.DialogPopup dialog ? " \"" + dialog.Message + "\"" : "") + ")");
         }
 
         public TPage WaitForPage<TPage>() where TPage : Page

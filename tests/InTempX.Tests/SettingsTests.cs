@@ -55,16 +55,14 @@ namespace InTempX.Tests
 
             // Disable "CRT": saved inactive, listed after the active ones.
             _app.Tap(vm.DisableProfileCommand, vm.ProfileList.Single(p => p.Title == "CRT"));
-            _app.WaitFor(() => vm.ProfileList.SkipWhile(p => p.IsActive).Any(p => p.Title == "CRT" && !p.IsActive), "CRT listed as disabled");
             var crt = Row("CRT", DeviceFamily.CX500);
-            Assert.False(crt.IsActive);
-            Assert.False(SortRow(crt.Id).IsActive);
+            _app.WaitFor(() => vm.ProfileList.SkipWhile(p => p.IsActive).Any(p => p.Title == "CRT" && !p.IsActive)
+                && !Row("CRT", DeviceFamily.CX500).IsActive && !SortRow(crt.Id).IsActive, "CRT listed as disabled and saved");
 
             // Enable it again.
             _app.Tap(vm.EnableProfileCommand, vm.ProfileList.Single(p => p.Title == "CRT"));
-            _app.WaitFor(() => vm.ProfileList.Any(p => p.Title == "CRT" && p.IsActive), "CRT enabled");
-            Assert.True(Row("CRT", DeviceFamily.CX500).IsActive);
-            Assert.True(SortRow(crt.Id).IsActive);
+            _app.WaitFor(() => vm.ProfileList.Any(p => p.Title == "CRT" && p.IsActive)
+                && Row("CRT", DeviceFamily.CX500).IsActive && SortRow(crt.Id).IsActive, "CRT enabled and saved");
 
             // Edit, drag the last profile to the top, Done: the order is saved and shown.
             _app.Tap(vm.EditCommand);
@@ -340,6 +338,10 @@ namespace InTempX.Tests
                 .PutExtra("title", morning.Title).PutExtra("message", morning.Message);
             _app.Phone.CallActivityOnNewIntent(_app.Activity, tap);
             Assert.Contains((morning.Title, morning.Message), Notifications().Received);
+
+            // The app was closed: the tap starts MainActivity with the intent.
+            _app.Restart(intent: tap);
+            Assert.Equal(new[] { (morning.Title, morning.Message) }, Notifications().Received);
         }
 
         [Fact]

@@ -16,6 +16,7 @@ namespace InTempX.Tests
         public void FirstStartSeedsTheDatabaseAndAsksForAUser()
         {
             _app.WaitFor(() => _app.ShownPage is InTempX.Popups.NoUserInformationPopup, "the no-users popup");
+            Assert.IsType<InTempX.Pages.LoginPage>(_app.OnMain(() => ((Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.Last()).CurrentPage));
             var products = _app.Resolve<ISqliteRepository<Product>>();
             var profiles = _app.Resolve<ISqliteRepository<DeviceConfigurationProfile>>();
             Assert.Equal(13, products.GetAllRecords().Result.Count());

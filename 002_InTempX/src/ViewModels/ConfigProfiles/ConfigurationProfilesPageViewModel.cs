@@ -125,9 +125,9 @@ namespace InTempX.ViewModels.ConfigProfiles
                 {
                     configurationWorkItem = _workItemUtility.CreateConfigureWorkItem(WorkItemType.Configure, device.SerialNumber, password, configurationProperties, tripInfoList, true);
                 }
-                await (Task<object>)configurationWorkItem.RunAsync();
-                // The configuring flag is set only after RunAsync completes without an exception.
+                // The configuring flag is set while the configuration runs; its outcome message clears it.
                 deviceDetailsViewModel.IsConfiguring = true;
+                await (Task<object>)configurationWorkItem.RunAsync();
                 RecordInformation(deviceName, profile.Title);
             }
             catch (Exception e)
@@ -188,8 +188,8 @@ namespace InTempX.ViewModels.ConfigProfiles
             {
                 // Gateways are configured with an empty password and no trip information.
                 IWorkItem workItem = _workItemUtility.CreateConfigureWorkItem(WorkItemType.Configure, device.SerialNumber, String.Empty, properties, null, true);
-                await (Task<object>)workItem.RunAsync();
                 deviceDetailsViewModel.IsConfiguring = true;
+                await (Task<object>)workItem.RunAsync();
                 RecordInformation(gatewayName, gatewayProfileModel.Title);
             }
             catch (Exception)

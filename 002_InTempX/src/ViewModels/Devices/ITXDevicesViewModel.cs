@@ -859,6 +859,7 @@ namespace InTempX.ViewModels.Devices
             {
                 IsGatewayInformationVisible = true;
             }
+            UpdateFooterDeviceCount();
         }
 
         #endregion

@@ -72,11 +72,14 @@ namespace LorraVex.Devices.Manager
         }
 
         /// <summary>
-        /// Starts scanning; addresses, when given, restrict the scan to those devices. A new scan
-        /// reports each device again when first heard (DeviceDataChangeMessage), changed or not.
+        /// Starts scanning; addresses, when given, restrict the scan to those devices. Each call
+        /// (a new scan, or a new listener while one runs) reports each device again when next heard
+        /// (DeviceDataChangeMessage), changed or not.
         /// </summary>
         public void StartScanning(string[] addresses)
         {
+            lock (_gate)
+                _lastState.Clear();
             foreach (var service in Services(ScanningMode))
             {
                 lock (_gate)
@@ -84,7 +87,6 @@ namespace LorraVex.Devices.Manager
                     if (_scanningServices.Contains(service))
                         continue;
                     _scanningServices.Add(service);
-                    _lastState.Clear();
                 }
                 if (service.Scanner is IDeviceDiscovery discovery)
                 {

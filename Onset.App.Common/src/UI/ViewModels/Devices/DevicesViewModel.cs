@@ -178,7 +178,7 @@ namespace OnsetApp.UI.ViewModels.Devices
             return Task.CompletedTask;
         }
 
-        /// <summary>Told the selected filters' names after each filtering.</summary>
+        /// <summary>Told the selected filters' names after each filtering, once the list shows its result.</summary>
         protected virtual void FilterUpdated(string selectedFilter)
         {
         }
@@ -369,10 +369,10 @@ namespace OnsetApp.UI.ViewModels.Devices
                 foreach (var device in shown)
                     FilteredDevices.Add(device);
                 ShouldShowScanningAnimation();
+                FilterUpdated(GetSelectedFiltersText());
             });
 
             UpdateCurrentFilters(obj);
-            FilterUpdated(GetSelectedFiltersText());
             SetOrderByAndFilterText();
         }
 
