@@ -18,6 +18,7 @@ namespace CloudReplacement
         public long NextId { get; set; } = 1;
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
         public List<UserRecord> Users { get; set; } = new List<UserRecord>();
+        /// <summary>Token to user id; tokens are lower-case hex, as the state file camel-cases dictionary keys.</summary>
         public Dictionary<string, long> Tokens { get; set; } = new Dictionary<string, long>();
         public List<JObject> PasswordResets { get; set; } = new List<JObject>();
         public List<JObject> Shipments { get; set; } = new List<JObject>();
@@ -242,7 +243,7 @@ namespace CloudReplacement
             var user = FindUser(s, email);
             if (user == null || user.Password != password)
                 throw new CloudException(401, "Wrong user name or password.");
-            var token = Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
+            var token = Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(24));
             s.Tokens[token] = user.UserId;
             var reply = JObject.FromObject(new { user.UserId, user.EmailAddress, user.FirstName, user.LastName, Token = token,
                                                  UserActivated = user.Activated, user.NeedsPasswordChange }, JsonSerializer.Create(Json));
@@ -300,7 +301,7 @@ namespace CloudReplacement
 
         public string NewToken(UserRecord user) => Use(s =>
         {
-            var token = Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
+            var token = Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(24));
             s.Tokens[token] = user.UserId;
             return token;
         });

@@ -153,14 +153,23 @@ namespace InTempX.Tests
         // The user swipes the shown carousel of the page (e.g. the profiles of the configure popup)
         // to the item that matches: the carousel's position and current item move to it, as the
         // phone's carousel sets them on a swipe.
-        public static void SwipeTo<TItem>(this RunningApp app, Page page, Func<TItem, bool> match) => app.OnMain(() =>
+        public static void SwipeTo<TItem>(this RunningApp app, Page page, Func<TItem, bool> match)
         {
-            var carousel = page.Descendants().OfType<CarouselView>().First(c => c.IsVisible);
-            var items = ((System.Collections.IEnumerable)carousel.ItemsSource).Cast<object>().ToList();
-            var index = items.FindIndex(i => i is TItem item && match(item));
-            carousel.Position = index;
-            carousel.CurrentItem = items[index];
-        });
+            CarouselView carousel = null;
+            var items = new System.Collections.Generic.List<object>();
+            app.WaitFor(() =>
+            {
+                carousel = page.Descendants().OfType<CarouselView>().FirstOrDefault(c => c.IsVisible);
+                items = ((System.Collections.IEnumerable)carousel?.ItemsSource)?.Cast<object>().ToList();
+                return items?.Any(i => i is TItem item && match(item)) == true;
+            }, "the item to swipe to");
+            app.OnMain(() =>
+            {
+                var index = items.FindIndex(i => i is TItem item && match(item));
+                carousel.Position = index;
+                carousel.CurrentItem = items[index];
+            });
+        }
 
         // On the details page: Configure, the profile swiped to, the logger's name typed (when
         // given), then Start. A logger still logging is read out and stopped first (Configure is

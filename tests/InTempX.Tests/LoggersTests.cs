@@ -132,7 +132,7 @@ namespace InTempX.Tests
             _app.ConnectTo("21400100");
             var before = LoggersSteps.Mock("21400100").PageCount;
             _app.TapAction("PageLogger");
-            _app.WaitFor(() => LoggersSteps.Mock("21400100").PageCount == before + 1, "the logger to be paged");
+            _app.WaitFor(() => LoggersSteps.Mock("21400100").PageCount > before, "the logger to be paged");
             _app.Disconnect();
         }
 

@@ -268,22 +268,19 @@ namespace OnsetApp.UI.ViewModels.Devices
 
             foreach (var device in message.DiscoveredDevices.ToList())
             {
-                IDeviceInfo known;
+                IDeviceInfo known, deviceInfo = null;
+                // Looked up and added in one step: discovery may publish from more than one thread.
                 lock (_devicesLock)
-                    known = Devices.FirstOrDefault(x => x.SerialNumber == device.SerialNumber);
-
-                if (known != null)
                 {
-                    (known as DeviceInfoViewModel)?.Refresh(device);
-                    continue;
+                    known = Devices.FirstOrDefault(x => x.SerialNumber == device.SerialNumber);
+                    if (known == null && (deviceInfo = GetDeviceInfo(device)) != null)
+                        Devices.Add(deviceInfo);
                 }
 
-                var deviceInfo = GetDeviceInfo(device);
-                if (deviceInfo == null)
-                    continue;
-                lock (_devicesLock)
-                    Devices.Add(deviceInfo);
-                OnNewDeviceAdded(deviceInfo);
+                if (known != null)
+                    (known as DeviceInfoViewModel)?.Refresh(device);
+                else if (deviceInfo != null)
+                    OnNewDeviceAdded(deviceInfo);
             }
         }
 
