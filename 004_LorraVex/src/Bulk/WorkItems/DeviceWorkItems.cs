@@ -114,12 +114,26 @@ namespace LorraVex.Bulk.WorkItems
         /// <summary>The work on the connected device; false when it failed.</summary>
         protected abstract Task<object> Work(Device device, CancellationToken token);
 
-        protected static void Apply(Device device, Dictionary<string, PropertyValue> properties)
+        /// <summary>
+        /// Sets the properties (when given) and configures the device, then runs the post-launch
+        /// block with the outcome; the values set are cleared either way.
+        /// </summary>
+        protected async Task<bool> Configure(Device device, Dictionary<string, PropertyValue> properties, Func<IWorkItem, Device, bool, Task> postLaunch)
         {
-            if (properties == null)
-                return;
-            foreach (var kv in properties)
-                device.SetProperty(kv.Key, kv.Value);
+            if (properties != null)
+                foreach (var kv in properties)
+                    device.SetProperty(kv.Key, kv.Value);
+            var configured = await device.ConfigureDevice();
+            try
+            {
+                if (postLaunch != null)
+                    await postLaunch(this, device, configured);
+            }
+            finally
+            {
+                device.ClearPending();
+            }
+            return configured;
         }
 
         public void Abort()
@@ -158,21 +172,7 @@ namespace LorraVex.Bulk.WorkItems
             _postLaunch = postLaunchBlock;
         }
 
-        protected override async Task<object> Work(Device device, CancellationToken token)
-        {
-            Apply(device, _properties);
-            var configured = await device.ConfigureDevice();
-            try
-            {
-                if (_postLaunch != null)
-                    await _postLaunch(this, device, configured);
-            }
-            finally
-            {
-                device.ClearPending();
-            }
-            return configured;
-        }
+        protected override async Task<object> Work(Device device, CancellationToken token) => await Configure(device, _properties, _postLaunch);
     }
 
     /// <summary>
@@ -223,15 +223,11 @@ namespace LorraVex.Bulk.WorkItems
     /// <summary>Stops the logger, then reads it out.</summary>
     public class DownloadAndStopWorkItem : DownloadWorkItem
     {
-        readonly Func<IWorkItem, Device, bool, Task> _postLaunch;
-
+        /// <summary>A stopped logger is not launched again: postLaunchBlock is never run.</summary>
         public DownloadAndStopWorkItem(string serialNumber, string password, CancellationTokenSource cancellationTokenSource, bool keepConnected,
             Func<IWorkItem, Device, Task> preDownloadBlock, Func<IWorkItem, Device, bool, bool, Task> postDownloadBlock,
             Func<IWorkItem, Device, bool, Task> postLaunchBlock)
-            : base(serialNumber, password, cancellationTokenSource, keepConnected, preDownloadBlock, postDownloadBlock)
-        {
-            _postLaunch = postLaunchBlock;
-        }
+            : base(serialNumber, password, cancellationTokenSource, keepConnected, preDownloadBlock, postDownloadBlock) { }
 
         protected override bool StopBeforeReadout => true;
     }
@@ -265,18 +261,7 @@ namespace LorraVex.Bulk.WorkItems
             if (!await Download(device, token))
                 return false;
             token.ThrowIfCancellationRequested();
-            Apply(device, _properties);
-            var configured = await device.ConfigureDevice();
-            try
-            {
-                if (_postLaunch != null)
-                    await _postLaunch(this, device, configured);
-            }
-            finally
-            {
-                device.ClearPending();
-            }
-            return configured;
+            return await Configure(device, _properties, _postLaunch);
         }
     }
 
