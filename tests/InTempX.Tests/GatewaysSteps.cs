@@ -8,6 +8,7 @@ using InTempX.ViewModels.BulkConfigure;
 using Newtonsoft.Json.Linq;
 using OnsetApp.UI.Services.DialogService;
 using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
 
 namespace InTempX.Tests
 {
@@ -70,11 +71,12 @@ namespace InTempX.Tests
             return app.OnMain(() => (T)PopupNavigation.Instance.PopupStack.Last().BindingContext);
         }
 
-        // The Loggers tab's bulk configure: bulk mode on, the loggers ticked, Configure tapped; the
-        // popup once its profiles are loaded.
+        // The Loggers tab's bulk configure: bulk mode on, the loggers ticked, the page's Configure button
+        // tapped; the popup, with those loggers, once its profiles are loaded.
         public static (Popups.BulkConfigureLoggersPopup Popup, BulkConfigureLoggersPopupViewModel ViewModel) OpenBulkConfigure(this RunningApp app, params string[] serials)
         {
             var devices = app.Loggers();
+            var page = AccountsSteps.ShowTab<Pages.DevicesPage>(app);
             foreach (var serial in serials)
                 app.FindInList(serial);
             if (!devices.IsBulkConfigureInProcess)
@@ -87,11 +89,13 @@ namespace InTempX.Tests
                     app.Tap(tile.ItemTappedCommand);
                 app.WaitFor(() => tile.IsDeviceSelectedForBulkConfigure, serial + " ticked");
             }
-            app.WaitFor(() => devices.SelectedDeviceCountForBulkConfigure == serials.Length, "the count of loggers ticked");
-            app.Tap(devices.ProcessBulkConfigureCommand);
+            var configure = app.OnMain(() => page.Descendants().OfType<Button>().First(b => b.AutomationId == "BtnProcessBulkConfigure"));
+            app.WaitFor(() => configure.IsVisible && configure.Text == $"Configure {serials.Length} loggers", "the Configure button");
+            app.Tap(configure.Command);
             var popup = app.WaitForPage<Popups.BulkConfigureLoggersPopup>();
             var viewModel = (BulkConfigureLoggersPopupViewModel)app.OnMain(() => popup.BindingContext);
             app.WaitFor(() => viewModel.IsBulkConfigureEnabled, "the profiles");
+            Xunit.Assert.Equal(serials.OrderBy(s => s), app.OnMain(() => viewModel.DevicesList.Select(d => d.SerialNumber).OrderBy(s => s).ToList()));
             return (popup, viewModel);
         }
 

@@ -50,7 +50,7 @@ namespace InTempX.Tests
             _app.ConnectTo("21400104", keepFirmwareOffer: true);
             _app.Answer("A new firmware version is available", "Yes");
             _app.Answer("The logger is logging. Updating the firmware reads out and stops it first.", "Update firmware");
-            _app.Answer("Firmwware updated successfully", "Ok");
+            _app.Answer("Firmware updated successfully.", "Ok");
 
             Assert.Equal(logger.Model.LatestRadioFirmware, logger.RadioFirmware);
             Assert.Equal(logger.Model.LatestPicFirmware, logger.PicFirmware);
@@ -72,7 +72,7 @@ namespace InTempX.Tests
             _app.ConnectTo("21400101");
             _app.Answer("The logger must be recovered before it can be used.", "Ok");
             _app.TapAction("RecoverLogger");
-            _app.Answer("Firmwware updated successfully", "Ok");
+            _app.Answer("Firmware updated successfully.", "Ok");
 
             Assert.False(logger.RecoveryMode);
             Assert.Equal(logger.Model.LatestRadioFirmware, logger.RadioFirmware);
@@ -101,10 +101,10 @@ namespace InTempX.Tests
             var wifiSettings = _app.OpenNetworkSettings<WiFiConfigViewModel>("Wi-Fi");
             _app.OnMain(() => { wifiSettings.Ssid = "ColdRoom"; wifiSettings.Password = "frost"; });
             _app.Tap(wifiSettings.SaveCommand);
-            _app.Answer("Invalid wifi credentials", "Ok");
+            _app.Answer("The Wi-Fi network name or password is not valid.", "Ok");
             _app.OnMain(() => wifiSettings.Password = "frost123");
             _app.Tap(wifiSettings.SaveCommand);
-            _app.Answer("Success wifi settings", "Ok");
+            _app.Answer("Wi-Fi configured successfully.", "Ok");
             Assert.Equal("ColdRoom", gateway.NetworkSettings[GatewayNetworkSettings.Keys.Ssid].AsString);
 
             // Ethernet with a fixed address.
@@ -118,7 +118,7 @@ namespace InTempX.Tests
                 ethernetSettings.DnsServer = "192.168.10.1";
             });
             _app.Tap(ethernetSettings.SaveCommand);
-            _app.Answer("Success ethernet configuration", "Ok");
+            _app.Answer("Ethernet configured successfully.", "Ok");
             Assert.Equal((int)LorraVex.Devices.States.GATEWAY_NETWORK_TYPE.Ethernet, gateway.NetworkSettings[PropertyNames.NetworkType].AsInteger32);
             Assert.Equal("192.168.10.20", gateway.NetworkSettings[GatewayNetworkSettings.Keys.IpAddress].AsString);
             _app.Disconnect();
@@ -132,7 +132,7 @@ namespace InTempX.Tests
             var logger = MockFleet.Find("21400101");
             var details = _app.ConnectTo("21400101");
             _app.TapAction("WriteCURRUPTHeader");
-            _app.Answer("Uploaded currupt header", "OK");
+            _app.Answer("A corrupt header was uploaded to the logger.", "OK");
             Assert.Null(logger.Header);
 
             // The manufacturing header makes it a logger fresh from the factory again.

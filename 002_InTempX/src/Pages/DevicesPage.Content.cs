@@ -13,7 +13,8 @@ namespace InTempX.Pages
     /// The devices page's content, built in code as its parts are (no XAML holds it): the search
     /// and the filter and order-by choices, the list of found devices drawn with the theme's device
     /// template (IDeviceTemplateProvider), the bulk configure footer (the rt template of
-    /// DevicesPage.2.xaml.cs) and the device count footer (CreateFooterView, DevicesPage.3.xaml.cs).
+    /// DevicesPage.2.xaml.cs), the button that takes the ticked loggers to bulk configuration
+    /// and the device count footer (CreateFooterView, DevicesPage.3.xaml.cs).
     /// </summary>
     public partial class DevicesPage : ContentPage
     {
@@ -54,11 +55,18 @@ namespace InTempX.Pages
             devicesListView.SetBinding(SfListView.ItemsSourceProperty, "FilteredDevices");
             devicesListView.SetBinding(IsVisibleProperty, "ShouldShowDevicesList");
 
+            var configure = new Button { AutomationId = "BtnProcessBulkConfigure", Margin = new Thickness(10, 5) };
+            configure.SetDynamicResource(StyleProperty, "ActionButtonStyle");
+            configure.SetBinding(Button.TextProperty, "MessageConfigureLoggers");
+            configure.SetBinding(Button.CommandProperty, "ProcessBulkConfigureCommand");
+            configure.SetBinding(IsVisibleProperty, "IsBulkConfigureInProcess");
+
             var root = new StackLayout { Spacing = 0 };
             root.Children.Add(search);
             root.Children.Add(choices);
             root.Children.Add(scanning);
             root.Children.Add(devicesListView);
+            root.Children.Add(configure);
             root.Children.Add(CreateFooterView());
             Content = root;
         }

@@ -9,5 +9,7 @@ namespace OnsetApp.UI.Droid.Services
         public string GetVersion() => AppInfo.VersionString;
 
         public string GetBuild() => AppInfo.BuildString;
+
+        public override string ToString() => GetVersion();
     }
 }
