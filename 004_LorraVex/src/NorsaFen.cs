@@ -55,12 +55,32 @@ namespace LorraVex
             Current._container.RegisterInstance(instance, serviceName ?? string.Empty);
 
         public string Launcher { get; private set; } = string.Empty;
-        public SDKMode SDKMode { get; private set; } = SDKMode.All;
+        SDKMode _mode = SDKMode.All;
+        bool _modeRead;
+
+        /// <summary>
+        /// The mode the app asks for (ITelnotroAppService.RequiredSdkMode), read at the first use
+        /// after each Init, once the app has registered its service; else the mode given to Init.
+        /// </summary>
+        public SDKMode SDKMode
+        {
+            get
+            {
+                if (!_modeRead && TryGetInstance<ITelnotroAppService>() is ITelnotroAppService app)
+                {
+                    _mode = app.RequiredSdkMode;
+                    _modeRead = true;
+                }
+                return _mode;
+            }
+        }
+
         public SDKUnits SDKUnits { get; private set; } = SDKUnits.SI;
 
         public INorsaFen Init(SDKMode mode, SDKUnits units, string launcher, IResourceService resourceService)
         {
-            SDKMode = mode;
+            _mode = mode;
+            _modeRead = false;
             SDKUnits = units;
             Launcher = launcher ?? string.Empty;
             if (resourceService != null)

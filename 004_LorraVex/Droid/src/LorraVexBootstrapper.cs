@@ -10,7 +10,8 @@ namespace LorraVex.Droid
     /// <summary>
     /// Sets the SDK up on Android: registers the platform's services in NorsaFen's container and
     /// initialises the session. The devices reachable here are the mock fleet (the "Mock"
-    /// device service), used when NorsaFen.UseMockBleImplementation is on.
+    /// device service), used when NorsaFen.UseMockBleImplementation is on. Each start initialises
+    /// the session again, so the SDK runs in the mode the app asks for (NorsaFen.SDKMode).
     /// </summary>
     public static class LorraVexBootstrapper
     {
@@ -19,7 +20,7 @@ namespace LorraVex.Droid
         public static INorsaFen Bootstrap()
         {
             if (_done)
-                return NorsaFen.Current;
+                return NorsaFen.Current.Init(SDKMode.All, SDKUnits.SI, "droid", null);
             _done = true;
             NorsaFen.RegisterService(typeof(LorraVex.Platform.IPlatformInfo), typeof(PlatformInfo), new PerContainerLifetime());
             NorsaFen.RegisterService(typeof(ITimeZoneService), typeof(TimeZoneService), new PerContainerLifetime());

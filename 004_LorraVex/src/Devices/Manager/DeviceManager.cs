@@ -122,6 +122,10 @@ namespace LorraVex.Devices.Manager
         /// </summary>
         void OnDeviceDiscovered(object sender, INativeDevice nativeDevice)
         {
+            // The SDK's mode takes MX devices, CX devices, or both (All).
+            var mode = NorsaFen.Current.SDKMode;
+            if (mode != SDKMode.All && nativeDevice.Advertisement?.DeviceType != (mode == SDKMode.MX ? DeviceType.MX : DeviceType.CX))
+                return;
             Device device;
             bool isNew, changed;
             List<IDevice> all;

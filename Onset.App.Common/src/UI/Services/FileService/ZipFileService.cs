@@ -8,7 +8,8 @@ using OnsetApp.UI.Interfaces;
 namespace OnsetApp.UI.Services.FileService
 {
     /// <summary>
-    /// Zips a folder into one file, replacing a zip of that name.
+    /// Zips a folder into one file, replacing a zip of that name. A folder that holds no file
+    /// throws FileNotFoundException.
     /// </summary>
     public class ZipFileService : IZipFileService
     {
@@ -16,6 +17,8 @@ namespace OnsetApp.UI.Services.FileService
         {
             return Task.Run(() =>
             {
+                if (Directory.GetFiles(folderPath, "*", SearchOption.AllDirectories).Length == 0)
+                    throw new FileNotFoundException("No file to zip.", folderPath);
                 try
                 {
                     if (File.Exists(zipFilePath))

@@ -100,10 +100,11 @@ namespace OnsetApp.UI.ViewModels
             Bootstrapper.Container.TryGetInstance<OnsetAnalyticService>()?.RecordEvent(eventName, parameters);
         }
 
+        /// <summary>Throws FileNotFoundException when the folder is missing.</summary>
         protected void CheckIfFolderExists(string folderPath)
         {
             if (!Directory.Exists(folderPath))
-                Directory.CreateDirectory(folderPath);
+                throw new FileNotFoundException("No such folder.", folderPath);
         }
     }
 }
