@@ -104,8 +104,8 @@ namespace InTempX.Tests
         public void ACustomProfileIsCreatedEditedAndDeleted()
         {
             // The user works in °F (Settings → units); limits are stored in °C.
-            var settings = Settings();
-            _app.OnMain(() => settings.IsUs = true);
+            Settings();
+            Toggle(AccountsSteps.ShowTab<SettingPage>(_app), "IsUs", true);
             var vm = (LoggerProfilesPageViewModel)OpenProfiles(DeviceFamily.CX500).BindingContext;
             _app.Tap(vm.AddProfileCommand);
             var editor = Editor();
@@ -232,6 +232,16 @@ namespace InTempX.Tests
         T Control<T>(Page page, string automationId) where T : View =>
             _app.OnMain(() => page.Descendants().OfType<T>().First(v => v.AutomationId == automationId));
 
+        void Toggle(Page page, string automationId, bool on) => _app.OnMain(() => Control<Switch>(page, automationId).IsToggled = on);
+
+        // The user taps a radio button of a group.
+        void Choose(Page page, string automationId) => _app.OnMain(() => Control<RadioButton>(page, automationId).IsChecked = true);
+
+        bool Checked(Page page, string automationId) => _app.OnMain(() => Control<RadioButton>(page, automationId).IsChecked);
+
+        // The environment picker's row is shown.
+        bool EnvironmentPickerShown(Page page) => _app.OnMain(() => ((View)Control<Picker>(page, "EnvironmentPicker").Parent).IsVisible);
+
         // Logging on as the user turns it on: the switch, then Yes in the confirmation.
         void TurnLoggingOn(SettingPageViewModel settings, SettingPage page)
         {
@@ -248,14 +258,14 @@ namespace InTempX.Tests
             var settings = Settings();
             var page = AccountsSteps.ShowTab<SettingPage>(_app);
             _app.WaitFor(() => settings.TimeZones.Any(z => (string)z.Value == "Asia/Tokyo"), "the time zones");
-            _app.OnMain(() =>
-            {
-                settings.IsUs = false;
-                settings.IsDefaultReportFormatAsXlsx = true;
-                settings.UseSystemTimeZone = false;
-                settings.IsDefaultPasskeyEnabled = true;
-                settings.DefaultPassKey = "4321";
-            });
+            Toggle(page, "IsUs", false);
+            // One report format at a time: XLSX chosen, PDF reads off.
+            Choose(page, "IsDefaultReportFormatAsXlsx");
+            Assert.False(Checked(page, "IsDefaultReportFormatAsPdf"));
+            Toggle(page, "UseSystemTimeZone", false);
+            Toggle(page, "IsDefaultPasskeyEnabled", true);
+            _app.OnMain(() => Control<Entry>(page, "DefaultPassKey").Text = "4321");
+            Assert.False(EnvironmentPickerShown(page));
             Pick(settings.ShowTimezoneOptionsCommand, "Asia/Tokyo");
             Pick(settings.SetDailyCheckCommand, AccountsSteps.Text("LabelTwiceDaily"));
             Pick(settings.SetReportSharingOptionCommand, AccountsSteps.Text("LabelAutomaticEmail"));
@@ -281,15 +291,19 @@ namespace InTempX.Tests
             var logFolder = _app.Resolve<OnsetApp.UI.Interfaces.ILogService>().GetLogFolderPath();
             _app.WaitFor(() => System.IO.Directory.GetFiles(logFolder).Any(f => new System.IO.FileInfo(f).Length > 0), "the log file written");
 
+            // A cloud user has the environment picker, on the environment in use.
+            AccountsSteps.LogInCloud(_app);
+            page = AccountsSteps.ShowTab<SettingPage>(_app);
+            Assert.True(EnvironmentPickerShown(page));
+            Assert.Equal(OnsetApp.UI.Utilities.Preferences.CurrentEnvironment, (int)_app.OnMain(() => ((OnsetApp.UI.Models.ServerEnvironment)Control<Picker>(page, "EnvironmentPicker").SelectedItem).Type));
+
             // Back to the defaults the other tests start from.
             Settings();
-            _app.OnMain(() =>
-            {
-                after.IsUs = true;
-                after.IsDefaultReportFormatAsPdf = true;
-                after.UseSystemTimeZone = true;
-                after.IsDefaultPasskeyEnabled = false;
-            });
+            page = AccountsSteps.ShowTab<SettingPage>(_app);
+            Toggle(page, "IsUs", true);
+            Choose(page, "IsDefaultReportFormatAsPdf");
+            Toggle(page, "UseSystemTimeZone", true);
+            Toggle(page, "IsDefaultPasskeyEnabled", false);
             Pick(after.SetDailyCheckCommand, AccountsSteps.Text("LabelNever"));
             Pick(after.SetReportSharingOptionCommand, AccountsSteps.Text("LabelOfferAllOptions"));
         }
@@ -401,6 +415,7 @@ namespace InTempX.Tests
         public void HiddenDeveloperSettingsSetTheSdkModeAndMockBleAndShareTheDatabase()
         {
             var settings = Settings();
+            var page = AccountsSteps.ShowTab<SettingPage>(_app);
             // Hidden until the fifth tap on the About header.
             for (int tap = 1; tap <= 4; tap++)
                 _app.Tap(settings.DeveloperModeCommand);
@@ -410,18 +425,19 @@ namespace InTempX.Tests
 
             // SDK mode "all loggers": stored, the user is told to restart; then back to CX, the default.
             Assert.Equal(LorraVex.SDKMode.CX, Helpers.AppPreferences.CurrentSdkMode);
-            _app.OnMain(() => settings.IsAllMode = true);
+            Choose(page, "SdkModeAll");
             _app.Answer(_app.WaitForDialog(AccountsSteps.Text("MessageRestartAppToUpdateSdkMode")), "Ok");
             Assert.Equal(LorraVex.SDKMode.All, Helpers.AppPreferences.CurrentSdkMode);
-            _app.OnMain(() => settings.IsCxMode = true);
+            Assert.False(Checked(page, "SdkModeCx"));
+            Choose(page, "SdkModeCx");
             _app.Answer(_app.WaitForDialog(AccountsSteps.Text("MessageRestartAppToUpdateSdkMode")), "Ok");
             Assert.Equal(LorraVex.SDKMode.CX, Helpers.AppPreferences.CurrentSdkMode);
 
             // Mock BLE off and on again: stored for the next start, which the message asks for.
-            _app.OnMain(() => settings.IsMockDevelopment = false);
+            Toggle(page, "MockBle", false);
             _app.Answer(_app.WaitForDialog("Native"), "Ok");
             Assert.False(OnsetApp.UI.Utilities.Preferences.UseMockImplementation);
-            _app.OnMain(() => settings.IsMockDevelopment = true);
+            Toggle(page, "MockBle", true);
             _app.Answer(_app.WaitForDialog("Mock"), "Ok");
             Assert.True(OnsetApp.UI.Utilities.Preferences.UseMockImplementation);
 
@@ -433,6 +449,23 @@ namespace InTempX.Tests
             var file = Xamarin.Essentials.Share.Requests.Last().File.FullPath;
             Assert.Equal(LorraVex.NorsaFen.Current.GetInstance<LorraVex.Common.ITelnotroAppService>().LocalDatabaseName, System.IO.Path.GetFileName(file));
             Assert.StartsWith(_app.DataFolder, file);
+
+            // The other developer rows are kept after a restart; then back to off.
+            foreach (var row in DeveloperRows)
+                Toggle(page, row, true);
+            _app.OnMain(() => Control<Entry>(page, "UploadDataChunkSize").Text = "500");
+            _app.Restart();
+            settings = Settings();
+            Assert.True(settings.IsVerboseLoggingMode && settings.CompressUploadData && settings.FilterOutDuplicateData && settings.UploadInChunks && settings.IsDebugExport);
+            Assert.Equal(500, settings.UploadDataChunkSize);
+            page = AccountsSteps.ShowTab<SettingPage>(_app);
+            for (int tap = 1; tap <= 5; tap++)
+                _app.Tap(settings.DeveloperModeCommand);
+            foreach (var row in DeveloperRows)
+                Toggle(page, row, false);
+            _app.OnMain(() => Control<Entry>(page, "UploadDataChunkSize").Text = "0");
         }
+
+        static readonly string[] DeveloperRows = { "IsVerboseLoggingMode", "CompressUploadData", "FilterOutDuplicateData", "UploadInChunks", "IsDebugExport" };
     }
 }

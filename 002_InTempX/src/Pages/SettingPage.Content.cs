@@ -30,6 +30,7 @@ namespace InTempX.Pages
 
             ThemeMode = new Switch { AutomationId = "ThemeMode" };
             root.Children.Add(Row("LabelDarkTheme", ThemeMode));
+            root.Children.Add(Row("LabelUseFahrenheit", BoundSwitch("IsUs")));
 
             root.Children.Add(Header("LabelProfiles"));
             var profiles = new StackLayout { Spacing = 0 };
@@ -44,9 +45,10 @@ namespace InTempX.Pages
             root.Children.Add(profiles);
 
             root.Children.Add(Header("LabelReports"));
-            root.Children.Add(Row("LabelPdfReport", BoundSwitch("IsDefaultReportFormatAsPdf")));
-            root.Children.Add(Row("LabelXlsxReport", BoundSwitch("IsDefaultReportFormatAsXlsx")));
-            root.Children.Add(Row("LabelVfcReport", BoundSwitch("IsDefaultReportFormatAsVfc")));
+            root.Children.Add(Row("LabelDefaultReportFormat", null));
+            root.Children.Add(Row("LabelPdfReport", Choice("ReportFormat", "IsDefaultReportFormatAsPdf")));
+            root.Children.Add(Row("LabelXlsxReport", Choice("ReportFormat", "IsDefaultReportFormatAsXlsx")));
+            root.Children.Add(Row("LabelVfcReport", Choice("ReportFormat", "IsDefaultReportFormatAsVfc")));
             var vfcInCsv = BoundSwitch("EnableVfcInCsvReport");
             vfcInCsv.Toggled += OnEnableVfcCsvSwitch_Toggled;
             root.Children.Add(Row("LabelEnableVfcCsvReport", vfcInCsv));
@@ -58,11 +60,12 @@ namespace InTempX.Pages
             var defaultEmail = new OnsetApp.UI.Validation.Controls.ValidatableEntry { EntryAutomationId = "DefaultEmail", HorizontalOptions = LayoutOptions.FillAndExpand };
             defaultEmail.SetBinding(OnsetApp.UI.Validation.Controls.ValidatableEntry.ContextProperty, "DefaultEmail");
             root.Children.Add(Row("LabelDefaultEmailSettings", defaultEmail, null, "IsEmailSettingVisible"));
+            root.Children.Add(Row("LabelAddEmailsFromContacts", null, "AddEmailsFromContactsCommand", "IsEmailSettingVisible"));
             root.Children.Add(Row("LabelDefaultEmailSubjectSettings", BoundEntry("DefaultSubject.Value", false), null, "IsEmailSettingVisible"));
 
             root.Children.Add(Header("CheckReminderTitle"));
             root.Children.Add(Row("ReminderText", Value("ReminderTime"), "SetReminderCommand"));
-            root.Children.Add(Row("DailyChecks", Value("SelectedDailyCheck"), "SetDailyCheckCommand"));
+            root.Children.Add(Row("DailyChecksText", Value("SelectedDailyCheck"), "SetDailyCheckCommand"));
             root.Children.Add(Row("LabelDefaultLoggerPasskey", BoundSwitch("IsDefaultPasskeyEnabled")));
             root.Children.Add(Row("LabelPasskey", BoundEntry("DefaultPassKey", true), null, "IsDefaultPasskeyEnabled"));
 
@@ -83,8 +86,17 @@ namespace InTempX.Pages
             var environments = new Picker { ItemDisplayBinding = new Binding("DisplayValue"), AutomationId = "EnvironmentPicker" };
             environments.SetBinding(Picker.ItemsSourceProperty, "EnvironmentList");
             // The view model's Environment takes only a picked item: a new EnvironmentList (each
-            // OnAppearing) empties the picker's selection, and that null is not handed back.
-            environments.SetBinding(Picker.SelectedItemProperty, "Environment", BindingMode.OneWay);
+            // OnAppearing) empties the picker's selection, and that null is not handed back. That
+            // reset also drops a one-way binding of the selection, so the picker is given the
+            // environment in use each time the view model sets it.
+            BindingContextChanged += (sender, e) =>
+            {
+                if (BindingContext is ViewModels.SettingPageViewModel viewModel)
+                    viewModel.PropertyChanged += (source, changed) =>
+                    {
+                        if (changed.PropertyName == nameof(viewModel.Environment)) environments.SelectedItem = viewModel.Environment;
+                    };
+            };
             environments.SelectedIndexChanged += (sender, e) =>
             {
                 if (environments.SelectedItem is OnsetApp.UI.Models.ServerEnvironment picked && BindingContext is ViewModels.SettingPageViewModel viewModel)
@@ -95,13 +107,43 @@ namespace InTempX.Pages
                     viewModel.Environment = picked;
                 }
             };
-            root.Children.Add(Row("LabelEnvironment", environments, null, "IsDeveloperSettingVisible"));
-            root.Children.Add(Row("LabelEnvironmentBaseUrl", BoundEntry("EnvironmentBaseUrl", false), null, "IsDeveloperSettingVisible"));
+            root.Children.Add(Row("LabelEnvironment", environments, null, "EnvironmentVisibility"));
+
+            // The developer settings, shown after five taps on the About header.
+            var developer = new StackLayout { Spacing = 0 };
+            developer.SetBinding(IsVisibleProperty, "IsDeveloperSettingVisible");
+            developer.Children.Add(Header("LabelDeveloperSettings"));
+            developer.Children.Add(Row("LabelEnvironmentBaseUrl", BoundEntry("EnvironmentBaseUrl", false)));
             // Developer mode (Preferences.IsDeveloperModeOn) adds the developer actions to a
             // connected logger's screen; the resources hold no caption for it.
-            var developerMode = Row(null, BoundSwitch("IsDeveloperModeOn"), null, "IsDeveloperSettingVisible");
+            var developerMode = Row(null, BoundSwitch("IsDeveloperModeOn"));
             ((Label)developerMode.Children[0]).Text = "Developer mode";
-            root.Children.Add(developerMode);
+            developer.Children.Add(developerMode);
+            developer.Children.Add(Row("LabelSdkMode", null));
+            developer.Children.Add(Row("LabelSdkModeAll", Choice("SdkMode", "IsAllMode", "SdkModeAll")));
+            developer.Children.Add(Row("LabelSdkModeMx", Choice("SdkMode", "IsMxMode", "SdkModeMx")));
+            developer.Children.Add(Row("LabelSdkModeCx", Choice("SdkMode", "IsCxMode", "SdkModeCx")));
+            developer.Children.Add(Row("LabelVerboseLogging", BoundSwitch("IsVerboseLoggingMode")));
+            developer.Children.Add(Row("LabelCompressUploadData", BoundSwitch("CompressUploadData")));
+            developer.Children.Add(Row("LabelFilterOutDuplicateData", BoundSwitch("FilterOutDuplicateData")));
+            developer.Children.Add(Row("LabelUploadInChunks", BoundSwitch("UploadInChunks")));
+            var chunkSize = BoundEntry("UploadDataChunkSize", false);
+            chunkSize.Keyboard = Keyboard.Numeric;
+            developer.Children.Add(Row("LabelUploadDataChunkSize", chunkSize, null, "UploadInChunks"));
+            developer.Children.Add(Row("LabelUseMockBle", BoundSwitch("IsMockDevelopment", automationId: "MockBle")));
+            developer.Children.Add(Row("LabelDebugExport", BoundSwitch("IsDebugExport")));
+            // The developer tools (CustomTools): a row each, tapping it runs the tool's Action.
+            var tools = new StackLayout { Spacing = 0 };
+            BindableLayout.SetItemTemplate(tools, new DataTemplate(() =>
+            {
+                var row = Row(null, null, "Action");
+                ((Label)row.Children[0]).SetBinding(Label.TextProperty, "ToolName");
+                ((TapGestureRecognizer)row.GestureRecognizers[0]).SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                return row;
+            }));
+            tools.SetBinding(BindableLayout.ItemsSourceProperty, "CustomTools");
+            developer.Children.Add(tools);
+            root.Children.Add(developer);
 
             Content = new ScrollView { Content = root };
         }
@@ -137,11 +179,21 @@ namespace InTempX.Pages
             return row;
         }
 
-        private static Switch BoundSwitch(string path, BindingMode mode = BindingMode.Default)
+        private static Switch BoundSwitch(string path, BindingMode mode = BindingMode.Default, string automationId = null)
         {
-            var control = new Switch { AutomationId = path, VerticalOptions = LayoutOptions.Center };
+            var control = new Switch { AutomationId = automationId ?? path, VerticalOptions = LayoutOptions.Center };
             control.SetBinding(Switch.IsToggledProperty, path, mode);
             control.SetDynamicResource(Switch.OnColorProperty, "SwitchCheckedColor");
+            return control;
+        }
+
+        /// <summary>
+        /// A radio button of the group: checking it clears the others of the group on the page.
+        /// </summary>
+        private static RadioButton Choice(string group, string path, string automationId = null)
+        {
+            var control = new RadioButton { GroupName = group, AutomationId = automationId ?? path, VerticalOptions = LayoutOptions.Center };
+            control.SetBinding(RadioButton.IsCheckedProperty, path, BindingMode.TwoWay);
             return control;
         }
 
