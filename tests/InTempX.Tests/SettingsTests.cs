@@ -466,6 +466,57 @@ namespace InTempX.Tests
             _app.OnMain(() => Control<Entry>(page, "UploadDataChunkSize").Text = "0");
         }
 
+        // The SDK mode chosen in the developer settings, then the app started again.
+        void RestartInSdkMode(string automationId)
+        {
+            _app.Restart();
+            var settings = Settings();
+            var page = AccountsSteps.ShowTab<SettingPage>(_app);
+            for (int tap = 1; tap <= 5; tap++)
+                _app.Tap(settings.DeveloperModeCommand);
+            Choose(page, automationId);
+            _app.Answer(_app.WaitForDialog(AccountsSteps.Text("MessageRestartAppToUpdateSdkMode")), "Ok");
+            _app.Restart();
+            AccountsSteps.LogInStandalone(_app);
+        }
+
+        // The SDK runs in the mode chosen from the next start on: MX takes none of the mock loggers
+        // (all CX), All takes them all again.
+        [Fact]
+        public void TheScanRunsInTheSdkModeChosenAfterARestart()
+        {
+            RestartInSdkMode("SdkModeMx");
+            Assert.Equal(LorraVex.SDKMode.MX, LorraVex.NorsaFen.Current.SDKMode);
+            System.Threading.Thread.Sleep(3000);
+            Assert.Empty(_app.OnMain(() => _app.Loggers().FilteredDevices.ToList()));
+
+            RestartInSdkMode("SdkModeAll");
+            _app.WaitFor(() => _app.Loggers().FilteredDevices.Count == 5, "five loggers listed");
+            Choose(AccountsSteps.ShowTab<SettingPage>(_app), "SdkModeCx");
+            _app.Answer(_app.WaitForDialog(AccountsSteps.Text("MessageRestartAppToUpdateSdkMode")), "Ok");
+        }
+
+        // With logging turned off (which clears the logs), sharing the logs after a restart says
+        // there are none and mails nothing.
+        [Fact]
+        public void SharingLogsWithNoneSaysSoAndMailsNothing()
+        {
+            var settings = Settings();
+            var page = AccountsSteps.ShowTab<SettingPage>(_app);
+            TurnLoggingOn(settings, page);
+            Toggle(page, "EnableLogging", false);
+            _app.Answer(_app.WaitForDialog(OnsetApp.UI.Resources.AppResources.MessageShareWithTechnicalSupport), "Yes");
+            _app.WaitFor(() => !OnsetApp.UI.Utilities.Preferences.EnableLogging, "logging off");
+
+            _app.Restart();
+            settings = Settings();
+            var sent = Xamarin.Essentials.Email.Composed.Count;
+            var toasts = AccountsSteps.Toasts(_app).Count;
+            _app.Tap(settings.ShareLogsWithOnsetCommand);
+            AccountsSteps.WaitForToast(_app, OnsetApp.UI.Resources.AppResources.MessageNoLogsPresent, toasts);
+            Assert.Equal(sent, Xamarin.Essentials.Email.Composed.Count);
+        }
+
         static readonly string[] DeveloperRows = { "IsVerboseLoggingMode", "CompressUploadData", "FilterOutDuplicateData", "UploadInChunks", "IsDebugExport" };
     }
 }

@@ -149,7 +149,7 @@ namespace InTempX.Pages
                     }, (result) =>
                     {
                         control.IsEnabled = true;
-                        control.IsToggled = result;
+                        control.IsToggled = !result;
                     });
             }
 
