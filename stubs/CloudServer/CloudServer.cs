@@ -15,10 +15,10 @@ using Newtonsoft.Json.Linq;
 
 namespace CloudReplacement
 {
-    /// <summary>A running cloud replacement. Dispose stops it.</summary>
+    /// <summary>A running cloud replacement. Dispose stops it; Restart starts it again at the same address over the same folder.</summary>
     public sealed class CloudServer : IDisposable
     {
-        readonly WebApplication _app;
+        WebApplication _app;
 
         CloudServer(WebApplication app, CloudStore store)
         {
@@ -36,13 +36,20 @@ namespace CloudReplacement
         public static CloudServer Start(string dataFolder, int port = 0)
         {
             var store = new CloudStore(dataFolder);
+            return new CloudServer(Listen(store, port), store);
+        }
+
+        public void Restart() => _app = Listen(Store, new Uri(BaseUrl).Port);
+
+        static WebApplication Listen(CloudStore store, int port)
+        {
             var builder = WebApplication.CreateSlimBuilder();
             builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
             builder.Logging.ClearProviders();
             var app = builder.Build();
             Map(app, store);
             app.StartAsync().GetAwaiter().GetResult();
-            return new CloudServer(app, store);
+            return app;
         }
 
         public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();

@@ -176,5 +176,54 @@ namespace InTempX.Tests
             _app.WaitFor(() => tile.UploadStatus == ITXUploadStatus.UPLOAD_STATE_FINISHED, "the tile showing the upload finished");
             AccountsSteps.LogOut(_app);
         }
+
+        // Issue 19: with the cloud unreachable, a logger configured with trip information and read
+        // out leaves its header and readouts waiting; after the next cloud sign-in both go out, the
+        // readout with its trip information and events.
+        [Fact]
+        public void WaitingUploadsGoOutAfterCloudSignIn()
+        {
+            const string account = "Reports Trip Co", email = "tara.trip@example.com", password = "tarapw1";
+            if (_app.Cloud.Store.Read().Accounts.All(a => a.AccountName != account))
+                _app.Cloud.Store.AddAccount(account, AccountsSteps.CloudPasskey, Newtonsoft.Json.Linq.JObject.Parse(@"{ configProfiles: [ {
+                    configProfileId: 902, configName: 'Trip Room', deviceFamily: 'CX400', isActive: true, loggingIntervalSeconds: 60,
+                    startLoggingOption: 'START_NOW' } ], tripInfoFields: [ { fieldId: 72, fieldNum: 1, fieldName: 'Carrier',
+                    valueType: 'STRING', isActive: true, stringValueMaxLength: 20, deviceFamilies: [ 'CX400' ] } ] }"));
+            // The details page offers a stopped logger's readout (Continue) on READOUT_CONTINUE.
+            var privileges = AccountsSteps.AllPrivileges.Append("READOUT_CONTINUE").ToArray();
+            AccountsSteps.LogInCloud(_app, email, password, account, "Trip Lead", privileges);
+            var uploads = _app.Cloud.Store.Read().Uploads.Count;
+            var files = _app.Resolve<ISqliteRepository<DataFile>>();
+            _app.Cloud.Dispose();
+            _app.ConnectTo(Serial);
+            _app.ConfigureWith("Trip Room", "Trip Room 1");
+            var popup = _app.WaitForPage<InTempX.Popups.TripInformationPopup>();
+            var trip = _app.OnMain(() => popup.Descendants().Select(e => e.BindingContext).OfType<ViewModels.TripInformation.TripInfoContentViewCellViewModel>().First());
+            _app.OnMain(() => ((ViewModels.TripInformation.TextInputCellViewModel)trip.ContextList["Carrier"].Item2).Value = "Polar Freight");
+            _app.Tap(trip.SaveCommand);
+            _app.Answer(_app.WaitForDialog(string.Format(AccountsSteps.Text("MessageConfigurationSuccess"), "Trip Room 1")), UIResources.ButtonNameOk);
+            LorraVex.Mocks.MockFleet.AdvanceTime(TimeSpan.FromMinutes(30));
+            _app.ReadOut("DownloadAndStop");
+            // Read out again, stopped: the app keeps the stop as a user event of the deployment.
+            _app.ReadOut("DownloadAndContinue");
+            _app.Disconnect();
+            var file = files.GetRecordWithChildren(files.GetAllRecords().Result.Max(f => f.Id)).Result;
+            Assert.Equal((int)ITXUploadStatus.UPLOAD_STATE_WAITING, file.UploadStatus);
+            Assert.Equal((int)ITXUploadStatus.UPLOAD_STATE_WAITING, file.Deployment.UploadStatus);
+
+            _app.Cloud.Restart();
+            AccountsSteps.LogOut(_app);
+            AccountsSteps.LogInCloud(_app, email, password, account, "Trip Lead", privileges);
+            var deployments = _app.Resolve<ISqliteRepository<Deployment>>();
+            _app.WaitFor(() => files.GetRecordById(file.Id).Result.UploadStatus == (int)ITXUploadStatus.UPLOAD_STATE_FINISHED
+                && deployments.GetRecordById(file.DeploymentId).Result.UploadStatus == (int)ITXUploadStatus.UPLOAD_STATE_FINISHED, "the waiting uploads sent");
+            var received = _app.Cloud.Store.Read().Uploads.Skip(uploads).ToList();
+            Assert.Contains(received, u => u.FileName == "CX405Header.hobo");
+            var readout = received.Single(u => u.FileName == System.IO.Path.GetFileName(file.DataFileBinary.ParsedFilePath));
+            Assert.Equal("Polar Freight", (string)readout.TripInfos.Single()["value"]);
+            Assert.Contains(readout.Events, e => (int)e["eventValue"] == (int)LorraVex.HOBO.CXUserEventType.LoggingStopped);
+            Assert.Equal(ITXUploadStatus.UPLOAD_STATE_FINISHED, _app.TileOf(_app.ShowReports(), file.Id).UploadStatus);
+            AccountsSteps.LogOut(_app);
+        }
     }
 }

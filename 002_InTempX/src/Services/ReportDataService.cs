@@ -262,8 +262,8 @@ namespace InTempX.Services
             };
 
             // The Deployment must be saved first so that its Id is assigned before the trip rows
-            // below are linked to it.
-            await _deploymentRepository.AddOrUpdateRecordWithChildren(deployment, false);
+            // below are linked to it; its header is saved with it.
+            await _deploymentRepository.AddOrUpdateRecordWithChildren(deployment, true);
 
             if (tripInfoList != null)
             {
