@@ -189,8 +189,7 @@ namespace InTempX.Tests
                     configProfileId: 902, configName: 'Trip Room', deviceFamily: 'CX400', isActive: true, loggingIntervalSeconds: 60,
                     startLoggingOption: 'START_NOW' } ], tripInfoFields: [ { fieldId: 72, fieldNum: 1, fieldName: 'Carrier',
                     valueType: 'STRING', isActive: true, stringValueMaxLength: 20, deviceFamilies: [ 'CX400' ] } ] }"));
-            // The details page offers a stopped logger's readout (Continue) on READOUT_CONTINUE.
-            var privileges = AccountsSteps.AllPrivileges.Append("READOUT_CONTINUE").ToArray();
+            var privileges = AccountsSteps.AllPrivileges;
             AccountsSteps.LogInCloud(_app, email, password, account, "Trip Lead", privileges);
             var uploads = _app.Cloud.Store.Read().Uploads.Count;
             var files = _app.Resolve<ISqliteRepository<DataFile>>();

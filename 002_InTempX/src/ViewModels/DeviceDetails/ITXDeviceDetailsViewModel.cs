@@ -1963,7 +1963,7 @@ namespace InTempX.ViewModels.DeviceDetails
         {
             var _options = new ObservableCollection<IOptionItem>();
             IUserPrivilegesService userPrivilegeService = Bootstrapper.Container.GetInstance<IUserPrivilegesService>();
-            if (userPrivilegeService.HasPrivileges(new[] { "READOUT_CONTINUE" }))
+            if (userPrivilegeService.HasPrivileges(new[] { "READOUT_NOW_CONTINUE" }))
             {
                 _options.Add(new OptionItem()
                 {
