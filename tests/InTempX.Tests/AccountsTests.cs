@@ -355,6 +355,45 @@ namespace InTempX.Tests
             Assert.IsType<LoginPage>(_app.ShownPage);
         }
 
+        // The company a standalone user edits stays; the next user, who has none, sees neither it nor
+        // the notes, and their report names no company.
+        [Fact]
+        public void AStandaloneUsersCompanyIsTheirsAlone()
+        {
+            LogInStandalone(_app, "cora.co@example.com", "cora12");
+            var page = OwnProfile("cora.co@example.com");
+            _app.OnMain(() =>
+            {
+                Find<Xamarin.Forms.Entry>(page, "companyNameEntry").Text = "Cold Lab";
+                Find<Xamarin.Forms.Entry>(page, "notesEntry").Text = "Shelf 3";
+            });
+            _app.Tap(((RegisterPageViewModel)page.BindingContext).CreateAccountCommand);
+            _app.WaitForPage<UserInfoPage>();
+            page = OwnProfile("cora.co@example.com");
+            Assert.Equal("Cold Lab", _app.OnMain(() => Find<Xamarin.Forms.Entry>(page, "companyNameEntry").Text));
+
+            LogOut(_app);
+            LogInStandalone(_app);
+            page = OwnProfile(StandaloneEmail);
+            Assert.Empty(_app.OnMain(() => Find<Xamarin.Forms.Entry>(page, "companyNameEntry").Text) ?? "");
+            Assert.Empty(_app.OnMain(() => Find<Xamarin.Forms.Entry>(page, "notesEntry").Text) ?? "");
+            _app.Tap(((RegisterPageViewModel)page.BindingContext).CancelCommand);
+            _app.ReadOut("21400102", "Shelf", "Freezer", System.TimeSpan.FromMinutes(10));
+            var pdf = ReportsSteps.PdfText(Xamarin.Essentials.Share.Requests.Last().File.FullPath);
+            Assert.Contains(pdf.Split('\n'), line => line.Trim() == "Account");
+        }
+
+        // The User tab's My User Profile row, tapped: the register page with the user's details.
+        RegisterPage OwnProfile(string email)
+        {
+            ShowTab<UserInfoPage>(_app);
+            _app.Tap(_app.Resolve<UserInfoPageViewModel>().LocalUserTapCommand, Text("LabelMyUserProfile"));
+            var page = _app.WaitForPage<RegisterPage>();
+            _app.WaitFor(() => ((RegisterPageViewModel)page.BindingContext).Email.Value == email, "the own profile");
+            System.Threading.Thread.Sleep(300); // the page reads the user's row as it opens
+            return page;
+        }
+
         [Fact]
         public void TheServerEnvironmentChangesFromTheLoginPageAndFromSettings()
         {

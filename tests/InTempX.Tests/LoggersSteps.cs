@@ -172,8 +172,7 @@ namespace InTempX.Tests
         }
 
         // On the details page: Configure, the profile swiped to, the logger's name typed (when
-        // given), then Start. A logger still logging is read out and stopped first (Configure is
-        // hidden while a reusable logger logs).
+        // given), then Start. A logger still logging is read out and stopped first.
         public static void ConfigureWith(this RunningApp app, string profile, string name = null)
         {
             var serial = app.OnMain(() => OnsetApp.BL.Helpers.OnsetApplication.Session.ConnectedDevice.SerialNumber);

@@ -124,6 +124,21 @@ namespace InTempX.Tests
         }
     
 
+        // A single-use CX402 never started offers Configure; once configured and started, it does not.
+        [Fact]
+        public void ASingleUseLoggerIsConfiguredOnce()
+        {
+            AccountsSteps.LogInStandalone(_app);
+            _app.ConnectTo("21400100");
+            _app.ConfigureWith("Refrigerator");
+            _app.Answer(_app.WaitForDialog(AccountsSteps.Text("TitleConfigurationSuccess")), UI.ButtonNameOk);
+            _app.TapAction("StartLoggingNow");
+            _app.Answer(_app.WaitForDialog(AccountsSteps.Text("TitleConfigurationSuccess")), UI.ButtonNameOk);
+            Assert.True(LoggersSteps.Mock("21400100").IsLogging);
+            _app.WaitFor(() => !_app.Action("ConfigureLogger").IsActionVisible, "Configure hidden");
+            _app.BackToLoggers();
+        }
+
         // Job 10: Page Logger makes the logger blink and beep (the mock counts the pages).
         [Fact]
         public void PageALogger()
@@ -201,9 +216,14 @@ namespace InTempX.Tests
 
             _app.TapAction("StartLoggingNow");
             _app.Answer(_app.WaitForDialog(AccountsSteps.Text("TitleConfigurationSuccess")), UI.ButtonNameOk);
+            Assert.Equal(launches + 1, mock.Header["LaunchCount"].AsInteger32);
             MockFleet.AdvanceTime(TimeSpan.FromMinutes(30));
             _app.ReadOut("DownloadAndStop");
             _app.WaitFor(() => Rows<DataFile>().Length == files + 3, "the third readout kept");
+            // Filed under the deployment the restart made: one deployment of that launch count.
+            var device = Rows<DeviceInfo>().Single(d => d.SerialNumber == "21400102").Id;
+            Assert.Equal(Rows<Deployment>().Single(d => d.DeviceInfo == device && d.DeploymentNumber == launches + 1).Id,
+                         Rows<DataFile>().OrderBy(f => f.Id).Last().DeploymentId);
             Assert.NotNull(mock.StopTime);
             Assert.False(mock.IsLogging);
             _app.Disconnect();

@@ -666,6 +666,8 @@ namespace InTempX.Helpers
             Account["AccountName"] = string.Empty;
             Account["FirstName"] = string.Empty;
             Account["LastName"] = string.Empty;
+            Account["Company"] = string.Empty;
+            Account["Notes"] = string.Empty;
             // Zero matches the getter's default, so after this call the account reads as if it had
             // never been selected.
             SelectedAccountId = 0;

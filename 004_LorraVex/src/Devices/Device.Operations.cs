@@ -162,11 +162,11 @@ namespace LorraVex.Devices
             header[PropertyNames.SerialNumber] = new PropertyValue(SerialNumber);
             header[PropertyNames.ModelNumber] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT2, ModelNumber);
             var launches = header.TryGetValue(PropertyNames.LaunchCount, out var lc) ? lc.AsInteger32 : 0;
-            // The start-now override keeps the deployment: its launch count and the StartTime the
-            // deployment is known by.
-            var keepDeployment = header.TryGetValue(PropertyNames.StartType, out var type) && type.AsInteger32 == StartTypeOverrideNow && launches > 0;
+            // Every launch adds one to the launch count; the start-now override (sent with the
+            // count less one) keeps the StartTime the deployment is known by.
+            var keepDeployment = header.TryGetValue(PropertyNames.StartType, out var type) && type.AsInteger32 == StartTypeOverrideNow && launches >= 0;
             var deploymentStart = keepDeployment && header.TryGetValue(PropertyNames.StartTime, out var kept) ? kept : null;
-            header[PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, Math.Max(0, launches) + (keepDeployment ? 0 : 1));
+            header[PropertyNames.LaunchCount] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, Math.Max(0, launches) + 1);
             if (!_pending.ContainsKey(PropertyNames.StartTZString))
                 header[PropertyNames.StartTZString] = new PropertyValue(TimeZoneInfo.Local.Id);
             // A configured header has the name field; it stays empty when no name was given.

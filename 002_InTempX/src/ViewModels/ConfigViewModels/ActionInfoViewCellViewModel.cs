@@ -415,11 +415,11 @@ namespace InTempX.ViewModels.ConfigViewModels
                 // The name is inverted: this is true when the logger is not single use.
                 var isSingleUseLogger = !AppUtilityMethods.IsSingleUseLogger((Device)device.Device);
 
-                // Visible when the logger is not single use or has not been started, unless the
-                // header is corrupt; corrupt data always makes it visible. A started single-use
-                // logger with a sound header and data hides configure.
-                IsActionVisible = !((!isSingleUseLogger || device.Device.Status == DeviceStatus.LOGGING ||
-                                     device.Device.Status == DeviceStatus.LOGGING)
+                // Visible when the logger is not single use or has not been started, or when its
+                // header or data is corrupt: a started single-use logger with a sound header and
+                // data hides configure.
+                IsActionVisible = !((!isSingleUseLogger && (device.Device.Status == DeviceStatus.LOGGING ||
+                                     device.Device.Status == DeviceStatus.LOGGING))
                                      && !AppUtilityMethods.IsHeaderCorrupt(device.Device)) || AppUtilityMethods.IsDataCorrupt(device.Device);
 
                 // Shipment rules apply only to InTempConnect users; others keep the enablement set

@@ -172,7 +172,7 @@ namespace InTempX.ViewModels.Login
                         if (!string.IsNullOrEmpty(Notes.Value))
                             AppPreferences.Account["Notes"] = Notes.Value;
                         if (!string.IsNullOrEmpty(Company.Value))
-                            AppPreferences.Account["AccountName"] = Company.Value;
+                            AppPreferences.Account["Company"] = Company.Value;
                     }
 
                     if (DisplayType == NavigationService.DisplayType.Page)
