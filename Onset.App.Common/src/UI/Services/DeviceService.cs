@@ -17,11 +17,23 @@ namespace OnsetApp.UI.Services
     /// </summary>
     public class DeviceService : IDeviceService
     {
+        static DeviceService _forwarding;
+
+        // One service passes the SDK's messages on: the app started again in the same process
+        // builds a new one (a new container), which takes over from the last.
         public DeviceService()
         {
-            NorsaFen.Current.Subscribe<DeviceDataChangeMessage>(message => OnsetApplication.AppMessenger.Publish(message));
+            if (_forwarding != null)
+            {
+                NorsaFen.Current.Unsubscribe<DeviceDataChangeMessage>(_forwarding.OnDataChanged);
+                NorsaFen.Current.Unsubscribe<DeviceConnectionStateChangedMessege>(_forwarding.OnConnectionStateChanged);
+            }
+            _forwarding = this;
+            NorsaFen.Current.Subscribe<DeviceDataChangeMessage>(OnDataChanged);
             NorsaFen.Current.Subscribe<DeviceConnectionStateChangedMessege>(OnConnectionStateChanged);
         }
+
+        private void OnDataChanged(DeviceDataChangeMessage message) => OnsetApplication.AppMessenger.Publish(message);
 
         public Device ConnectedDevice { get; private set; }
 
