@@ -424,7 +424,7 @@ namespace Org.H2.Result {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.h2.result']/class[@name='SortOrder']/method[@abstract='false' and @visibility='public' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("Compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "")]
+		[global::Android.Runtime.Register ("compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "")]
 		public unsafe int Compare (global::Java.Lang.Object? p0, global::Java.Lang.Object? p1)
 		{
 			try {
@@ -434,7 +434,7 @@ namespace Org.H2.Result {
 				// The call dispatches nonvirtually, so overrides are bypassed and the
 				// implementation is taken from this class's Java type. A null argument is passed
 				// as a null Java reference.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method ("Compare.(Ljava/lang/Object;Ljava/lang/Object;)I", this, __args);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method ("compare.(Ljava/lang/Object;Ljava/lang/Object;)I", this, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p0);
