@@ -130,7 +130,7 @@ namespace InTempX.Constants
         public const string TripInfoTextType = "STRING";
         public const string TripInfoDateType = "DATE";
         public const string TripInfoListType = "LIST";
-        public const string TripInfoDateFormat = "dd-MMM-yyyy hh:mm:ss";
+        public const string TripInfoDateFormat = "dd-MMM-yyyy HH:mm:ss";
         public const string ProfileDateFormat = "dd-MMM-yyyy hh:mm:ss";
 
         //Action names
