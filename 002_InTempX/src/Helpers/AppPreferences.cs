@@ -539,10 +539,13 @@ namespace InTempX.Helpers
         /// </summary>
         public static List<long> GetProfilePreferencesForLoggerFamily(LorraVexCloudDeviceFamily deviceFamily)
         {
-            // Parses the stored user id on every call. If the entry is missing, this throws before
-            // any list is read, and an empty string (as written by ClearAccountInfo) fails to
-            // parse as a number.
-            var currentUserId = System.Convert.ToInt64(Account["UserId"].ToString());
+            // Parses the stored user id on every call. If the entry is missing, or holds an empty
+            // string (as written by ClearAccountInfo), no ordering exists and an empty list is
+            // returned.
+            if (!long.TryParse(Account["UserId"], out var currentUserId))
+            {
+                return new List<long>();
+            }
 
             switch (deviceFamily)
             {
@@ -591,7 +594,11 @@ namespace InTempX.Helpers
         public static void SetProfilePreferencesForLoggerFamily(LorraVexCloudDeviceFamily deviceFamily,
             List<long> profilePreferenceList)
         {
-            var currentUserId = System.Convert.ToInt64(Account["UserId"].ToString());
+            // With no stored user id there is no user to own an ordering, so nothing is saved.
+            if (!long.TryParse(Account["UserId"], out var currentUserId))
+            {
+                return;
+            }
 
             var listToBeSaved = new Dictionary<long, long>();
 
