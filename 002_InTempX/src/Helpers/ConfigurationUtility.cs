@@ -319,6 +319,10 @@ namespace InTempX.Helpers
                 }
 
                 var sensor = device.SensorReadings.FirstOrDefault(c => c.Sensor.MeasurementType == alarmConfig.Type.ToString());
+                if (sensor == null)
+                {
+                    continue;
+                }
                 var deviceSensorInfo = AppUtilityMethods.GetSensorInformation(device.ModelNumber, device.SensorReadings, sensor.Type);
 
                 // Configs whose sensor has no channel information are skipped silently.
