@@ -235,8 +235,8 @@ namespace InTempX.Helpers
         async Task PreDownloadHandlerBlock(IWorkItem workItem, Device device)
         {
             // Sends a stop event before download so the readout includes it; loggers that are not
-            // logging get none.
-            if (device.IsLogging)
+            // logging, or that keep logging after a continue download, get none.
+            if (device.IsLogging && !(workItem is DownloadAndContinueWorkItem))
                 await device.SendUserEvent(CXUserEventType.LoggingStopped);
         }
 
