@@ -32,10 +32,10 @@ namespace InTempX.Models.DatabaseEntities
         public string Username { get; set; }
 
         /// <summary>
-        /// Delete cascades, so deleting an event also deletes its linked Deployment row, even if
-        /// other rows refer to it.
+        /// Delete does not cascade, so deleting an event leaves its linked Deployment row in place,
+        /// since other rows may refer to it.
         /// </summary>
-        [OneToOne(CascadeOperations = CascadeOperation.CascadeInsert | CascadeOperation.CascadeDelete | CascadeOperation.CascadeRead)]
+        [OneToOne(CascadeOperations = CascadeOperation.CascadeInsert | CascadeOperation.CascadeRead)]
         public Deployment Deployment { get; set; }
     }
 }
