@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Threading.Tasks;
 
 using Xamarin.Forms;
@@ -35,7 +36,8 @@ namespace InTempX.Pages
             InitializeComponent();
 
             // The XAML already declares an IsActive group descriptor with the same comparer, so
-            // after this line the data source holds two descriptors on IsActive.
+            // one is added here only when none is present on IsActive.
+            if (!loggerProfilesListView.DataSource.GroupDescriptors.Any(d => d.PropertyName == "IsActive"))
             loggerProfilesListView.DataSource.GroupDescriptors.Add(new GroupDescriptor()
             {
                 PropertyName = "IsActive",
@@ -76,11 +78,19 @@ namespace InTempX.Pages
         protected async override void OnDisappearing()
         {
             base.OnDisappearing();
-            // This assumes ProfileList holds the collection itself, while OnAppearing treats its
-            // value as a property name. If that value is not such a collection, the cast yields
-            // null and the unsubscribe line throws.
+            // ProfileList may hold the collection itself or, as OnAppearing treats it, the name of
+            // the property holding the collection. The handler is removed only when a collection
+            // is found.
             var property = (this.BindingContext as ProfilesPageViewModel).GetType().GetProperty("ProfileList");
-            (property.GetValue(this.BindingContext) as ObservableCollection<ProfileModelDTO>).CollectionChanged -= OnProfileChanged;
+            var profileCollection = property.GetValue(this.BindingContext) as ObservableCollection<ProfileModelDTO>;
+            if (profileCollection == null)
+            {
+                var namedProperty = property.GetValue(this.BindingContext)?.ToString();
+                if (namedProperty != null)
+                    profileCollection = this.BindingContext.GetType().GetProperty(namedProperty)?.GetValue(this.BindingContext) as ObservableCollection<ProfileModelDTO>;
+            }
+            if (profileCollection != null)
+                profileCollection.CollectionChanged -= OnProfileChanged;
             // ReorderCommand runs with a null parameter on every disappearance, before the list
             // counts are stored.
             var reorderCommand = (this.BindingContext as ProfilesPageViewModel).GetType().GetProperty("ReorderCommand");
