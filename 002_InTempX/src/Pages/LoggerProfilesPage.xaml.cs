@@ -36,7 +36,9 @@ namespace InTempX.Pages
                     /// divided value = index of the sequence table where the list is divided into two for its IsActive status   
                     var dividedValue = profileIdxMapping
                         .Where(x => x.Value)
-                        .Max(x => x.Key);
+                        .Select(x => x.Key)
+                        .DefaultIfEmpty(-1)
+                        .Max();
                     // The list-view index runs one ahead of UpdatedProfileIdList for active rows
                     // and two ahead for inactive rows. So dividedValue is the first list-view
                     // index past the last active profile. Example: if the last active profile is
