@@ -97,8 +97,8 @@ namespace InTempX.Pages
 
         /// <summary>
         /// Runs for every logging toggle, including ones the view model's callbacks cause. The
-        /// switch stays disabled until a callback from ChangeEnableLogging or the early return
-        /// re-enables it.
+        /// switch stays disabled until a callback from ChangeEnableLogging, the early return or a
+        /// refused storage permission re-enables it.
         /// </summary>
         public async void  SwitchEnableDelegate(object sender, ToggledEventArgs e)
         {
@@ -114,8 +114,7 @@ namespace InTempX.Pages
             }
             if (e.Value)
             {
-                // If storage permission is refused, the switch is left disabled and still shows
-                // on, because no code here resets it.
+                // If storage permission is refused, the switch is enabled again and turned off.
                 bool hasPermissionToStorage = await viewModel.ManageStoragePermissionSatus(async (result) =>
                 {
                     if (!result)
@@ -138,6 +137,11 @@ namespace InTempX.Pages
                         control.IsEnabled = true;
                         control.IsToggled = result;
                     });
+                }
+                else
+                {
+                    control.IsEnabled = true;
+                    control.IsToggled = false;
                 }
             }
             else
