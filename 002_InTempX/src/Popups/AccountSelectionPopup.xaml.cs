@@ -48,12 +48,12 @@ namespace InTempX.Popups
 
         /// <summary>
         /// Fires for any property change on the radio button, not only IsChecked, so
-        /// SelectedAccount may be set without a check.
+        /// SelectedAccount is set only when the button's account is selected.
         /// </summary>
         void OnsetRadioButton_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             AccountModel account = (((OnsetApp.UI.Controls.Components.OnsetRadioButton)sender).BindingContext as AccountModel);
-            if (account != null)
+            if (account != null && account.IsSelected)
             {
                 AccountSelectionViewModel viewModel = (BindingContext as AccountSelectionViewModel);
                 viewModel.SelectedAccount = account;
