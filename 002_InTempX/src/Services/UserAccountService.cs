@@ -197,6 +197,7 @@ namespace InTempX.Services
                             tripInfoFieldListEntity.ListId = tripInfoField.List.ListId;
                             tripInfoFieldListEntity.LastUpdated = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
                             tripInfoFieldListEntity.ListName = tripInfoField.List.ListName;
+                            await tripInfoFieldListRepository.UpdateRecord(tripInfoFieldListEntity);
                         }
 
                         if (tripInfoField.List.ListValues != null && tripInfoField.List.ListValues.Any())
