@@ -71,10 +71,9 @@ namespace InTempX.ViewCells.Config
         protected override void UpdateContent(BindableObject bindable, object newValue)
         {
             base.UpdateContent(bindable, newValue);
-            // A ConfigurationValue change also arrives here. A string newValue makes this cast
-            // throw InvalidCastException.
-            var isUpdateRequired = (bool)newValue;
-            if (!isUpdateRequired)
+            // A ConfigurationValue change also arrives here. A newValue that is not a bool is
+            // ignored.
+            if (!(newValue is bool isUpdateRequired) || !isUpdateRequired)
                 return;
             if (_property == null || !_property.Any())
                 return;
