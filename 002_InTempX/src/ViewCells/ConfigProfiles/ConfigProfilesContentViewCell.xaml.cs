@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using InTempX.Converters;
 using InTempX.Helpers;
 using InTempX.Services;
@@ -79,6 +80,7 @@ namespace InTempX.ViewCells.ConfigProfiles
             this.loggerConfigProfiles.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsGateway", converter: inversionConverter));
             this.loggerConfigProfiles.SetBinding(ItemsView.ItemsSourceProperty, "ProfileList");
             this.loggerConfigProfiles.SetBinding(CarouselView.PositionProperty, new Binding("ItemPosition", BindingMode.TwoWay));
+            this.loggerConfigProfiles.PropertyChanged += this.OnCarouselPropertyChanged;
             this.loggerConfigProfiles.ItemTemplate = new DataTemplate(this.LoadLoggerProfileTemplate);
             grid.Children.Add(this.loggerConfigProfiles);
 
@@ -96,6 +98,7 @@ namespace InTempX.ViewCells.ConfigProfiles
             this.gatewayConfigProfiles.SetBinding(VisualElement.IsVisibleProperty, "IsGateway");
             this.gatewayConfigProfiles.SetBinding(ItemsView.ItemsSourceProperty, "GatewayProfileList");
             this.gatewayConfigProfiles.SetBinding(CarouselView.PositionProperty, new Binding("ItemPosition", BindingMode.TwoWay));
+            this.gatewayConfigProfiles.PropertyChanged += this.OnCarouselPropertyChanged;
             this.gatewayConfigProfiles.ItemTemplate = new DataTemplate(this.LoadGatewayProfileTemplate);
             grid.Children.Add(this.gatewayConfigProfiles);
 
@@ -207,6 +210,17 @@ namespace InTempX.ViewCells.ConfigProfiles
             grid.Children.Add(navigationLayout);
 
             this.Content = grid;
+        }
+
+        private void OnCarouselPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName != VisualElement.IsVisibleProperty.PropertyName)
+            {
+                return;
+            }
+
+            var carousel = (CarouselView)sender;
+            carousel.SetBinding(CarouselView.PositionProperty, new Binding("ItemPosition", carousel.IsVisible ? BindingMode.TwoWay : BindingMode.OneWay));
         }
     }
 }
