@@ -217,6 +217,23 @@ namespace InTempX.Tests
             Assert.Equal(before, _app.Resolve<ISqliteRepository<DeviceConfigurationProfile>>().GetNumberOfRecords().Result);
             _app.OnMain(() => _app.Resolve<OnsetApp.UI.Interfaces.INavigationService>().NavigateBack());
             _app.WaitForPage<LoggerProfilesPage>();
+
+            // A CX450 profile's RH limit that is not a number ("-" on the decimal keypad) is refused.
+            vm = (LoggerProfilesPageViewModel)OpenProfiles(DeviceFamily.CX450).BindingContext;
+            _app.Tap(vm.AddProfileCommand);
+            editor = Editor();
+            Fill(editor, "Humid Store", "40", "35");
+            _app.OnMain(() =>
+            {
+                var rh = (AlarmViewCellViewModel)editor.ContextList["RhHighAlarm"];
+                rh.IsAlarmEnabled = true;
+                rh.AlarmValue = "-";
+            });
+            _app.Tap(editor.SaveCommand);
+            _app.Answer(_app.WaitForDialog(AccountsSteps.Text("RHHighAlarmValidation")), "Ok");
+            Assert.Equal(before, _app.Resolve<ISqliteRepository<DeviceConfigurationProfile>>().GetNumberOfRecords().Result);
+            _app.OnMain(() => _app.Resolve<OnsetApp.UI.Interfaces.INavigationService>().NavigateBack());
+            _app.WaitForPage<LoggerProfilesPage>();
         }
 
         // The user picks the option that reads text in the option popup the command opens.

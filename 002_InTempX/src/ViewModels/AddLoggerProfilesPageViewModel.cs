@@ -351,9 +351,12 @@ namespace InTempX.ViewModels
                         var rhHighAlarm = GetAlarmInfo(true, true);
                         var rhLowAlarm = GetAlarmInfo(false, true);
 
-                        rhDeviceAlarmConfig.HighAlarmLimit = rhHighAlarm.Item1 ? Convert.ToDouble(rhHighAlarm.Item2) : (double?)null;
-                        rhDeviceAlarmConfig.LowAlarmLimit = rhLowAlarm.Item1 ? Convert.ToDouble(rhLowAlarm.Item2) : (double?)null;
-                        rhDeviceAlarmConfig.IsAudibleAlarmEnabled = (rhHighAlarm.Item1 || rhLowAlarm.Item1) ? GetAudibleAlarmValue("RhAudibleAlarm") : false;
+                        if (rhDeviceAlarmConfig != null)
+                        {
+                            rhDeviceAlarmConfig.HighAlarmLimit = rhHighAlarm.Item1 ? Convert.ToDouble(rhHighAlarm.Item2) : (double?)null;
+                            rhDeviceAlarmConfig.LowAlarmLimit = rhLowAlarm.Item1 ? Convert.ToDouble(rhLowAlarm.Item2) : (double?)null;
+                            rhDeviceAlarmConfig.IsAudibleAlarmEnabled = (rhHighAlarm.Item1 || rhLowAlarm.Item1) ? GetAudibleAlarmValue("RhAudibleAlarm") : false;
+                        }
 
                         if (!editMode)
                         {
@@ -558,8 +561,17 @@ namespace InTempX.ViewModels
             {
                 var rhHighAlarm = GetAlarmInfo(true, true);
                 var rhLowAlarm = GetAlarmInfo(false, true);
-                var rhHighAlarmValue = rhHighAlarm.Item1 && !string.IsNullOrEmpty(rhHighAlarm.Item2) ? Convert.ToDouble(rhHighAlarm.Item2) : 0;
-                var rhLowAlarmValue = rhLowAlarm.Item1 && !string.IsNullOrEmpty(rhLowAlarm.Item2) ? Convert.ToDouble(rhLowAlarm.Item2) : 0;
+                double rhHighAlarmValue = 0, rhLowAlarmValue = 0;
+                if (rhHighAlarm.Item1 && !string.IsNullOrEmpty(rhHighAlarm.Item2) && !double.TryParse(rhHighAlarm.Item2, out rhHighAlarmValue))
+                {
+                    result = false;
+                    errorMessages.AppendLine(AppResources.RHHighAlarmValidation + Environment.NewLine);
+                }
+                if (rhLowAlarm.Item1 && !string.IsNullOrEmpty(rhLowAlarm.Item2) && !double.TryParse(rhLowAlarm.Item2, out rhLowAlarmValue))
+                {
+                    result = false;
+                    errorMessages.AppendLine(AppResources.RHLowAlarmValidation + Environment.NewLine);
+                }
 
                 // For RH, low equal to high is allowed. When low is greater than high the save
                 // fails, but no message is added for it.
