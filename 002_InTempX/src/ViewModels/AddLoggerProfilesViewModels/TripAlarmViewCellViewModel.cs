@@ -30,7 +30,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
         /// Item1 is the duration shown to the user, Item2 the AlarmTripAction stored as an int;
         /// defaults to zero duration.
         /// </summary>
-        private (TimeSpan, int) _value = (new TimeSpan(), 1);
+        private (TimeSpan, int) _value = (new TimeSpan(), (int)default(AlarmTripAction));
         private ObservableCollection<IOptionItem> _sampleType;
         private string _placeholderText;
         #endregion
