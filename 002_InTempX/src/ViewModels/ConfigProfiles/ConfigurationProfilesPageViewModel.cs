@@ -192,9 +192,22 @@ namespace InTempX.ViewModels.ConfigProfiles
                 await (Task<object>)workItem.RunAsync();
                 RecordInformation(gatewayName, gatewayProfileModel.Title);
             }
-            catch (Exception)
+            catch (Exception e)
             {
                 deviceDetailsViewModel.IsConfiguring = false;
+                ApplicationLogger._LogError(this, "Gateway configuration failed with exception: " + e.Message + " " + e.StackTrace, "", nameof(ConfigureGateway));
+                await DialogService.Hide();
+                if (!device.IsConnected)
+                {
+                    await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleConnectionError, OnsetApp.UI.Resources.AppResources.MessageConnectionClosed, "", OnsetApp.UI.Resources.AppResources.ButtonOK, async () =>
+                    {
+                        await NavigationService.PopToRoot();
+                    });
+                }
+                else
+                {
+                    await DialogService.ShowMessage(OnsetApp.UI.Resources.AppResources.TitleError, OnsetApp.UI.Resources.AppResources.ErrorErrorConfigureDevice, "", OnsetApp.UI.Resources.AppResources.ButtonOK);
+                }
             }
         }
 
