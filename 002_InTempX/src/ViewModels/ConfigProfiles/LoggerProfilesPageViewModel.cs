@@ -230,20 +230,17 @@ namespace InTempX.ViewModels.ConfigProfiles
                 sortIndex++;
             }
             await _deviceInfoService.UpdateProfileSortOrders(updatedProfileIds);
-            UpdateAllProfileStatus();
+            // This runs without being awaited, on the calling thread.
+            _ = UpdateAllProfileStatus();
         }
 
-        private void UpdateAllProfileStatus()
+        private async Task UpdateAllProfileStatus()
         {
-            // This runs without being awaited, on a background thread, while ProfileList may be
-            // replaced by each SetIsActiveAsync reload.
-            _ = Task.Run(async () =>
+            // Runs over a snapshot of ProfileList, since each SetIsActiveAsync reload replaces it.
+            foreach (var profile in ProfileList.ToList())
             {
-                foreach (var profile in ProfileList)
-                {
-                    await SetIsActiveAsync(profile, profile.IsActive);
-                }
-            });
+                await SetIsActiveAsync(profile, profile.IsActive);
+            }
         }
 
         private void HandleEditCommand(object obj)
@@ -307,6 +304,7 @@ namespace InTempX.ViewModels.ConfigProfiles
             if (IsCopyMode)
             {
                 oldProfile.Title = oldProfileTitle;
+                IsCopyMode = false;
             }
         }
     }
