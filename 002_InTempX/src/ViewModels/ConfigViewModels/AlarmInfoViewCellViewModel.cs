@@ -150,9 +150,8 @@ namespace InTempX.ViewModels.ConfigViewModels
                 //AlarmCumlative  or Consecutive
                 bool isHighAlarmCumulative = alarmRaiseTimeCumulativeVHighProp != null && alarmRaiseTimeCumulativeVHighProp.GetPropertyValue().AsInteger8 == 0;
                 bool isLowAlarmCumulative = alarmRaisetimeCumulativeLowProp != null && alarmRaisetimeCumulativeLowProp.GetPropertyValue().AsInteger8 == 0;
-                // Unlike the other properties this one is not null-checked, so a device without
-                // "AudibleAlarms" ends the update here through the catch.
-                bool isAudibleAlarm = audibleAlarmprop.GetPropertyValue().AsBoolean;
+                // A device without "AudibleAlarms" reads as having no audible alarm.
+                bool isAudibleAlarm = audibleAlarmprop != null && audibleAlarmprop.GetPropertyValue().AsBoolean;
 
                 //Sample raise time
                 PropertyEntry alarmRaiseTimeProp = connectedDevice.GetProperty($"{familyName}.Sensor.Alarm.RaiseTime");
@@ -167,7 +166,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 var unit = (Preferences.Units == 0 ? sensorInfo.DeviceSensor.USUnits : sensorInfo.DeviceSensor.SIUnits);
 
                 //formatting of value
-                var formateForValue = "###.##";
+                var formateForValue = "##0.##";
 
                 // Stored thresholds are converted only for US units, so SI output is the raw
                 // stored value.
