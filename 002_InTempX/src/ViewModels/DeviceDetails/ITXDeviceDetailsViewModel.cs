@@ -941,12 +941,19 @@ namespace InTempX.ViewModels.DeviceDetails
                 DialogService.ShowInderminate(string.Empty, InTempX.Resources.AppResources.MessageLoggerStarting, string.Empty, null);
 
                 // The outcome arrives through ConfigurationProgressStatus messages, not through
-                // this call. Exceptions here are swallowed, and the starting dialog stays up
-                // unless a status message hides it.
+                // this call. Exceptions here close the starting dialog, show an error and
+                // restart the idle observer.
                 await workItem.RunAsync(null);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ApplicationLogger._LogError(this, ex.Message, "", nameof(OverrideStartLoggerConfiguration));
+                await NavigationService.HideDialog();
+                await DialogService.ShowMessage(AppResources.TitleError,
+                                                AppResources.ErrorErrorConfigureDevice,
+                                                "", AppResources.ButtonOK,
+                                                null);
+                _applicationIdleObserverService.Start();
             }
         }
         /// <summary>
@@ -1942,6 +1949,12 @@ namespace InTempX.ViewModels.DeviceDetails
                 ApplicationLogger._LogError(this, ex.Message, "", nameof(UpdateFirmware));
                 IsFirmwareUpdating = false;                
                 applicationIdleObserverService.Start();
+                await NavigationService.HideDialog();
+                await DialogService.ShowMessage(AppResources.TitleError,
+                                                AppResources.ErrorFirmwareUpdateFailed,
+                                                string.Empty,
+                                                AppResources.ButtonNameOk,
+                                                null);
             }
         }
 
@@ -2006,8 +2019,8 @@ namespace InTempX.ViewModels.DeviceDetails
 
         /// <summary>
         /// Corrupt loggers are force-offloaded. Others are stopped first if they are logging, with
-        /// a STOPPED user event sent before the stop. Exceptions are logged and swallowed, so the
-        /// firmware update still follows.
+        /// a STOPPED user event sent before the stop. Exceptions are logged and rethrown, so the
+        /// firmware update does not follow.
         /// </summary>
         private async Task OffloadLoggerData(CancellationToken token)
         {
@@ -2042,6 +2055,7 @@ namespace InTempX.ViewModels.DeviceDetails
             catch (Exception ex)
             {
                 ApplicationLogger._LogError(this, $"Caught Exception while reading out the logger {ex.Message} {ex.StackTrace}", "", nameof(OffloadLoggerData));
+                throw;
             }
         }
 
