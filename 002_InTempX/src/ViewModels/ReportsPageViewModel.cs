@@ -264,7 +264,7 @@ namespace InTempX.ViewModels
                     IsUploaded = false,
                     IsCorrupt = dataFile.IsHeaderCorrupt,
                     Range = string.Format(AppResource.LabelDataRange, startDateTime, endDateTime),
-                    Data = dataFile.DataFileBinary.DataFileBytes,
+                    Data = dataFile.DataFileBinary?.DataFileBytes,
                     IsAlarmed = dataFile.IsAlarmTripped,
                     DownloadTime = dataFile.ReadoutDateTime,
                     UploadStatus = (ITXUploadStatus)dataFile.UploadStatus,
