@@ -148,7 +148,10 @@ namespace InTempX.ViewModels
                     // -1 from SendNotification ends the handler. The time and ids are not saved,
                     // the afternoon step does not run, and the page stays open.
                     if (notificationId == -1)
+                    {
+                        AppPreferences.IsMorningReminderSet = false;
                         return;
+                    }
 
                     notificationIds.Add(notificationId);
                     // The time is saved only after scheduling succeeds, so after a failed attempt
@@ -184,7 +187,10 @@ namespace InTempX.ViewModels
                     // A failure here returns before navigating back, even if the morning reminder
                     // was already saved.
                     if (notificationId == -1)
+                    {
+                        AppPreferences.IsAfternoonReminderSet = false;
                         return;
+                    }
 
                     notificationIds.Add(notificationId);
                     AppPreferences.AfternoonReminderTime = this.AfternoonReminderTime.Ticks;
