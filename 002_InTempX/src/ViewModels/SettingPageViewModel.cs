@@ -892,6 +892,11 @@ namespace InTempX.ViewModels
                                                                               new[] { "loggerhelp@support.example" });
                         ShouldEnableShareWithOnset = true;
                     }
+                    else
+                    {
+                        await HideDialog();
+                        ShouldEnableShareWithOnset = true;
+                    }
                 }
                 catch (FeatureNotSupportedException fbsEx)
                 {
@@ -1003,14 +1008,14 @@ namespace InTempX.ViewModels
             Environment = EnvironmentList.Where(x => x.IsSelected).FirstOrDefault();
         }
 
-        private void UpdateEnvironment(ServerEnvironment environment)
+        private async void UpdateEnvironment(ServerEnvironment environment)
         {
             // Nothing happens when the chosen environment type already matches the stored one, so
             // re-selecting the current environment causes no logout.
             if (Preferences.CurrentEnvironment != (int)environment.Type)
             {
                 //Change Environment
-                NorsaFen.Current.ChangeOnsetEnvironmentAsync(environment.Type, EnvironmentBaseUrl);
+                await NorsaFen.Current.ChangeOnsetEnvironmentAsync(environment.Type, EnvironmentBaseUrl);
                 Preferences.CurrentEnvironment = (int)_environment.Type;
                 // An empty or whitespace base URL falls back to the cloud service's own web
                 // service URL.
