@@ -33,7 +33,7 @@ namespace InTempX.ViewModels.ConfigProfiles
             get => _selectedDate; set
             {
                 SetProperty(ref _selectedDate, value);
-                Value = _selectedDate != null ? string.Format(AppResources.StarOnDateTimeWithValue, _selectedDate?.ToString("dd-MMM-yyyy hh:mm:ss")) : AppResources.StarOnDateTime;
+                Value = _selectedDate != null ? string.Format(AppResources.StarOnDateTimeWithValue, _selectedDate?.ToString("dd-MMM-yyyy HH:mm:ss")) : AppResources.StarOnDateTime;
             }
         }
 

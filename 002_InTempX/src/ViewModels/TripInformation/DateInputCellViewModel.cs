@@ -29,7 +29,7 @@ namespace InTempX.ViewModels.TripInformation
                 // The placeholder shows the chosen date as text, or the no-date label when
                 // cleared; it only changes when the value changes.
                 if (_value != value)
-                    PlaceholderText = value == null ? AppResources.NoDateSelectedLabel : value.Value.ToString("dd-MMM-yyyy hh:mm:ss");
+                    PlaceholderText = value == null ? AppResources.NoDateSelectedLabel : value.Value.ToString("dd-MMM-yyyy HH:mm:ss");
 
                 SetProperty(ref _value, value);
             }
