@@ -56,8 +56,8 @@ namespace InTempX.Droid
 
             // A non-null bundle means the activity is being recreated (for example after a theme
             // change calls Recreate), so the container set up by the earlier launch is kept rather
-            // than built again.
-            if (savedInstanceState == null)
+            // than built again, unless the process was restarted and the container is gone.
+            if (savedInstanceState == null || Bootstrapper.Container == null)
             {
                 Helpers.AndroidBootstrapper.Init();
             }
