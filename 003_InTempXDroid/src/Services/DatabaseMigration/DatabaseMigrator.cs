@@ -1042,7 +1042,7 @@ namespace InTempX.Droid.Services.DatabaseMigration
                     // Cloud users get the ACCOUNT value resolved against their own accounts.
                     // Stand-alone users get no account id.
                     long? accountId = (migratedUserInfo.IsInTempConnectUser)
-                        ? migratedUserInfo.Accounts.FirstOrDefault(c => c.AccountId == intempConnectedUserId).AccountId
+                        ? migratedUserInfo.Accounts.FirstOrDefault(c => c.AccountId == intempConnectedUserId)?.AccountId
                         : (long?)null;
 
                     var fileName = _downloadResultSet.GetString("FILE_NAME");
