@@ -1,4 +1,4 @@
-// Namespaces that 002's files import (using) but that hold none of the types those files use.
+// Namespaces that InTempX's files import (using) but that hold none of the types those files use.
 // Declared here, empty, so that the usings resolve.
 
 namespace InTempX.Enums { }

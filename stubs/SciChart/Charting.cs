@@ -1,5 +1,5 @@
 // Stand-in for the Java charting library's charting classes (the library is not here): the bases and
-// parameter types that the bound classes of 005 build on, and SciChartSurface, whose licence call the
+// parameter types that the bound classes of SciChart.Charting build on, and SciChartSurface, whose licence call the
 // Android head makes. Members that the callers use only.
 using System;
 using Android.Runtime;

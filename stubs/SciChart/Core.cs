@@ -1,5 +1,5 @@
 // Stand-in for the Java charting library's core classes (the library is not here): the interfaces that
-// 006's invokers implement and the parameter types that 005-007 name. Members that the callers use only.
+// SciChart.Core's invokers implement and the parameter types that the binding projects name. Members that the callers use only.
 using System;
 using Android.Runtime;
 

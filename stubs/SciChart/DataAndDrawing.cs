@@ -1,5 +1,5 @@
 // Stand-in for the Java charting library's data and drawing classes (the library is not here): the
-// parameter and return types that 005 and 007 name. Members that the callers use only.
+// parameter and return types that SciChart.Charting and SciChart.Drawing name. Members that the callers use only.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
 // Stand-in for Android.App.Application (Mono.Android, not usable here): the phone's application
-// context that code reaches through Application.Context (package name as in 003's manifest).
+// context that code reaches through Application.Context (package name as in InTempX.Droid's manifest).
 using Android.Content;
 
 namespace Android.App
