@@ -14,7 +14,7 @@ using static InTempX.Tests.AccountsSteps;
 
 namespace InTempX.Tests
 {
-    // Users and accounts (issue 6), each job run from the login page or a tab as a user runs it.
+    // Users and accounts, each run from the login page or a tab as a user runs it.
     [Collection("app")]
     public class AccountsTests
     {

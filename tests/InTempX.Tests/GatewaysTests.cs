@@ -11,7 +11,7 @@ using Xunit;
 
 namespace InTempX.Tests
 {
-    // Jobs 12-15 of the loggers issue: firmware update and recovery, the gateway, the developer
+    // Firmware update and recovery, the gateway, the developer
     // actions, bulk configuration (as a cloud shipment).
     [Collection("app")]
     public class GatewaysTests

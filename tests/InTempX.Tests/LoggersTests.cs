@@ -13,7 +13,7 @@ using UI = OnsetApp.UI.Resources.AppResources;
 
 namespace InTempX.Tests
 {
-    // Issue 7, jobs 1-11: the Loggers tab and the device details page, logged in, mock BLE on.
+    // The Loggers tab and the device details page, logged in, mock BLE on.
     [Collection("app")]
     public class LoggersTests
     {
@@ -26,7 +26,7 @@ namespace InTempX.Tests
 
         T[] Rows<T>() where T : new() => _app.Resolve<ISqliteRepository<T>>().GetAllRecords().Result.ToArray();
 
-        // Job 1: the scan lists the five mock loggers (a standalone user sees loggers only) and
+        // The scan lists the five mock loggers (a standalone user sees loggers only) and
         // keeps a ZDEVICE row for each, with its product.
         [Fact]
         public void ScanListsTheLoggersAndSavesThem()
@@ -43,7 +43,7 @@ namespace InTempX.Tests
             Assert.Equal("CX405", products.Single(p => p.Id == cx405.ProductId).Model);
         }
 
-        // Job 3: a locked logger refuses the empty passkey; the passkey popup asks for it, a wrong
+        // A locked logger refuses the empty passkey; the passkey popup asks for it, a wrong
         // one is refused again, the right one opens the details page.
         [Fact]
         public void LockedLoggerAsksForItsPasskey()
@@ -69,7 +69,7 @@ namespace InTempX.Tests
         }
     
 
-        // Job 4: the details page of the connected logger; left idle (the idle observer's
+        // The details page of the connected logger; left idle (the idle observer's
         // ApplicationIdleMessage), the page asks to keep the connection; No closes it and the
         // Loggers tab says the logger disconnected.
         [Fact]
@@ -89,7 +89,7 @@ namespace InTempX.Tests
             Assert.Null(_app.OnMain(() => OnsetApplication.Session.ConnectedDevice));
         }
 
-        // Jobs 5 and 7: the user picks the "Refrigerator" profile (button start) in the configure
+        // The user picks the "Refrigerator" profile (button start) in the configure
         // popup and names the logger; the mock logger is launched with its interval, name and alarm
         // limits and waits for its button; a deployment and the name are kept. Start Logging Now
         // then starts it at once.
@@ -139,7 +139,7 @@ namespace InTempX.Tests
             _app.BackToLoggers();
         }
 
-        // Job 10: Page Logger makes the logger blink and beep (the mock counts the pages).
+        // Page Logger makes the logger blink and beep (the mock counts the pages).
         [Fact]
         public void PageALogger()
         {
@@ -151,7 +151,7 @@ namespace InTempX.Tests
             _app.Disconnect();
         }
 
-        // Job 11: an empty passkey is refused in the popup; a passkey set is kept by the logger and
+        // An empty passkey is refused in the popup; a passkey set is kept by the logger and
         // in its ZDEVICE row, so the next connection uses it; reset clears both.
         [Fact]
         public void SetAndResetALoggersPasskey()
@@ -181,7 +181,7 @@ namespace InTempX.Tests
         }
     
 
-        // Job 8: a logger waiting for its button has nothing to read out (Download is off). Logging, it is read out and
+        // A logger waiting for its button has nothing to read out (Download is off). Logging, it is read out and
         // keeps logging (Continue); read out and restarted with its profile (Restart); read out and
         // stopped (Stop). Each readout is a ZDATAFILE row with the logger's memory and a report
         // handed to the share sheet.
@@ -230,7 +230,7 @@ namespace InTempX.Tests
         }
     
 
-        // Jobs 1 and 2 for a cloud user with GATEWAY_ADMIN, the app opened afresh: the list shows
+        // The scan and connection for a cloud user with GATEWAY_ADMIN, the app opened afresh: the list shows
         // loggers and the gateway, the gateway gets its ZGATEWAY and ZDEVICENAME rows; a name given
         // to a logger in the cloud account comes down with pull-to-refresh into ZDEVICENAME and onto
         // the tile.
@@ -271,7 +271,7 @@ namespace InTempX.Tests
                     isRequired: true, stringValueMaxLength: 20, deviceFamilies: [ 'CX400' ] } ] }"));
         }
 
-        // Jobs 3, 5, 6, 8 and 9 for a cloud user: the locked logger takes its passkey typed in the
+        // Passkey, configuration, trip information, daily check and readout for a cloud user: the locked logger takes its passkey typed in the
         // popup; configuring with the account's profile asks for the trip information first; Save
         // with the required field empty names it, filled it starts the configuration; the mock
         // logger logs with the profile, the trip value is kept with the deployment and the header

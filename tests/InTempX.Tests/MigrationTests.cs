@@ -19,7 +19,7 @@ using Xunit;
 
 namespace InTempX.Tests
 {
-    // J12: a phone that still holds the older app's H2 database (hobovax.db.mv.db) starts the app.
+    // A phone that still holds the older app's H2 database (hobovax.db.mv.db) starts the app.
     [Collection("relaunch")]
     public class MigrationTests
     {

@@ -15,7 +15,7 @@ using UIResources = OnsetApp.UI.Resources.AppResources;
 
 namespace InTempX.Tests
 {
-    // Issue 8 jobs 1-6 and 15 (reports), and issue 12 as it shows through them: a mock logger's
+    // Reports, and the uploads as they show through them: a mock logger's
     // readout listed on the Reports tab, exported with its readings, shared, e-mailed, deleted,
     // uploaded to the cloud replacement.
     [Collection("app")]
@@ -87,7 +87,7 @@ namespace InTempX.Tests
             Assert.EndsWith(".xlsx", mail.Attachments.Single().FullPath);
             _app.PickOption(settings.SetReportSharingOptionCommand, o => o == settings.ReportSharingOptions[0]);
 
-            // Job 3: the raw readout e-mailed to support.
+            // The raw readout e-mailed to support.
             mailed = Email.Composed.Count;
             _app.Tap(reports.ShareHOBOFileCommand, tile);
             _app.WaitFor(() => Email.Composed.Count > mailed, "the .hobo e-mailed");
@@ -97,7 +97,7 @@ namespace InTempX.Tests
             Assert.EndsWith(".hobo", hobo);
             Assert.Equal(tile.Data, System.IO.File.ReadAllBytes(hobo));
 
-            // Job 6: developer settings (five taps on the About header show them), debug export on;
+            // Developer settings (five taps on the About header show them), debug export on;
             // a .hobo file picked is exported.
             for (int tap = 0; tap < 5; tap++)
                 _app.Tap(settings.DeveloperModeCommand);
@@ -129,7 +129,7 @@ namespace InTempX.Tests
             _app.OnMain(() => _app.Resolve<OnsetApp.UI.Services.DialogService.IDialogService>().Hide());
             _app.WaitFor(() => !(_app.ShownPage is OnsetApp.UI.Services.DialogService.DialogPopup), "the export dialog closed");
 
-            // Job 4: the report deleted.
+            // The report deleted.
             reports = _app.ShowReports();
             tile = _app.TileOf(reports, file.Id);
             var count = reports.DataFiles.Count;
@@ -177,7 +177,7 @@ namespace InTempX.Tests
             AccountsSteps.LogOut(_app);
         }
 
-        // Issue 19: with the cloud unreachable, a logger configured with trip information and read
+        // With the cloud unreachable, a logger configured with trip information and read
         // out leaves its header and readouts waiting; after the next cloud sign-in both go out, the
         // readout with its trip information and events.
         [Fact]
