@@ -13,8 +13,8 @@ namespace InTempX.Pages
     /// The devices page's content, built in code as its parts are (no XAML holds it): the search
     /// and the filter and order-by choices, the list of found devices drawn with the theme's device
     /// template (IDeviceTemplateProvider), the bulk configure footer (the rt template of
-    /// DevicesPage.2.xaml.cs), the button that takes the ticked loggers to bulk configuration
-    /// and the device count footer (CreateFooterView, DevicesPage.3.xaml.cs).
+    /// DevicesPage.BulkConfigureFooter.cs), the button that takes the ticked loggers to bulk configuration
+    /// and the device count footer (CreateFooterView, DevicesPage.DeviceCountFooter.cs).
     /// </summary>
     public partial class DevicesPage : ContentPage
     {
