@@ -5,8 +5,8 @@ namespace InTempX.Pages
 {
     /// <summary>
     /// The members that InitializeComponent (UserInfoPage.xaml.cs) names: the page as "Self" and the
-    /// two row templates, a cloud user's key/value rows (UserInfoPage.2.xaml.cs) and a local user's
-    /// rows that open the user lists (UserInfoPage.3.xaml.cs).
+    /// two row templates, a cloud user's key/value rows (UserInfoPage.CloudUserRows.cs) and a local user's
+    /// rows that open the user lists (UserInfoPage.LocalUserRows.cs).
     /// </summary>
     public partial class UserInfoPage : ContentPage
     {

@@ -8,7 +8,7 @@ namespace InTempX.Pages
 {
     public partial class UserInfoPage : ContentPage
     {
-#if false // repeat: UserInfoPage.2.xaml.cs holds CreateInfoItemTemplate; CreateInfoItemView below serves the local-user rows
+#if false // repeat: UserInfoPage.CloudUserRows.cs holds CreateInfoItemTemplate; CreateInfoItemView below serves the local-user rows
         /// <summary>
         /// Each item gets its own view tree; the template calls the factory once per rendered row
         /// rather than sharing one view.
