@@ -5,7 +5,8 @@ namespace InTempX.Pages
     /// <summary>
     /// LoggerProfilesPage.xaml names a view for each row kind of its lists (ViewCells.CardIconView,
     /// ProfileGroupTextHeaderView, ProfileTextHeaderView, Views.CardBarIconView); each takes its
-    /// content from the page's templates in LoggerProfilesPage.3-.5.xaml.cs, built once a row is
+    /// content from the page's templates in LoggerProfilesPage.LoggerProfileTemplates.cs,
+    /// .GatewayHeaderTemplates.cs and .GatewayProfileRow.cs, built once a row is
     /// placed under the page.
     /// </summary>
     public partial class LoggerProfilesPage : ContentPage
