@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.H2.Jdbc {
-	// getColumns, whose handler JdbcDatabaseMetaData.3.cs holds.
+	// getColumns, whose handler JdbcDatabaseMetaData.SchemasToGetColumnPrivileges.cs holds.
 	public partial class JdbcDatabaseMetaData {
 		[Register ("getColumns", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/sql/ResultSet;", "GetGetColumns_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Java.Sql.IResultSet GetColumns (string p0, string p1, string p2, string p3)
