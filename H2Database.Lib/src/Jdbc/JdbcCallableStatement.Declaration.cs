@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.H2.Jdbc {
-	// The declaration part of JdbcCallableStatement (the other parts hold its methods; .4.cs holds
+	// The declaration part of JdbcCallableStatement (the other parts hold its methods; JdbcCallableStatement.PeerMembersAndWasNull.cs holds
 	// _members): the Java class it binds, the constructor that wraps an existing Java statement and
 	// the cb_ fields that the handlers of the other parts fill.
 	[global::Android.Runtime.Register ("org/h2/jdbc/JdbcCallableStatement", DoNotGenerateAcw=true)]
@@ -109,7 +109,7 @@ namespace Org.H2.Jdbc {
 			return JNIEnv.GetString (handle, transfer);
 		}
 
-		// setClob(String, Reader), whose handler JdbcCallableStatement.2.cs holds.
+		// setClob(String, Reader), whose handler JdbcCallableStatement.SetBigDecimalToSetCharacterStream.cs holds.
 		[Register ("setClob", "(Ljava/lang/String;Ljava/io/Reader;)V", "GetSetClob_Ljava_lang_String_Ljava_io_Reader_Handler")]
 		public virtual unsafe void SetClob (string? p0, global::Java.IO.Reader? p1)
 		{

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Org.H2.Tools {
 	// The declaration part of SimpleResultSet (the other parts hold its methods; the part in
-	// Xamarin.Android.Support.v7.RecyclerView.cs holds _members): the Java class it binds, the
+	// SimpleResultSet.UpdateShortToWasNullAndSimpleArray.cs holds _members): the Java class it binds, the
 	// constructor that wraps an existing Java result set, the cb_ fields that the handlers of the
 	// other parts fill, and next() and moveToInsertRow(), which no other part declares.
 	[global::Android.Runtime.Register ("org/h2/tools/SimpleResultSet", DoNotGenerateAcw=true)]
