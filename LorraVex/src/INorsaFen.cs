@@ -49,14 +49,13 @@ namespace LorraVex
         INorsaFen Init(SDKMode mode, SDKUnits units, string launcher, IResourceService resourceService);
 
         /// <summary>
-        /// The type parameter is named ILorraVexMessage, which hides the interface of the same name.
         /// Any type argument is accepted here, not only message types.
         /// </summary>
-        void Subscribe<ILorraVexMessage>(Action<ILorraVexMessage> handler);
+        void Subscribe<TMessage>(Action<TMessage> handler);
         /// <summary>
         /// To remove a subscription, pass the same handler instance used in Subscribe.
         /// </summary>
-        void Unsubscribe<ILorraVexMessage>(Action<ILorraVexMessage> handler);
+        void Unsubscribe<TMessage>(Action<TMessage> handler);
 
         ILogger Logger { get; }
 

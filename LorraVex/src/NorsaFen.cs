@@ -115,23 +115,23 @@ namespace LorraVex
 
         #region Messages
 
-        public void Subscribe<ILorraVexMessage>(Action<ILorraVexMessage> handler)
+        public void Subscribe<TMessage>(Action<TMessage> handler)
         {
             if (handler == null)
                 return;
             lock (_subscribers)
             {
-                if (!_subscribers.TryGetValue(typeof(ILorraVexMessage), out var list))
-                    _subscribers[typeof(ILorraVexMessage)] = list = new List<Delegate>();
+                if (!_subscribers.TryGetValue(typeof(TMessage), out var list))
+                    _subscribers[typeof(TMessage)] = list = new List<Delegate>();
                 list.Add(handler);
             }
         }
 
-        public void Unsubscribe<ILorraVexMessage>(Action<ILorraVexMessage> handler)
+        public void Unsubscribe<TMessage>(Action<TMessage> handler)
         {
             lock (_subscribers)
             {
-                if (_subscribers.TryGetValue(typeof(ILorraVexMessage), out var list))
+                if (_subscribers.TryGetValue(typeof(TMessage), out var list))
                     list.Remove(handler);
             }
         }
