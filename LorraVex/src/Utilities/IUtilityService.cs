@@ -32,8 +32,8 @@ namespace LorraVex.Utilities
     /// <summary>
     /// rename file
     /// </summary>
-    /// <param name="oldFileNew">old file name</param>
+    /// <param name="oldFileName">old file name</param>
     /// <param name="newFileName">new file name</param>
-    bool RenameFile(string oldFileNew, string newFileName);
+    bool RenameFile(string oldFileName, string newFileName);
   }
 }
