@@ -14,6 +14,6 @@ namespace LorraVex.Cloud
         /// Passing the time of the last call lets a service return only labels that changed since
         /// then.
         /// </summary>
-        Task<CloudResult> GetLoggerLabels(string accountName, DateTime timerOfLastCall, string userName, string password);
+        Task<CloudResult> GetLoggerLabels(string accountName, DateTime timeOfLastCall, string userName, string password);
     }
 }

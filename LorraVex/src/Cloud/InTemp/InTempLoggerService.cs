@@ -20,12 +20,12 @@ namespace LorraVex.Cloud.InTemp
         }
 
         /// <summary>
-        /// The names set in the account since timerOfLastCall (UTC). ParsedObject is a
+        /// The names set in the account since timeOfLastCall (UTC). ParsedObject is a
         /// List&lt;Dictionary&lt;string, string&gt;&gt; with the keys "serialNumber" and "deviceName".
         /// </summary>
-        public async Task<CloudResult> GetLoggerLabels(string accountName, DateTime timerOfLastCall, string userName, string password)
+        public async Task<CloudResult> GetLoggerLabels(string accountName, DateTime timeOfLastCall, string userName, string password)
         {
-            var since = DateTime.SpecifyKind(timerOfLastCall, DateTimeKind.Utc).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture);
+            var since = DateTime.SpecifyKind(timeOfLastCall, DateTimeKind.Utc).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture);
             var path = "api/v1/accounts/" + Uri.EscapeDataString(accountName ?? string.Empty) + "/logger-labels?since=" + Uri.EscapeDataString(since);
             var (reply, failure) = await CloudEndpoint.Call<List<LoggerLabel>>(_web, RequestMethod.GET, path, headers: CloudEndpoint.Credentials(userName, password));
             if (failure != null)
