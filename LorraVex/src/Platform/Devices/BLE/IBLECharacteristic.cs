@@ -12,6 +12,6 @@ namespace LorraVex.Platform.Devices.BLE
         String ArgumentCharacteristicId { get; }
 
         Boolean IsExpectedService(String serviceId);
-        Boolean IsExpectedCharacterstic(String serviceId);
+        Boolean IsExpectedCharacterstic(String characteristicId);
     }
 }
