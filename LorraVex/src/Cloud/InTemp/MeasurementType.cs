@@ -2,8 +2,8 @@ namespace LorraVex.Cloud.InTemp
 {
     /// <summary>
     /// What a channel (or an alarm) measures. ToString() of a member equals the
-    /// DeviceSensor.MeasurementType of the sensors that measure it. (Written by the device side;
-    /// the cloud side uses the same enum.)
+    /// DeviceSensor.MeasurementType of the sensors that measure it. (The cloud's configuration
+    /// profiles use the same enum.)
     /// </summary>
     public enum MeasurementType
     {

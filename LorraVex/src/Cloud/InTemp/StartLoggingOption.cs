@@ -2,8 +2,8 @@ namespace LorraVex.Cloud.InTemp
 {
     /// <summary>
     /// How a logger starts after it is configured. The value is written to the logger as its
-    /// StartType, so the numbers are fixed. (Written by the device side; the cloud side uses the
-    /// same enum.)
+    /// StartType, so the numbers are fixed. (The cloud's configuration profiles use the same
+    /// enum.)
     /// </summary>
     public enum StartLoggingOption
     {
