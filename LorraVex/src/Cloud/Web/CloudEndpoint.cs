@@ -64,7 +64,7 @@ namespace LorraVex.Cloud.Web
         public static CloudConnectionStatus StatusOf(HttpStatusCode status)
         {
             var code = (int)status;
-            if (code == 202)
+            if (status == HttpStatusCode.Accepted)
                 return CloudConnectionStatus.Validating;
             if (code >= 200 && code < 300)
                 return CloudConnectionStatus.LoggedIn;
