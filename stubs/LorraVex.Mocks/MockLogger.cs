@@ -126,7 +126,7 @@ namespace LorraVex.Mocks
             var end = StopTime.HasValue && StopTime < now ? StopTime.Value : now;
             if (end < StartTime)
                 return 0;
-            var count = (long)((end - StartTime.Value).Ticks / Interval.Ticks) + 1;
+            var count = (end - StartTime.Value).Ticks / Interval.Ticks + 1;
             return (int)Math.Min(count, Model.MemorySamples);
         }
 
@@ -307,7 +307,7 @@ namespace LorraVex.Mocks
                 [PropertyNames.ChecksDone] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, todays),
                 [PropertyNames.SecondsToMidnight] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, (int)(now.Date.AddDays(1) - now).TotalSeconds)
             };
-            var sampleNow = StartTime.HasValue && now >= StartTime ? (long)((now - StartTime.Value).Ticks / Math.Max(1, Interval.Ticks)) : 0;
+            var sampleNow = StartTime.HasValue && now >= StartTime ? (now - StartTime.Value).Ticks / Math.Max(1, Interval.Ticks) : 0;
             for (int c = 0; c < Model.Channels.Length; c++)
                 status[$"{DeviceModel.ChannelName(c + 1)}.{PropertyNames.CurrentReading}"] = new PropertyValue(Reading(c, sampleNow));
             if (IsGateway)
