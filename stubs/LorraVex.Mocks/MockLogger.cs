@@ -402,7 +402,7 @@ namespace LorraVex.Mocks
                         _events.Clear();
                         _checks.Clear();
                         _snapshot = new byte[0];
-                        var startType = header != null && header.TryGetValue(PropertyNames.StartType, out var st) ? st.AsInteger32 : 0;
+                        var startType = header != null && header.TryGetValue(PropertyNames.StartType, out var st) ? st.AsInteger32 : (int)Cloud.InTemp.StartLoggingOption.START_NOW;
                         AwaitingButton = delay < 0 || startType == (int)Cloud.InTemp.StartLoggingOption.START_ON_BUTTON
                                                    || startType == (int)Cloud.InTemp.StartLoggingOption.START_ON_BUTTON_AFTER_DELAY;
                         ButtonDelaySeconds = startType == (int)Cloud.InTemp.StartLoggingOption.START_ON_BUTTON_AFTER_DELAY && header.TryGetValue(PropertyNames.StartTypeAfterDelay, out var bd)
