@@ -296,7 +296,7 @@ namespace LorraVex.Mocks
                 [PropertyNames.USBPowered] = new PropertyValue(false),
                 [PropertyNames.USBControlled] = new PropertyValue(false),
                 [PropertyNames.RecoveryMode] = new PropertyValue(RecoveryMode),
-                [PropertyNames.CalibrationValidity] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT4, 0),
+                [PropertyNames.CalibrationValidity] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT4, (int)Support.LoggerCalibrationValues.Valid),
                 [PropertyNames.BatteryPercentage] = new PropertyValue(Battery),
                 [PropertyNames.RadioFirmwareVersion] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT2, RadioFirmware),
                 [PropertyNames.PICFirmwareVersion] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT2, PicFirmware),

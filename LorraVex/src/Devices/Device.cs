@@ -166,7 +166,7 @@ namespace LorraVex.Devices
         /// <summary>Whether the header holds a configuration (until set otherwise).</summary>
         public bool IsConfigured { get => _isConfigured ?? HeaderState == HEADER_STATE.HDR_VALID; set => _isConfigured = value; }
         /// <summary>Whether the calibration is valid (CalibrationValidity 0), until set otherwise.</summary>
-        public bool IsCalibrated { get => _isCalibrated ?? (StatusValue(PropertyNames.CalibrationValidity)?.AsInteger32 ?? 0) == 0; set => _isCalibrated = value; }
+        public bool IsCalibrated { get => _isCalibrated ?? (StatusValue(PropertyNames.CalibrationValidity)?.AsInteger32 ?? (int)Support.LoggerCalibrationValues.Valid) == (int)Support.LoggerCalibrationValues.Valid; set => _isCalibrated = value; }
         public bool HasMultipleLoggingIntervals => false;
         public bool AllowsClearAlarm => !IsGateway;
 
