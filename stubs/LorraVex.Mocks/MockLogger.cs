@@ -126,7 +126,7 @@ namespace LorraVex.Mocks
             var end = StopTime.HasValue && StopTime < now ? StopTime.Value : now;
             if (end < StartTime)
                 return 0;
-            var count = (long)((end - StartTime.Value).Ticks / Interval.Ticks) + 1;
+            var count = (end - StartTime.Value).Ticks / Interval.Ticks + 1;
             return (int)Math.Min(count, Model.MemorySamples);
         }
 
@@ -296,7 +296,7 @@ namespace LorraVex.Mocks
                 [PropertyNames.USBPowered] = new PropertyValue(false),
                 [PropertyNames.USBControlled] = new PropertyValue(false),
                 [PropertyNames.RecoveryMode] = new PropertyValue(RecoveryMode),
-                [PropertyNames.CalibrationValidity] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT4, 0),
+                [PropertyNames.CalibrationValidity] = new PropertyValue(TAG_TYPEID.TAGTYPEID_INT4, (int)Support.LoggerCalibrationValues.Valid),
                 [PropertyNames.BatteryPercentage] = new PropertyValue(Battery),
                 [PropertyNames.RadioFirmwareVersion] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT2, RadioFirmware),
                 [PropertyNames.PICFirmwareVersion] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT2, PicFirmware),
@@ -307,7 +307,7 @@ namespace LorraVex.Mocks
                 [PropertyNames.ChecksDone] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, todays),
                 [PropertyNames.SecondsToMidnight] = new PropertyValue(TAG_TYPEID.TAGTYPEID_UINT4, (int)(now.Date.AddDays(1) - now).TotalSeconds)
             };
-            var sampleNow = StartTime.HasValue && now >= StartTime ? (long)((now - StartTime.Value).Ticks / Math.Max(1, Interval.Ticks)) : 0;
+            var sampleNow = StartTime.HasValue && now >= StartTime ? (now - StartTime.Value).Ticks / Math.Max(1, Interval.Ticks) : 0;
             for (int c = 0; c < Model.Channels.Length; c++)
                 status[$"{DeviceModel.ChannelName(c + 1)}.{PropertyNames.CurrentReading}"] = new PropertyValue(Reading(c, sampleNow));
             if (IsGateway)
@@ -402,7 +402,7 @@ namespace LorraVex.Mocks
                         _events.Clear();
                         _checks.Clear();
                         _snapshot = new byte[0];
-                        var startType = header != null && header.TryGetValue(PropertyNames.StartType, out var st) ? st.AsInteger32 : 0;
+                        var startType = header != null && header.TryGetValue(PropertyNames.StartType, out var st) ? st.AsInteger32 : (int)Cloud.InTemp.StartLoggingOption.START_NOW;
                         AwaitingButton = delay < 0 || startType == (int)Cloud.InTemp.StartLoggingOption.START_ON_BUTTON
                                                    || startType == (int)Cloud.InTemp.StartLoggingOption.START_ON_BUTTON_AFTER_DELAY;
                         ButtonDelaySeconds = startType == (int)Cloud.InTemp.StartLoggingOption.START_ON_BUTTON_AFTER_DELAY && header.TryGetValue(PropertyNames.StartTypeAfterDelay, out var bd)
