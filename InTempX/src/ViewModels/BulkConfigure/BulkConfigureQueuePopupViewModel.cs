@@ -390,9 +390,9 @@ namespace InTempX.ViewModels.BulkConfigure
                 {
                     foreach (IDeviceInfo device in Devices)
                     {
-                        var peltaLix = device.Device as LorraVex.Devices.Device;
+                        var telnotroDevice = device.Device as LorraVex.Devices.Device;
                         string deviceName = string.Empty;
-                        var isValidAlarms = ConfigurationUtility.IsAlaramRangesValid(peltaLix, ConfigProfilesViewModel.CurrentItem.DeviceAlarmConfigs);
+                        var isValidAlarms = ConfigurationUtility.IsAlaramRangesValid(telnotroDevice, ConfigProfilesViewModel.CurrentItem.DeviceAlarmConfigs);
                         // The first device with invalid alarm ranges ends the whole build. Because
                         // items are added to the service only after the loop, none are queued in
                         // that case.
@@ -403,7 +403,7 @@ namespace InTempX.ViewModels.BulkConfigure
                         switch (selectedLoggerNameOption.OptionKey)
                         {
                             case "LoggerNameAsSerialNumber":
-                                deviceName = $"SN {peltaLix.SerialNumber}";
+                                deviceName = $"SN {telnotroDevice.SerialNumber}";
                                 break;
                             case "LoggerNameManual":
                                 deviceName = _loggerName;
@@ -413,11 +413,11 @@ namespace InTempX.ViewModels.BulkConfigure
                         ApplicationLogger._LogInfo(this, $"InTempConnect Account Id: {_currentAccount.AccountId}", nameof(BuildConfigurationQueue));
                         ApplicationLogger._LogInfo(this, $"InTempConnect WebService URL: {cloudService.WebServiceUrl}", nameof(BuildConfigurationQueue));
                         // The password is fetched per device, so each logger gets its own.
-                        var password = await AppUtilityMethods.GetLoggerPassword(peltaLix, _intempAccount.IsInTempConnectUser, (int)_currentAccount.Passkey);
-                        var configProperties = ConfigurationUtility.GetConfigurationProperties(peltaLix, ConfigProfilesViewModel.CurrentItem, deviceName, _intempAccount.CloudUserId, _currentAccount.AccountId, cloudService.WebServiceUrl, shipmentInfoResponse);
+                        var password = await AppUtilityMethods.GetLoggerPassword(telnotroDevice, _intempAccount.IsInTempConnectUser, (int)_currentAccount.Passkey);
+                        var configProperties = ConfigurationUtility.GetConfigurationProperties(telnotroDevice, ConfigProfilesViewModel.CurrentItem, deviceName, _intempAccount.CloudUserId, _currentAccount.AccountId, cloudService.WebServiceUrl, shipmentInfoResponse);
                         // Each work item gets its own cancellation source, so items can be
                         // canceled independently.
-                        IWorkItem configureWorkItem = _workItemUtility.CreateDownloadAndConfigureWorkItem(peltaLix.SerialNumber, password, configProperties, new System.Threading.CancellationTokenSource(), tripInfoList);
+                        IWorkItem configureWorkItem = _workItemUtility.CreateDownloadAndConfigureWorkItem(telnotroDevice.SerialNumber, password, configProperties, new System.Threading.CancellationTokenSource(), tripInfoList);
                         workItems.Add(configureWorkItem);
                     }
 
