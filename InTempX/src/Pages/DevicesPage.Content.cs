@@ -5,7 +5,6 @@ using OnsetApp.BL.Messages;
 using OnsetApp.UI.Utilities;
 using Syncfusion.ListView.XForms;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace InTempX.Pages
 {
@@ -84,7 +83,7 @@ namespace InTempX.Pages
 
         private static string Translate(string key)
         {
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
         private sealed partial class rt

@@ -1,7 +1,6 @@
 using System;
 using InTempX.Helpers;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace InTempX.Pages
 {
@@ -215,7 +214,7 @@ namespace InTempX.Pages
 
         private static string Translate(string key)
         {
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
     }
 }

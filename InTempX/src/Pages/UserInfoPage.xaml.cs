@@ -8,7 +8,6 @@ using OnsetApp.UI.Utilities;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
-using Xamarin.Forms.Xaml;
 
 namespace InTempX.Pages
 {
@@ -159,7 +158,7 @@ namespace InTempX.Pages
         {
             // ProvideValue gets a null service provider, so the extension must look up the key
             // without any XAML context.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
     }
 }
