@@ -148,7 +148,7 @@ namespace InTempX.Droid
         public override void OnUserInteraction()
         {
             base.OnUserInteraction();
-            var idleObserver = Bootstrapper.Container.GetInstance<IApplicationIdleObserverService>() as IApplicationIdleObserverService;
+            var idleObserver = Bootstrapper.Container.GetInstance<IApplicationIdleObserverService>();
             if (idleObserver != null)
                 idleObserver.Restart();
         }

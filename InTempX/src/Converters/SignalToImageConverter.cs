@@ -43,7 +43,7 @@ namespace InTempX.Converters
         /// </summary>
         public static string Convert(short rssi)
         {
-            return (string)new SignalToImageConverter().Convert((object)rssi, null, null, null);
+            return (string)new SignalToImageConverter().Convert(rssi, null, null, null);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace InTempX.ViewCells.Config
             // "Icon" must name a public static field of OnsetFont; its value becomes the glyph
             // text. A missing field makes GetField return null and throws.
             if (config.ContainsKey("Icon"))
-                IconLabel.Text = typeof(OnsetFont).GetField(config["Icon"].ToString()).GetValue((object)null).ToString();
+                IconLabel.Text = typeof(OnsetFont).GetField(config["Icon"].ToString()).GetValue(null).ToString();
         }
     }
 }

@@ -238,7 +238,7 @@ namespace InTempX.ViewModels.ConfigViewModels
                 if (device.IsLowBattery)
                 {
                     ConfigurationName = AppResources.ConfigActionFirmwareUpdate + " - " + AppResources.MessageLowBattery;
-                    ConfigDescription = GetFWVersionString(device as Device);
+                    ConfigDescription = GetFWVersionString(device);
                     IsActionEnabled = false;
                     return;
                 }
@@ -248,13 +248,13 @@ namespace InTempX.ViewModels.ConfigViewModels
                 if (device.Rssi < 40)
                 {
                     ConfigurationName = AppResources.ConfigActionFirmwareUpdate + " - " + AppResources.MessageLowSignal;
-                    ConfigDescription = GetFWVersionString(device as Device);
+                    ConfigDescription = GetFWVersionString(device);
                     IsActionEnabled = false;
                     return;
                 }
 
                 ConfigurationName = AppResources.ConfigActionFirmwareUpdate;
-                ConfigDescription = GetFWVersionString(device as Device);
+                ConfigDescription = GetFWVersionString(device);
                 IsActionEnabled = true;
 
             }
