@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using InTempX.Constants;
 using InTempX.Helpers;
 using InTempX.Messages;
 using InTempX.Models;
@@ -408,7 +409,7 @@ namespace InTempX.ViewModels.Login
 		/// </summary>
 		public async Task ExecuteLoginAsync()
 		{
-			if (AppPreferences.CurrentDatabaseVersion != 45)
+			if (AppPreferences.CurrentDatabaseVersion != AppConstants.CurrentDatabaseVersion)
 			{
 				await DialogService.ShowMessage(UIResources.TitleError,
 					AppResources.MessageLoginMigrationFailed,
@@ -614,7 +615,7 @@ namespace InTempX.ViewModels.Login
 
 			if (_platformInfo.CurrentPlatform == Platform.iOS)
 			{
-				AppPreferences.CurrentDatabaseVersion = 45;
+				AppPreferences.CurrentDatabaseVersion = AppConstants.CurrentDatabaseVersion;
 				CommandUtility.SafeFireAndForget(DisplayNoUserInformationPopup());
 				if (!AppPreferences.IsSharedPreferenceMigrationCompleted)
 				{
@@ -651,13 +652,13 @@ namespace InTempX.ViewModels.Login
 		{
 			if (_platformInfo.CurrentPlatform != Platform.droid) return;
 
-			if (AppPreferences.CurrentDatabaseVersion == 45) return;
+			if (AppPreferences.CurrentDatabaseVersion == AppConstants.CurrentDatabaseVersion) return;
 
 			var databaseMigrationService = Bootstrapper.Container.GetInstance<IDatabaseMigrationService>();
 			if (!databaseMigrationService.IsDatabaseMigrationNeeded())
 			{
 				await DisplayNoUserInformationPopup();
-				AppPreferences.CurrentDatabaseVersion = 45;
+				AppPreferences.CurrentDatabaseVersion = AppConstants.CurrentDatabaseVersion;
 				return;
 			}
 
@@ -731,7 +732,7 @@ namespace InTempX.ViewModels.Login
 					{
 						await DisplayNoUserInformationPopup();
 					});
-				AppPreferences.CurrentDatabaseVersion = 45;
+				AppPreferences.CurrentDatabaseVersion = AppConstants.CurrentDatabaseVersion;
 				AppMessenger.Unsubscribe<DatabaseMigrationStatusMessage>(HandleDatabaseMigrationStatusMessage);
 			}
 			else if (obj.DatabseMigrationStatus == MIGRATION_FAILED)
