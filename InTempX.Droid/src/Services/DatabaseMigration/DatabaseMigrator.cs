@@ -12,6 +12,7 @@ using System.Linq.Expressions;
 using User = InTempX.Models.DatabaseEntities.User;
 using Account = InTempX.Models.DatabaseEntities.Account;
 using InTempX.Messages;
+using InTempX.Constants;
 using OnsetApp.BL.Helpers;
 using OnsetApp.UI.Utilities;
 
@@ -990,7 +991,7 @@ namespace InTempX.Droid.Services.DatabaseMigration
                     Passkey = _deviceInformationQueryResultSet.GetString("PASSKEY"),
                     IsLocked = _deviceInformationQueryResultSet.GetBoolean("LOCKED"),
                     IsShownOnUI = true,
-                    ManufacturerCode = 197,
+                    ManufacturerCode = AppConstants.ManufacturerCode,
                     LastConnectionTime = default(long?),
                     LastTimeSeen = default(long?),
                     SensorCalibrationDate = default(long?),

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using InTempX.Constants;
 using InTempX.Helpers;
 using InTempX.Messages;
 using InTempX.Models;
@@ -955,7 +956,7 @@ namespace InTempX.ViewModels.Devices
                                 SensorCalibrationDate = null,
                                 SensorModelNumber = null,
                                 SensorRange = null,
-                                ManufacturerCode = 197,
+                                ManufacturerCode = AppConstants.ManufacturerCode,
                                 ProductId = product.Id // ModelNumber is the same as ProductId, just in this case stored as string.
                             });
                         }
@@ -966,7 +967,7 @@ namespace InTempX.ViewModels.Devices
                                 IsLocked = item.Device.IsPasswordLocked,
                                 LastNetworkStatus = (int)((LorraVex.Devices.Device)item.Device).NetworkStatus,
                                 LastSignalStrengthScaled = item.Device.Rssi,
-                                ManufacturerCode = 197,
+                                ManufacturerCode = AppConstants.ManufacturerCode,
                                 ProductId = product.Id,
                                 LastConnectionTime = null,
                                 LastTimeSeen = DateTimeOffset.UtcNow.ToUnixTimeSeconds(),
