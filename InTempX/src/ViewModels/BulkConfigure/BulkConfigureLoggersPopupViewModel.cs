@@ -64,7 +64,7 @@ namespace InTempX.ViewModels.BulkConfigure
         public ConfigProfilesContentViewModel ProfilesViewModel { get; set; }
         public TripInfoContentViewCellViewModel TripInfoViewModel { get; set; }
         public List<IDeviceInfo> DevicesList { get; set; } = new List<IDeviceInfo>();
-        public int LoggerNameMaxLength => 20;
+        public int LoggerNameMaxLength => AppConstants.LoggerNameMaxLength;
         public bool IsBulkConfigureEnabled
         {
             get => _isBulkConfigureEnabled;

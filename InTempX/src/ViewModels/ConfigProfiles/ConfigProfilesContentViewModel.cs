@@ -1,3 +1,4 @@
+using InTempX.Constants;
 using InTempX.Helpers;
 using InTempX.Messages;
 using InTempX.Models;
@@ -91,7 +92,7 @@ namespace InTempX.ViewModels.ConfigProfiles
 
                 // Runs on every set, true or false, so once the shipment flag has been assigned
                 // the name limit is 20 characters.
-                LoggerNameMaxLength = 20;
+                LoggerNameMaxLength = AppConstants.LoggerNameMaxLength;
             }
         }
 
