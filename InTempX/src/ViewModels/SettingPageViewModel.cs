@@ -28,6 +28,7 @@ using OnsetApp.UI.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using InTempX.Messages;
+using InTempX.Constants;
 using InTempX.Helpers;
 using System.Linq;
 using InTempX.Resources;
@@ -977,7 +978,7 @@ namespace InTempX.ViewModels
                     // 900 seconds is 15 minutes. A resume after a longer background time logs the
                     // user out. For example, pausing at 10:00:00 and resuming at 10:15:01 gives
                     // 901 seconds.
-                    if (difference.TotalSeconds > 900)
+                    if (difference.TotalSeconds > AppConstants.AutoLogoutTimeInSeconds)
                     {
                         var itxDeviceDetailsViewModel = Bootstrapper.Container.GetInstance<ITXDeviceDetailsViewModel>();
                         // Logout is skipped while a firmware update, download or configuration is
