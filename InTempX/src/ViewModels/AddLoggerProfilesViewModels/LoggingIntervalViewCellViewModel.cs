@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using InTempX.Constants;
 using InTempX.Helpers;
 using InTempX.Models;
 using InTempX.Resources;
@@ -76,7 +77,7 @@ namespace InTempX.ViewModels.AddLoggerProfilesViewModels
             if (profile != null)
                 Value = TimeSpan.FromSeconds(profile.LoggingIntervalInSeconds);
             else
-                Value = TimeSpan.FromSeconds(300);
+                Value = TimeSpan.FromSeconds(AppConstants.DefaultLoggingInterval);
 
             LoggingIntervalTapped = new AsyncCommand(OnLoggingIntervalTapped);
             ItemSelectedCommand = new Command(HandleItemSelectedCommand);
