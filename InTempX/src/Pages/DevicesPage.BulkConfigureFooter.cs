@@ -9,7 +9,7 @@ namespace InTempX.Pages
     [XamlFilePath("Pages/DevicesPage.xaml")]
     public partial class DevicesPage : ContentPage
     {
-        private sealed partial class rt
+        private sealed partial class BulkConfigureFooterTemplate
         {
             internal object LoadDataTemplate()
             {
@@ -82,7 +82,7 @@ namespace InTempX.Pages
                 var translate = new TranslateExtension { Text = key };
                 // ProvideValue is called with a null service provider, so the extension must not
                 // need one.
-                return (string)((IMarkupExtension)translate).ProvideValue(null);
+                return (string)translate.ProvideValue(null);
             }
 
             /// <summary>

@@ -11,7 +11,7 @@ namespace InTempX.Pages
     /// <summary>
     /// The devices page's content, built in code as its parts are (no XAML holds it): the search
     /// and the filter and order-by choices, the list of found devices drawn with the theme's device
-    /// template (IDeviceTemplateProvider), the bulk configure footer (the rt template of
+    /// template (IDeviceTemplateProvider), the bulk configure footer (BulkConfigureFooterTemplate, of
     /// DevicesPage.BulkConfigureFooter.cs), the button that takes the ticked loggers to bulk configuration
     /// and the device count footer (CreateFooterView, DevicesPage.DeviceCountFooter.cs).
     /// </summary>
@@ -48,7 +48,7 @@ namespace InTempX.Pages
                 AutomationId = "DevicesList",
                 AutoFitMode = AutoFitMode.DynamicHeight,
                 ItemTemplate = Preferences.CurrentTheme == Theme.Dark ? templates.DarkTemplate : templates.LightTemplate,
-                FooterTemplate = new DataTemplate(new rt { parentValues = new object[] { this } }.LoadDataTemplate),
+                FooterTemplate = new DataTemplate(new BulkConfigureFooterTemplate { parentValues = new object[] { this } }.LoadDataTemplate),
                 VerticalOptions = LayoutOptions.FillAndExpand
             };
             devicesListView.SetBinding(SfListView.ItemsSourceProperty, "FilteredDevices");
@@ -86,7 +86,7 @@ namespace InTempX.Pages
             return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
-        private sealed partial class rt
+        private sealed partial class BulkConfigureFooterTemplate
         {
             internal object[] parentValues;
         }

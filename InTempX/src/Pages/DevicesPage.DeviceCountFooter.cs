@@ -30,7 +30,7 @@ namespace InTempX.Pages
             };
             // The translation is resolved once here, so a later language change will not update
             // this label.
-            gatewayInformationLabel.Text = (string)((IMarkupExtension)translation).ProvideValue(null);
+            gatewayInformationLabel.Text = (string)translation.ProvideValue(null);
             footer.Children.Add(gatewayInformationLabel);
 
             return footer;

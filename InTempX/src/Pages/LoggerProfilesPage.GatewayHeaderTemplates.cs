@@ -34,7 +34,7 @@ namespace InTempX.Pages
 			return template;
 		});
 
-		DataTemplate gatewayCountTemplate2 = new DataTemplate(() =>
+		DataTemplate gatewayProfilesHeaderTemplate = new DataTemplate(() =>
 		{
 			var enabledProfilesLabel = new Label
 			{
@@ -69,7 +69,7 @@ namespace InTempX.Pages
 		{
 			// ProvideValue gets a null service provider, so it works only while TranslateExtension
 			// reads nothing from that provider.
-			return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+			return (string)new TranslateExtension { Text = key }.ProvideValue(null);
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace InTempX.Pages
 {
     public partial class LoggerProfilesPage : ContentPage
     {
-        private sealed partial class sc
+        private sealed partial class GatewayProfileRowTemplate
         {
             internal object LoadDataTemplate()
             {

@@ -22,9 +22,9 @@ namespace InTempX.Pages
                 case "ProfileGroupTextHeaderView":
                     return (View)page.CreateProfileGroupHeaderTemplate().CreateContent();
                 case "ProfileTextHeaderView":
-                    return (View)page.gatewayCountTemplate2.CreateContent();
+                    return (View)page.gatewayProfilesHeaderTemplate.CreateContent();
                 case "CardBarIconView":
-                    return (View)new sc { parentValues = new object[] { page } }.LoadDataTemplate();
+                    return (View)new GatewayProfileRowTemplate { parentValues = new object[] { page } }.LoadDataTemplate();
                 default:
                     return null;
             }
@@ -37,7 +37,7 @@ namespace InTempX.Pages
             return element as LoggerProfilesPage;
         }
 
-        private sealed partial class sc
+        private sealed partial class GatewayProfileRowTemplate
         {
             internal object[] parentValues;
         }

@@ -9,7 +9,7 @@ namespace InTempX.ViewCells.ConfigProfiles
 {
     public partial class ConfigProfilesContentViewCell : ContentView
     {
-        private sealed partial class lo
+        private sealed partial class LoggerProfileTemplateLoader
         {
             internal object LoadDataTemplate()
             {
@@ -130,7 +130,7 @@ namespace InTempX.ViewCells.ConfigProfiles
 
                 // The item loader gets the chain of ancestors, nearest first, ahead of this
                 // loader's own parents, so its resource lookups search the closest scope first.
-                var itemLoader = new lp();
+                var itemLoader = new ProfilePropertyRowLoader();
                 var itemTemplate = new DataTemplate(itemLoader.LoadDataTemplate);
                 // The order passed here is the lookup order for the item template.
                 itemLoader.parentValues = this.WithParents(itemTemplate, propertyList, settingsContainer, settingsOuter, content, scrollView, layout);
@@ -234,7 +234,7 @@ namespace InTempX.ViewCells.ConfigProfiles
             /// </summary>
             private static string Translate(string key)
             {
-                return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+                return (string)new TranslateExtension { Text = key }.ProvideValue(null);
             }
         }
     }

@@ -7,8 +7,8 @@ namespace InTempX.ViewCells.ConfigProfiles
 {
     /// <summary>
     /// The rest of the cell that its parts name: the constructor that the popups call with the view
-    /// model, the carousels' item templates (the lo and ProfileTemplateLoader loaders), the property
-    /// rows of a profile (lp) and the handler that keeps one carousel on ItemPosition.
+    /// model, the carousels' item templates (the LoggerProfileTemplateLoader and ProfileTemplateLoader loaders), the property
+    /// rows of a profile (ProfilePropertyRowLoader) and the handler that keeps one carousel on ItemPosition.
     /// </summary>
     public partial class ConfigProfilesContentViewCell : ContentView
     {
@@ -22,7 +22,7 @@ namespace InTempX.ViewCells.ConfigProfiles
         private object LoadLoggerProfileTemplate()
         {
             RegisterSelf();
-            return new lo { root = this, parentValues = new object[] { this } }.LoadDataTemplate();
+            return new LoggerProfileTemplateLoader { root = this, parentValues = new object[] { this } }.LoadDataTemplate();
         }
 
         private object LoadGatewayProfileTemplate()
@@ -68,7 +68,7 @@ namespace InTempX.ViewCells.ConfigProfiles
             shown.SetBinding(CarouselView.PositionProperty, new Binding("ItemPosition", BindingMode.TwoWay));
         }
 
-        private sealed partial class lo
+        private sealed partial class LoggerProfileTemplateLoader
         {
             internal object[] parentValues;
             internal object root;
@@ -82,7 +82,7 @@ namespace InTempX.ViewCells.ConfigProfiles
         /// <summary>
         /// A property row of a profile (icon, value and, when configurable, the date selection).
         /// </summary>
-        private sealed class lp
+        private sealed class ProfilePropertyRowLoader
         {
             internal object[] parentValues;
             internal object root;
