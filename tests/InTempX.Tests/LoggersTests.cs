@@ -208,6 +208,8 @@ namespace InTempX.Tests
             Assert.Equal("21400102", readout.SerialNumber);
             Assert.Equal(13, readout.Readings.Count);
             Assert.True(mock.IsLogging);
+            // A logger that keeps logging gets no logging-stopped event.
+            Assert.DoesNotContain(mock.Events, e => e.Code == LorraVex.Common.TelnotroResources.EventNameUserEvent && e.Value == (int)LorraVex.HOBO.CXUserEventType.LoggingStopped);
 
             var launches = mock.Header["LaunchCount"].AsInteger32;
             _app.ReadOut("DownloadAndRestart");
