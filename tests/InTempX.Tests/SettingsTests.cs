@@ -475,22 +475,26 @@ namespace InTempX.Tests
             settings = Settings();
             Assert.True(settings.IsVerboseLoggingMode && settings.CompressUploadData && settings.FilterOutDuplicateData && settings.UploadInChunks && settings.IsDebugExport);
             Assert.Equal(500, settings.UploadDataChunkSize);
-            page = AccountsSteps.ShowTab<SettingPage>(_app);
-            for (int tap = 1; tap <= 5; tap++)
-                _app.Tap(settings.DeveloperModeCommand);
+            page = DeveloperSettings(settings);
             foreach (var row in DeveloperRows)
                 Toggle(page, row, false);
             _app.OnMain(() => Control<Entry>(page, "UploadDataChunkSize").Text = "0");
+        }
+
+        // The settings page with its developer settings shown (five taps on the About header).
+        SettingPage DeveloperSettings(SettingPageViewModel settings)
+        {
+            var page = AccountsSteps.ShowTab<SettingPage>(_app);
+            for (int tap = 1; tap <= 5; tap++)
+                _app.Tap(settings.DeveloperModeCommand);
+            return page;
         }
 
         // The SDK mode chosen in the developer settings, then the app started again.
         void RestartInSdkMode(string automationId)
         {
             _app.Restart();
-            var settings = Settings();
-            var page = AccountsSteps.ShowTab<SettingPage>(_app);
-            for (int tap = 1; tap <= 5; tap++)
-                _app.Tap(settings.DeveloperModeCommand);
+            var page = DeveloperSettings(Settings());
             Choose(page, automationId);
             _app.Answer(_app.WaitForDialog(AccountsSteps.Text("MessageRestartAppToUpdateSdkMode")), "Ok");
             _app.Restart();
