@@ -76,7 +76,17 @@ namespace InTempX.Tests
             _app.Tap(login.LoginCommand);
             WaitForToast(_app, Text("MessageInvalidUsernameOrPasswordOrAccountLockedmessage"), toasts);
 
+            // The cloud fails (its store can't be read, a server error): the app says so.
+            var state = System.IO.Path.Combine(_app.Cloud.Store.DataFolder, "state.json");
+            var kept = System.IO.File.ReadAllText(state);
+            System.IO.File.WriteAllText(state, "{");
+            toasts = Toasts(_app).Count;
             _app.OnMain(() => login.Password.Value = CloudPassword);
+            _app.Tap(login.LoginCommand);
+            WaitForToast(_app, Text("MessageUnknownError"), toasts);
+            Assert.IsType<LoginPage>(_app.ShownPage);
+            System.IO.File.WriteAllText(state, kept);
+
             _app.Tap(login.LoginCommand);
             _app.WaitForPage<DevicesPage>();
             var user = _app.Resolve<IUserAccountService>().GetUserByEmail(CloudEmail).Result;
@@ -255,6 +265,17 @@ namespace InTempX.Tests
             _app.WaitFor(() => privileges.HasPrivileges(new[] { "CONNECT_LOGGER", "MANAGE_SHIPMENTS" }, true), "the first account's privileges");
             Assert.Equal(_app.Resolve<IUserAccountService>().GetUserByEmail(email).Result.Accounts.Single(a => a.AccountId == first).Id,
                          AppPreferences.SelectedAccountId);
+
+            // Choosing the account again while bulk configure is on ends bulk mode, on the tiles too.
+            ShowTab<DevicesPage>(_app);
+            var loggers = _app.Loggers();
+            var tile = _app.FindInList("21400102");
+            _app.Tap(loggers.BulkConfigureCommand);
+            _app.WaitFor(() => tile.IsBulkConfigureInProcess, "bulk mode");
+            ShowTab<UserInfoPage>(_app);
+            _app.Tap(_app.Resolve<UserInfoPageViewModel>().TapCommand, Text("LabelAccount"));
+            PickAccount("Beta Foods");
+            _app.WaitFor(() => !loggers.IsBulkConfigureInProcess && !tile.IsBulkConfigureInProcess, "bulk mode to end");
         }
 
         // Taps the account's row in the account popup, then Select.
@@ -342,6 +363,12 @@ namespace InTempX.Tests
             _app.WaitFor(() => edit.FirstName.Value == "Otto", "the user's details");
             Assert.True(edit.IsEditMode);
             Assert.True(edit.ShouldShowActiveUserSwitch);
+            // Another user's e-mail is refused.
+            _app.OnMain(() => edit.Email.Value = lena);
+            _app.Tap(edit.CreateAccountCommand);
+            AnswerDialog(_app, WaitForDialog(_app, Text("UserAlreadyInDbMessage")), OnsetApp.UI.Resources.AppResources.ButtonOK);
+            Assert.Equal("Otto", UserRow("otto.other@example.com").FirstName);
+            _app.OnMain(() => edit.Email.Value = "otto.other@example.com");
             _app.OnMain(() => edit.IsActiveUser = false);
             _app.Tap(edit.CreateAccountCommand);
             _app.WaitForPage<StandAloneUsersPage>();

@@ -150,7 +150,21 @@ namespace InTempX.Tests
         public void LoggersAreBulkConfiguredAsACloudShipment()
         {
             _app.LogInGatewayAdmin();
+            // A CX450 ticked and unticked first: ticking the CX400 loggers then lists them alone.
+            var devices = _app.Loggers();
+            AccountsSteps.ShowTab<Pages.DevicesPage>(_app);
+            _app.FindInList("21400102");
+            if (!devices.IsBulkConfigureInProcess)
+                _app.Tap(devices.BulkConfigureCommand);
+            var cx450 = _app.FindInList("21400101");
+            System.Threading.Thread.Sleep(600);
+            _app.Tap(cx450.ItemTappedCommand);
+            _app.WaitFor(() => devices.FilteredDevices.All(d => d.SerialNumber == "21400101"), "the CX450 alone");
+            System.Threading.Thread.Sleep(600);
+            _app.Tap(cx450.ItemTappedCommand);
+            _app.WaitFor(() => devices.FilteredDevices.Any(d => d.SerialNumber == "21400102"), "the loggers again");
             var (popup, bulk) = _app.OpenBulkConfigure("21400102", "21400103");
+            Assert.Equal(new[] { "21400102", "21400103" }, _app.OnMain(() => devices.FilteredDevices.Select(d => d.SerialNumber).OrderBy(n => n).ToList()));
             _app.WaitFor(() => bulk.IsShipmentCreationAllowed, "the shipment switch");
             _app.SwipeTo<ProfileModel>(popup, p => p.Title == "Cold chain");
             _app.PickOption(bulk.SelectLoggerNameCommand, "Serial number");

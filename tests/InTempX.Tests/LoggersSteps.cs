@@ -95,6 +95,12 @@ namespace InTempX.Tests
                 .First(a => (string)a.Config["ActionName"] == actionName);
         });
 
+        // The value of the label and value row (AutomationName as the device layout names it) that
+        // the details page shows now; on the main thread.
+        public static string InfoValue(string automationName) =>
+            DetailsPage()?.Descendants().Select(e => e.BindingContext).OfType<KeyValueInfoViewCellViewModel>()
+                .FirstOrDefault(c => (string)c.Config["AutomationName"] == automationName)?.ConfigurationValue;
+
         public static void TapAction(this RunningApp app, string actionName)
         {
             var action = app.Action(actionName);

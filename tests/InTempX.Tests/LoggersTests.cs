@@ -92,7 +92,8 @@ namespace InTempX.Tests
         // The user picks the "Refrigerator" profile (button start) in the configure
         // popup and names the logger; the mock logger is launched with its interval, name and alarm
         // limits and waits for its button; a deployment and the name are kept. Start Logging Now
-        // then starts it at once.
+        // then starts it at once. Carried to another zone, the phone shows the start in the
+        // logger's zone, named so.
         [Fact]
         public void ConfigureWithAProfileThenStartNow()
         {
@@ -120,7 +121,31 @@ namespace InTempX.Tests
             _app.Answer(_app.WaitForDialog(string.Format(AccountsSteps.Text("MessageConfigurationSuccess"), "Fridge 7")), UI.ButtonNameOk);
             // Configured: nothing runs that holds back the logout after time in the background.
             Assert.False(_app.Resolve<ITXDeviceDetailsViewModel>().IsConfiguring);
+            var zone = TimeZoneInfo.FindSystemTimeZoneById(mock.Header["StartTZString"].AsString);
+            var start = TimeZoneInfo.ConvertTimeFromUtc(mock.Header["StartTime"].AsDateTime, zone);
+            var shown = start.ToString("dd-MMM-yyyy HH:mm:ss") + " " + (zone.IsDaylightSavingTime(start) ? zone.DaylightName : zone.StandardName);
+            var phoneZone = Environment.GetEnvironmentVariable("TZ");
+            var statusReads = 0;
+            Action<LorraVex.Devices.Properties.RealtimeDataMessage> counted = m => statusReads++;
+            try
+            {
+                PhoneZone(zone.Id == "Asia/Tokyo" ? "America/New_York" : "Asia/Tokyo");
+                LorraVex.NorsaFen.Current.Subscribe(counted);
+                _app.WaitFor(() => statusReads > 0, "the next status read");
+                Assert.Equal(shown, _app.OnMain(() => LoggersSteps.InfoValue("ConfigurationTime")));
+            }
+            finally
+            {
+                LorraVex.NorsaFen.Current.Unsubscribe(counted);
+                PhoneZone(phoneZone);
+            }
             _app.Disconnect();
+        }
+
+        static void PhoneZone(string zone)
+        {
+            Environment.SetEnvironmentVariable("TZ", zone);
+            TimeZoneInfo.ClearCachedData();
         }
     
 

@@ -45,7 +45,7 @@ namespace InTempX.Pages
                 swipeFooterText: AppResources.SwipeLeftForStandaloneUser);
 
             // The connect-user tab gets Id 0 and is added first, so it comes before the
-            // stand-alone tab; each view model's isLastItem and swipe message assume this order,
+            // stand-alone tab; each view model's arrows and swipe message assume this order,
             // so swap them together.
             tabView.AddTab(new TabViewItem
             {

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace InTempX.ViewCells.ConfigProfiles
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ConfigProfilesContentViewCell : ContentView
     {
     }

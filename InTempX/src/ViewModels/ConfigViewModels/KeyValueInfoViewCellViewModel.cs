@@ -233,11 +233,12 @@ namespace InTempX.ViewModels.ConfigViewModels
             {
                 _realTimeUpdateRequred = true;
                 var device = OnsetApplication.Session.ConnectedDevice.Device as Device;
-                // The zone suffix comes from the start time zone the logger stored, not the
-                // phone's zone. The daylight check, however, is made against the phone-local time.
+                // The start time is shown in the start time zone the logger stored, not the
+                // phone's zone, and labelled with that zone's name.
                 var startTime = device.GetProperty("StartTime").GetPropertyValue().AsDateTime.ToLocalTime();
                 var timeZoneString = device.GetProperty("StartTZString").GetPropertyValue().AsString;
                 var timeZone = NorsaFen.Current.GetInstance<ITimeZoneService>().GetTimeZoneInfoById(timeZoneString);
+                startTime = TimeZoneInfo.ConvertTime(startTime, timeZone);
                 // The name is picked by daylight saving state. For example, a July start time in a
                 // northern zone gets DaylightName.
                 var timezone = timeZone.IsDaylightSavingTime(startTime) ? timeZone.DaylightName : timeZone.StandardName;
@@ -268,6 +269,10 @@ namespace InTempX.ViewModels.ConfigViewModels
             if (Config.ContainsKey("Icon") && Config["Icon"].ToString() == "FirmwareVersion")
             {
                 OnsetApplication.AppMessenger.Unsubscribe<ActionExecutedMessage>(OnActionExecuted);
+            }
+            if (Config.ContainsKey("AutomationName") && IsShipmentCell())
+            {
+                OnsetApplication.AppMessenger.Unsubscribe<ShipmentInfoFetchedMessage>(OnShipmentFetchedMessage);
             }
             if (Config.ContainsKey("AutomationName") && (Config["AutomationName"].ToString() == "ConnectedToLoggerAt" || Config["AutomationName"].ToString() == "ConnectedToInTempConnectAt" || IsShipmentCell() || Config["AutomationName"].ToString() == "ConfigurationTime"))
             {

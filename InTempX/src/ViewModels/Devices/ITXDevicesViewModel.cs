@@ -235,7 +235,7 @@ namespace InTempX.ViewModels.Devices
             SetFilterAsperUserPreference(true);
 
             // sends message to reset the bulk config fragment
-            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(IsBulkConfigureInProcess ? BulkConfigurationsState.Start : BulkConfigurationsState.Canceled));
+            OnsetApplication.AppMessenger.Publish(new BulkConfigureOperationMessage(BulkConfigurationsState.Canceled));
             IsBulkConfigureInProcess = false;
             AppPreferences.IsBulkConfigureInProcess = false;
         }
@@ -399,94 +399,98 @@ namespace InTempX.ViewModels.Devices
                 await semaphoreSlim.WaitAsync();
                 isBulkSelectionInProcess = true;
 
-                //Code to Select device for Bulk Configuration
-                var deviceInfoViewModel = obj as ITXDevicesInfoViewModel;
-                var totalSelectedDevicesForBulkConfiguration = FilteredDevices.Where(x => ((ITXDevicesInfoViewModel)x).IsDeviceSelectedForBulkConfigure).Count();
-
-                // A device may only be added when nothing is selected yet or when it is the one
-                // just ticked. With one logger already selected, the list has been narrowed to
-                // that family, so a tick outside it does nothing.
-                if (totalSelectedDevicesForBulkConfiguration <= 0 || deviceInfoViewModel.IsDeviceSelectedForBulkConfigure)
+                try
                 {
-#pragma warning disable CS0618 // Type or member is obsolete
-                    var selectedDeviceFamily = AppUtilityMethods.GetDeviceFamily(deviceInfoViewModel.Device.ModelNumber);
-#pragma warning restore CS0618 // Type or member is obsolete
-                    if (deviceInfoViewModel.IsDeviceSelectedForBulkConfigure)
+                    //Code to Select device for Bulk Configuration
+                    var deviceInfoViewModel = obj as ITXDevicesInfoViewModel;
+                    var totalSelectedDevicesForBulkConfiguration = FilteredDevices.Where(x => ((ITXDevicesInfoViewModel)x).IsDeviceSelectedForBulkConfigure).Count();
+
+                    // A device may only be added when nothing is selected yet or when it is the one
+                    // just ticked. With one logger already selected, the list has been narrowed to
+                    // that family, so a tick outside it does nothing.
+                    if (totalSelectedDevicesForBulkConfiguration <= 0 || deviceInfoViewModel.IsDeviceSelectedForBulkConfigure)
                     {
-                        // Each tick appends another exclusive family filter, and the list is never
-                        // cleared in this class. Every entry matches the family of the device it
-                        // was built from, together with the single-use check.
-                        _bulkConfigFilter.Add(new SelectableData<Filter>()
-                        {
-                            IsExclusive = true,
-                            Data = new Filter()
-                            {
 #pragma warning disable CS0618 // Type or member is obsolete
-                                Predicate = (x) => AppUtilityMethods.GetDeviceFamily(x.Device.ModelNumber).Equals(AppUtilityMethods.GetDeviceFamily(deviceInfoViewModel.Device.ModelNumber)) && ShouldAllowConfiguration(x.Device as LorraVex.Devices.Device)
+                        var selectedDeviceFamily = AppUtilityMethods.GetDeviceFamily(deviceInfoViewModel.Device.ModelNumber);
 #pragma warning restore CS0618 // Type or member is obsolete
-                            }
-                        });
-
-                        // The filter runs against the full Devices collection, not the currently
-                        // shown list. This lets loggers of the chosen family that were hidden by
-                        // the Loggers filter come back into view.
-                        var devices = await _filterService.ProcessFilters(Devices, _bulkConfigFilter, CancellationToken.None);
-
-                        var filteredDevices = devices;
-                        var filtered = FilteredDevices.ToList();
-
-                        // The change is applied as a diff rather than by rebuilding the list. Only
-                        // devices that entered or left the result are touched, so items already
-                        // shown keep their selection state.
-                        var devicesToAdd = filteredDevices.Where(x => !filtered.Contains(x)).ToList();
-                        var devicesToRemove = filtered.Where(x => !filteredDevices.Contains(x)).ToList();
-                        // The search text is cleared because the family filter now decides what is
-                        // shown.
-                        SearchText = string.Empty;
-
-                        // FilteredDevices is bound to the UI, so it is changed on the main thread.
-                        // The lock stops this update from overlapping with the same diff work in
-                        // OnNewDeviceAdded.
-                        Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+                        if (deviceInfoViewModel.IsDeviceSelectedForBulkConfigure)
                         {
-                            lock (_filteredListLock)
+                            // Each tick replaces the family filter with one that matches the family of
+                            // the device just ticked, together with the single-use check.
+                            _bulkConfigFilter.Clear();
+                            _bulkConfigFilter.Add(new SelectableData<Filter>()
                             {
-                                if (devicesToAdd != null && devicesToAdd.Count() > 0)
+                                IsExclusive = true,
+                                Data = new Filter()
                                 {
-                                    foreach (IDeviceInfo device in devicesToAdd)
+#pragma warning disable CS0618 // Type or member is obsolete
+                                    Predicate = (x) => AppUtilityMethods.GetDeviceFamily(x.Device.ModelNumber).Equals(AppUtilityMethods.GetDeviceFamily(deviceInfoViewModel.Device.ModelNumber)) && ShouldAllowConfiguration(x.Device as LorraVex.Devices.Device)
+#pragma warning restore CS0618 // Type or member is obsolete
+                                }
+                            });
+
+                            // The filter runs against the full Devices collection, not the currently
+                            // shown list. This lets loggers of the chosen family that were hidden by
+                            // the Loggers filter come back into view.
+                            var devices = await _filterService.ProcessFilters(Devices, _bulkConfigFilter, CancellationToken.None);
+
+                            var filteredDevices = devices;
+                            var filtered = FilteredDevices.ToList();
+
+                            // The change is applied as a diff rather than by rebuilding the list. Only
+                            // devices that entered or left the result are touched, so items already
+                            // shown keep their selection state.
+                            var devicesToAdd = filteredDevices.Where(x => !filtered.Contains(x)).ToList();
+                            var devicesToRemove = filtered.Where(x => !filteredDevices.Contains(x)).ToList();
+                            // The search text is cleared because the family filter now decides what is
+                            // shown.
+                            SearchText = string.Empty;
+
+                            // FilteredDevices is bound to the UI, so it is changed on the main thread.
+                            // The lock stops this update from overlapping with the same diff work in
+                            // OnNewDeviceAdded.
+                            Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+                            {
+                                lock (_filteredListLock)
+                                {
+                                    if (devicesToAdd != null && devicesToAdd.Count() > 0)
                                     {
-                                        FilteredDevices.Add(device);
+                                        foreach (IDeviceInfo device in devicesToAdd)
+                                        {
+                                            FilteredDevices.Add(device);
+                                        }
+                                    }
+
+                                    if (devicesToRemove != null && devicesToRemove.Count() > 0)
+                                    {
+                                        foreach (IDeviceInfo device2 in devicesToRemove)
+                                        {
+                                            FilteredDevices.Remove(device2);
+                                        }
                                     }
                                 }
+                            });
+                        }
+                        else
+                        {
+                            // When a device is unticked, the normal filters are applied again and the
+                            // full logger list comes back.
+                            ApplyFilterCommand.Execute(Filters);
+                        }
+                    }
 
-                                if (devicesToRemove != null && devicesToRemove.Count() > 0)
-                                {
-                                    foreach (IDeviceInfo device2 in devicesToRemove)
-                                    {
-                                        FilteredDevices.Remove(device2);
-                                    }
-                                }
-                            }
-                        });
-                    }
-                    else
-                    {
-                        // When a device is unticked, the normal filters are applied again and the
-                        // full logger list comes back.
-                        ApplyFilterCommand.Execute(Filters);
-                    }
+                    // The count is read again after the update. Because the main-thread change was
+                    // only queued, this count may still reflect the list as it was before that change.
+                    totalSelectedDevicesForBulkConfiguration = FilteredDevices.ToList().Where(x => ((ITXDevicesInfoViewModel)x).IsDeviceSelectedForBulkConfigure).Count();
+                    MessageConfigureLoggers = string.Format(AppResources.MessageConfigureLoggers, totalSelectedDevicesForBulkConfiguration);
+                    IsDevicesSelectedForBulkConfigure = totalSelectedDevicesForBulkConfiguration > 0;
                 }
-
-                // The count is read again after the update. Because the main-thread change was
-                // only queued, this count may still reflect the list as it was before that change.
-                totalSelectedDevicesForBulkConfiguration = FilteredDevices.ToList().Where(x => ((ITXDevicesInfoViewModel)x).IsDeviceSelectedForBulkConfigure).Count();
-                MessageConfigureLoggers = string.Format(AppResources.MessageConfigureLoggers, totalSelectedDevicesForBulkConfiguration);
-                IsDevicesSelectedForBulkConfigure = totalSelectedDevicesForBulkConfiguration > 0;
-
-                // If the body throws before this point, the flag stays set and the semaphore is
-                // never released. Every later tap would then wait forever.
-                isBulkSelectionInProcess = false;
-                semaphoreSlim.Release();
+                finally
+                {
+                    // Released on every path, so a tap whose handling throws does not block later taps.
+                    isBulkSelectionInProcess = false;
+                    semaphoreSlim.Release();
+                }
             });
         }
 

@@ -424,7 +424,11 @@ namespace InTempX.ViewModels.Login
 					UIResources.MessageValidating);
 				var loginStatus =
 					await _cloudService.Login(Username.Value, Password.Value, !IsIntempConnectUser);
-				if (loginStatus is null) return;
+				if (loginStatus is null)
+				{
+					await HideDialog();
+					return;
+				}
 				switch (loginStatus.Result)
 				{
 					case CloudConnectionStatus.LoggedIn:
@@ -521,6 +525,7 @@ namespace InTempX.ViewModels.Login
 						await DialogService.ShowToast(AppResources.NoInternetConnection, ToastType.Warning);
 						break;
 					case CloudConnectionStatus.Unknown:
+					default:
 						await HideDialog();
 						await DialogService.ShowToast(AppResources.MessageUnknownError, ToastType.Warning);
 						break;

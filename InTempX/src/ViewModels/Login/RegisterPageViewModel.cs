@@ -149,7 +149,7 @@ namespace InTempX.ViewModels.Login
                     else if (DisplayType == NavigationService.DisplayType.Modal)
                         await NavigationService.RemoveModalPageAsync();
                 }
-                else if (IsEditMode)
+                else if (IsEditMode && (Email.Value == _currentUser.EmailAddress || !await _userAccountService.IsUserAlreadyPresent(Email.Value)))
                 {
                     var user = await _userAccountService.GetUserByEmail(_currentUser.EmailAddress);
                     user.EmailAddress = Email.Value;
