@@ -147,7 +147,6 @@ namespace InTempX.Tests
             Environment.SetEnvironmentVariable("TZ", zone);
             TimeZoneInfo.ClearCachedData();
         }
-    
 
         // A single-use CX402 never started offers Configure; once configured and started, it does not.
         [Fact]

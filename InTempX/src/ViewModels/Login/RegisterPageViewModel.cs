@@ -122,7 +122,8 @@ namespace InTempX.ViewModels.Login
         {
             if (AccountCreationForm.IsValid)
             {
-                if (!await _userAccountService.IsUserAlreadyPresent(Email.Value) && !IsEditMode)
+                var isEmailTaken = await _userAccountService.IsUserAlreadyPresent(Email.Value);
+                if (!isEmailTaken && !IsEditMode)
                 {
                     await _userAccountService.AddUser(new User
                     {
@@ -149,7 +150,7 @@ namespace InTempX.ViewModels.Login
                     else if (DisplayType == NavigationService.DisplayType.Modal)
                         await NavigationService.RemoveModalPageAsync();
                 }
-                else if (IsEditMode && (Email.Value == _currentUser.EmailAddress || !await _userAccountService.IsUserAlreadyPresent(Email.Value)))
+                else if (IsEditMode && (Email.Value == _currentUser.EmailAddress || !isEmailTaken))
                 {
                     var user = await _userAccountService.GetUserByEmail(_currentUser.EmailAddress);
                     user.EmailAddress = Email.Value;
